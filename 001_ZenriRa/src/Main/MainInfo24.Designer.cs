@@ -1,0 +1,2839 @@
+using System;
+namespace ZenriRa.Main
+{
+	public partial class MainInfo24 : System.Windows.Forms.Form
+	{
+
+		private void InitializeComponent()
+		{
+			label31 = new System.Windows.Forms.Label();
+			label32 = new System.Windows.Forms.Label();
+			S_EnterpriseName = new System.Windows.Forms.Label();
+			menuStrip1 = new System.Windows.Forms.MenuStrip();
+			gfgToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			SaveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			PrintToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			CloseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			S_EnterpriseCode = new System.Windows.Forms.Label();
+			S_BillNumber = new System.Windows.Forms.TextBox();
+			hidPersonIntermitMonths = new System.Windows.Forms.Label();
+			hidNValue = new System.Windows.Forms.Label();
+			panel2 = new System.Windows.Forms.Panel();
+			button2 = new System.Windows.Forms.Button();
+			label52 = new System.Windows.Forms.Label();
+			Cb_Hksd = new System.Windows.Forms.ComboBox();
+			label34 = new System.Windows.Forms.Label();
+			S_LastYearAverageLaborage2 = new System.Windows.Forms.TextBox();
+			label99 = new System.Windows.Forms.Label();
+			panelZY = new System.Windows.Forms.Panel();
+			label39 = new System.Windows.Forms.Label();
+			label30 = new System.Windows.Forms.Label();
+			label40 = new System.Windows.Forms.Label();
+			label41 = new System.Windows.Forms.Label();
+			S_OldShipSendMoney = new System.Windows.Forms.TextBox();
+			label42 = new System.Windows.Forms.Label();
+			S_OldShipConvertProportion = new System.Windows.Forms.TextBox();
+			S_NewShipAgeModulus = new System.Windows.Forms.TextBox();
+			S_OldShipAgeModulus = new System.Windows.Forms.TextBox();
+			S_NewShipConvertProportion = new System.Windows.Forms.TextBox();
+			label43 = new System.Windows.Forms.Label();
+			S_NewShipSendMoney = new System.Windows.Forms.TextBox();
+			label44 = new System.Windows.Forms.Label();
+			label33 = new System.Windows.Forms.Label();
+			panelJFJE = new System.Windows.Forms.Panel();
+			S_NewAnnuitiesSum = new System.Windows.Forms.TextBox();
+			label71 = new System.Windows.Forms.Label();
+			label70 = new System.Windows.Forms.Label();
+			S_AnnuitiesSum = new System.Windows.Forms.TextBox();
+			label69 = new System.Windows.Forms.Label();
+			label68 = new System.Windows.Forms.Label();
+			S_PaymentMoney = new System.Windows.Forms.TextBox();
+			label67 = new System.Windows.Forms.Label();
+			S_TransitionProportion = new System.Windows.Forms.TextBox();
+			Bt_Account = new System.Windows.Forms.Button();
+			S_StartPaymentDate = new System.Windows.Forms.DateTimePicker();
+			label3 = new System.Windows.Forms.Label();
+			label24 = new System.Windows.Forms.Label();
+			label2 = new System.Windows.Forms.Label();
+			label14 = new System.Windows.Forms.Label();
+			S_NewAnnuities = new System.Windows.Forms.TextBox();
+			S_Annuities = new System.Windows.Forms.TextBox();
+			S_TransitionMoney = new System.Windows.Forms.TextBox();
+			label91 = new System.Windows.Forms.Label();
+			S_ColligateAllowanceSendMoney = new System.Windows.Forms.TextBox();
+			label74 = new System.Windows.Forms.Label();
+			Cb_MongoColligate = new System.Windows.Forms.ComboBox();
+			label75 = new System.Windows.Forms.Label();
+			label89 = new System.Windows.Forms.Label();
+			label53 = new System.Windows.Forms.Label();
+			label51 = new System.Windows.Forms.Label();
+			label50 = new System.Windows.Forms.Label();
+			label49 = new System.Windows.Forms.Label();
+			label48 = new System.Windows.Forms.Label();
+			Cb_PaymentPlace000 = new System.Windows.Forms.ComboBox();
+			S_RegisteredAddress000 = new System.Windows.Forms.TextBox();
+			S_PostalAccountNumber000 = new System.Windows.Forms.TextBox();
+			label47 = new System.Windows.Forms.Label();
+			S_Postalcode000 = new System.Windows.Forms.TextBox();
+			label28 = new System.Windows.Forms.Label();
+			S_CurrentAddress000 = new System.Windows.Forms.TextBox();
+			comboBox1 = new System.Windows.Forms.ComboBox();
+			label29 = new System.Windows.Forms.Label();
+			panel1 = new System.Windows.Forms.Panel();
+			Cb_ShipProportion = new System.Windows.Forms.ComboBox();
+			S_ShipAge = new System.Windows.Forms.TextBox();
+			Cb_ShipAgeType = new System.Windows.Forms.ComboBox();
+			Cb_ShipShoreType = new System.Windows.Forms.ComboBox();
+			label37 = new System.Windows.Forms.Label();
+			label36 = new System.Windows.Forms.Label();
+			label35 = new System.Windows.Forms.Label();
+			label38 = new System.Windows.Forms.Label();
+			S_areaName = new System.Windows.Forms.Label();
+			S_areaNameCode = new System.Windows.Forms.Label();
+			label27 = new System.Windows.Forms.Label();
+			S_OtherCityMonths = new System.Windows.Forms.TextBox();
+			Cb_WorkType = new System.Windows.Forms.ComboBox();
+			label22 = new System.Windows.Forms.Label();
+			label17 = new System.Windows.Forms.Label();
+			S_NAlilke = new System.Windows.Forms.TextBox();
+			Cb_Pathogeny = new System.Windows.Forms.ComboBox();
+			button1 = new System.Windows.Forms.Button();
+			label125 = new System.Windows.Forms.Label();
+			S_SpecializationWorkTypeName = new System.Windows.Forms.TextBox();
+			label25 = new System.Windows.Forms.Label();
+			S_should_pay_start_date = new System.Windows.Forms.DateTimePicker();
+			S_Name = new System.Windows.Forms.TextBox();
+			label18 = new System.Windows.Forms.Label();
+			label21 = new System.Windows.Forms.Label();
+			label20 = new System.Windows.Forms.Label();
+			label19 = new System.Windows.Forms.Label();
+			label16 = new System.Windows.Forms.Label();
+			label15 = new System.Windows.Forms.Label();
+			S_InsuranceNumber = new System.Windows.Forms.TextBox();
+			label129 = new System.Windows.Forms.Label();
+			label13 = new System.Windows.Forms.Label();
+			label10 = new System.Windows.Forms.Label();
+			label12 = new System.Windows.Forms.Label();
+			label11 = new System.Windows.Forms.Label();
+			label9 = new System.Windows.Forms.Label();
+			label7 = new System.Windows.Forms.Label();
+			S_OtherRemark = new System.Windows.Forms.TextBox();
+			Cb_ConsortNation = new System.Windows.Forms.ComboBox();
+			label6 = new System.Windows.Forms.Label();
+			label4 = new System.Windows.Forms.Label();
+			label5 = new System.Windows.Forms.Label();
+			label1 = new System.Windows.Forms.Label();
+			S_Remark = new System.Windows.Forms.TextBox();
+			label140 = new System.Windows.Forms.Label();
+			pictureBox1 = new System.Windows.Forms.PictureBox();
+			Cb_AddReason = new System.Windows.Forms.ComboBox();
+			label131 = new System.Windows.Forms.Label();
+			S_ExponentPay = new System.Windows.Forms.TextBox();
+			S_Retire = new System.Windows.Forms.DateTimePicker();
+			S_JoinWorkTime = new System.Windows.Forms.DateTimePicker();
+			S_AddYear = new System.Windows.Forms.DateTimePicker();
+			S_Birthday = new System.Windows.Forms.DateTimePicker();
+			Cb_Sex = new System.Windows.Forms.ComboBox();
+			Cb_EmployModality000 = new System.Windows.Forms.ComboBox();
+			Cb_TechniqueGrade = new System.Windows.Forms.ComboBox();
+			Cb_RegisteredCharacter = new System.Windows.Forms.ComboBox();
+			Cb_Duty = new System.Windows.Forms.ComboBox();
+			Cb_SpecialityDuty = new System.Windows.Forms.ComboBox();
+			Cb_EmployeeDegree = new System.Windows.Forms.ComboBox();
+			Cb_Nation = new System.Windows.Forms.ComboBox();
+			label139 = new System.Windows.Forms.Label();
+			S_BaseSendBase = new System.Windows.Forms.TextBox();
+			Cb_RetireType = new System.Windows.Forms.ComboBox();
+			label72 = new System.Windows.Forms.Label();
+			label73 = new System.Windows.Forms.Label();
+			label76 = new System.Windows.Forms.Label();
+			label77 = new System.Windows.Forms.Label();
+			label78 = new System.Windows.Forms.Label();
+			label79 = new System.Windows.Forms.Label();
+			label80 = new System.Windows.Forms.Label();
+			label81 = new System.Windows.Forms.Label();
+			label82 = new System.Windows.Forms.Label();
+			S_IntermitReduceMoeny = new System.Windows.Forms.TextBox();
+			label83 = new System.Windows.Forms.Label();
+			S_IntermitMonths = new System.Windows.Forms.TextBox();
+			label84 = new System.Windows.Forms.Label();
+			S_IllnessRetireReduceMoeny = new System.Windows.Forms.TextBox();
+			label85 = new System.Windows.Forms.Label();
+			S_NewTransitionSendMoney = new System.Windows.Forms.TextBox();
+			label86 = new System.Windows.Forms.Label();
+			S_IllnessRetireReduceProportion = new System.Windows.Forms.TextBox();
+			label87 = new System.Windows.Forms.Label();
+			S_NewTransitionGFact = new System.Windows.Forms.TextBox();
+			label88 = new System.Windows.Forms.Label();
+			label90 = new System.Windows.Forms.Label();
+			S_NewTransitionGAlike = new System.Windows.Forms.TextBox();
+			label92 = new System.Windows.Forms.Label();
+			S_NewIndividualAccountMoney = new System.Windows.Forms.TextBox();
+			label93 = new System.Windows.Forms.Label();
+			S_IndividualAccountSendMoney = new System.Windows.Forms.TextBox();
+			label94 = new System.Windows.Forms.Label();
+			S_NewIndividualAccountMoths = new System.Windows.Forms.TextBox();
+			S_BaseSendMoney = new System.Windows.Forms.TextBox();
+			label95 = new System.Windows.Forms.Label();
+			S_NewBaseSendMoney = new System.Windows.Forms.TextBox();
+			S_BaseSendProportion = new System.Windows.Forms.TextBox();
+			label96 = new System.Windows.Forms.Label();
+			S_NewBaseSendProportion = new System.Windows.Forms.TextBox();
+			label97 = new System.Windows.Forms.Label();
+			label98 = new System.Windows.Forms.Label();
+			S_NewBaseSendBase = new System.Windows.Forms.TextBox();
+			label100 = new System.Windows.Forms.Label();
+			label101 = new System.Windows.Forms.Label();
+			S_NValue = new System.Windows.Forms.TextBox();
+			label102 = new System.Windows.Forms.Label();
+			S_AllPayYear = new System.Windows.Forms.TextBox();
+			label103 = new System.Windows.Forms.Label();
+			label104 = new System.Windows.Forms.Label();
+			S_AccountDepositedMoney = new System.Windows.Forms.TextBox();
+			label105 = new System.Windows.Forms.Label();
+			S_WantPayYear = new System.Windows.Forms.TextBox();
+			label107 = new System.Windows.Forms.Label();
+			S_ZExponent = new System.Windows.Forms.TextBox();
+			label108 = new System.Windows.Forms.Label();
+			S_FactPayYear = new System.Windows.Forms.TextBox();
+			label109 = new System.Windows.Forms.Label();
+			label110 = new System.Windows.Forms.Label();
+			S_N98Value = new System.Windows.Forms.TextBox();
+			label111 = new System.Windows.Forms.Label();
+			S_AlikePayYear = new System.Windows.Forms.TextBox();
+			label112 = new System.Windows.Forms.Label();
+			label113 = new System.Windows.Forms.Label();
+			S_LastYearAverageLaborage = new System.Windows.Forms.TextBox();
+			label114 = new System.Windows.Forms.Label();
+			S_ShouldPayYear = new System.Windows.Forms.TextBox();
+			label115 = new System.Windows.Forms.Label();
+			label116 = new System.Windows.Forms.Label();
+			S_WorkAbilityJudgeNumber = new System.Windows.Forms.TextBox();
+			label117 = new System.Windows.Forms.Label();
+			label118 = new System.Windows.Forms.Label();
+			S_Age = new System.Windows.Forms.TextBox();
+			label119 = new System.Windows.Forms.Label();
+			label120 = new System.Windows.Forms.Label();
+			label121 = new System.Windows.Forms.Label();
+			label122 = new System.Windows.Forms.Label();
+			S_SpecializationWorkTypeYear = new System.Windows.Forms.TextBox();
+			label123 = new System.Windows.Forms.Label();
+			label124 = new System.Windows.Forms.Label();
+			label126 = new System.Windows.Forms.Label();
+			label127 = new System.Windows.Forms.Label();
+			label128 = new System.Windows.Forms.Label();
+			label130 = new System.Windows.Forms.Label();
+			label_AnnuitiesSub = new System.Windows.Forms.Label();
+			S_AnnuitiesSub = new System.Windows.Forms.TextBox();
+			label_AnnuitiesShouldPay = new System.Windows.Forms.Label();
+			S_AnnuitiesShouldPay = new System.Windows.Forms.TextBox();
+			S_PersonIntermitMonths = new System.Windows.Forms.TextBox();
+			label132 = new System.Windows.Forms.Label();
+			label138 = new System.Windows.Forms.Label();
+			Cb_RetireFlag = new System.Windows.Forms.ComboBox();
+			label8 = new System.Windows.Forms.Label();
+			S_OperationType = new System.Windows.Forms.Label();
+			lbl_ModifyReason = new System.Windows.Forms.Label();
+			label46 = new System.Windows.Forms.Label();
+			label45 = new System.Windows.Forms.Label();
+			Cb_ModifyBatch = new System.Windows.Forms.ComboBox();
+			S_LastChangeTime = new System.Windows.Forms.Label();
+			S_LastChangeOwner = new System.Windows.Forms.Label();
+			label23 = new System.Windows.Forms.Label();
+			label26 = new System.Windows.Forms.Label();
+			S_LastChangeTime2 = new System.Windows.Forms.Label();
+			S_HasAllowance = new System.Windows.Forms.TextBox();
+			checkZY = new System.Windows.Forms.CheckBox();
+			TechPostLabel = new System.Windows.Forms.Label();
+			menuStrip1.SuspendLayout();
+			panel2.SuspendLayout();
+			panelZY.SuspendLayout();
+			panelJFJE.SuspendLayout();
+			panel1.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(pictureBox1)).BeginInit();
+			SuspendLayout();
+			//
+			//label31
+			//
+			label31.AutoSize = true;
+			label31.Location = new System.Drawing.Point(286, 38);
+			label31.Name = "label31";
+			label31.Size = new System.Drawing.Size(53, 12);
+			label31.TabIndex = 9;
+			label31.Text = "单位名称";
+			//
+			//label32
+			//
+			label32.AutoSize = true;
+			label32.Location = new System.Drawing.Point(790, 36);
+			label32.Name = "label32";
+			label32.Size = new System.Drawing.Size(29, 12);
+			label32.TabIndex = 10;
+			label32.Text = "编号";
+			//
+			//S_EnterpriseName
+			//
+			S_EnterpriseName.AutoSize = true;
+			S_EnterpriseName.Location = new System.Drawing.Point(352, 38);
+			S_EnterpriseName.Name = "S_EnterpriseName";
+			S_EnterpriseName.Size = new System.Drawing.Size(29, 12);
+			S_EnterpriseName.TabIndex = 153;
+			S_EnterpriseName.Text = "name";
+			//
+			//menuStrip1
+			//
+			menuStrip1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Visible;
+			menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+				gfgToolStripMenuItem,
+				SaveToolStripMenuItem,
+				PrintToolStripMenuItem,
+				CloseToolStripMenuItem
+			});
+			menuStrip1.Location = new System.Drawing.Point(0, 0);
+			menuStrip1.Name = "menuStrip1";
+			menuStrip1.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+			menuStrip1.Size = new System.Drawing.Size(970, 25);
+			menuStrip1.TabIndex = 154;
+			menuStrip1.Text = "menuStrip1";
+			//
+			//gfgToolStripMenuItem
+			//
+			gfgToolStripMenuItem.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Bold);
+			gfgToolStripMenuItem.Name = "gfgToolStripMenuItem";
+			gfgToolStripMenuItem.Size = new System.Drawing.Size(105, 21);
+			gfgToolStripMenuItem.Text = "功能操作：";
+			//
+			//SaveToolStripMenuItem
+			//
+			SaveToolStripMenuItem.Image = Imgs.filesave;
+			SaveToolStripMenuItem.Name = "SaveToolStripMenuItem";
+			SaveToolStripMenuItem.Size = new System.Drawing.Size(75, 21);
+			SaveToolStripMenuItem.Text = "保存(&S)";
+			SaveToolStripMenuItem.Click += new System.EventHandler(this.SaveToolStripMenuItem_Click);
+			//
+			//PrintToolStripMenuItem
+			//
+			PrintToolStripMenuItem.Image = Imgs.file;
+			PrintToolStripMenuItem.Name = "PrintToolStripMenuItem";
+			PrintToolStripMenuItem.Size = new System.Drawing.Size(75, 21);
+			PrintToolStripMenuItem.Text = "打印(&P)";
+			PrintToolStripMenuItem.Click += new System.EventHandler(this.PrintToolStripMenuItem_Click);
+			//
+			//CloseToolStripMenuItem
+			//
+			CloseToolStripMenuItem.Image = Imgs.close;
+			CloseToolStripMenuItem.Name = "CloseToolStripMenuItem";
+			CloseToolStripMenuItem.Size = new System.Drawing.Size(78, 21);
+			CloseToolStripMenuItem.Text = "关闭(&Q)";
+			CloseToolStripMenuItem.Click += new System.EventHandler(this.CloseToolStripMenuItem_Click);
+			//
+			//S_EnterpriseCode
+			//
+			S_EnterpriseCode.AutoSize = true;
+			S_EnterpriseCode.Location = new System.Drawing.Point(480, 38);
+			S_EnterpriseCode.Name = "S_EnterpriseCode";
+			S_EnterpriseCode.Size = new System.Drawing.Size(29, 12);
+			S_EnterpriseCode.TabIndex = 156;
+			S_EnterpriseCode.Text = "Code";
+			S_EnterpriseCode.Visible = false;
+			//
+			//S_BillNumber
+			//
+			S_BillNumber.BackColor = System.Drawing.SystemColors.Window;
+			S_BillNumber.ForeColor = System.Drawing.Color.Blue;
+			S_BillNumber.Location = new System.Drawing.Point(834, 32);
+			S_BillNumber.Name = "S_BillNumber";
+			S_BillNumber.Size = new System.Drawing.Size(98, 21);
+			S_BillNumber.TabIndex = 1;
+			S_BillNumber.TabStop = false;
+			//
+			//hidPersonIntermitMonths
+			//
+			hidPersonIntermitMonths.AutoSize = true;
+			hidPersonIntermitMonths.Location = new System.Drawing.Point(4, 58);
+			hidPersonIntermitMonths.Name = "hidPersonIntermitMonths";
+			hidPersonIntermitMonths.Size = new System.Drawing.Size(0, 12);
+			hidPersonIntermitMonths.TabIndex = 158;
+			hidPersonIntermitMonths.Visible = false;
+			//
+			//hidNValue
+			//
+			hidNValue.AutoSize = true;
+			hidNValue.Location = new System.Drawing.Point(69, 9);
+			hidNValue.Name = "hidNValue";
+			hidNValue.Size = new System.Drawing.Size(0, 12);
+			hidNValue.TabIndex = 159;
+			hidNValue.Visible = false;
+			//
+			//panel2
+			//
+			panel2.Controls.Add(TechPostLabel);
+			panel2.Controls.Add(button2);
+			panel2.Controls.Add(label52);
+			panel2.Controls.Add(Cb_Hksd);
+			panel2.Controls.Add(label34);
+			panel2.Controls.Add(S_LastYearAverageLaborage2);
+			panel2.Controls.Add(label99);
+			panel2.Controls.Add(panelZY);
+			panel2.Controls.Add(panelJFJE);
+			panel2.Controls.Add(label53);
+			panel2.Controls.Add(label51);
+			panel2.Controls.Add(label50);
+			panel2.Controls.Add(label49);
+			panel2.Controls.Add(label48);
+			panel2.Controls.Add(Cb_PaymentPlace000);
+			panel2.Controls.Add(S_RegisteredAddress000);
+			panel2.Controls.Add(S_PostalAccountNumber000);
+			panel2.Controls.Add(label47);
+			panel2.Controls.Add(S_Postalcode000);
+			panel2.Controls.Add(label28);
+			panel2.Controls.Add(S_CurrentAddress000);
+			panel2.Controls.Add(comboBox1);
+			panel2.Controls.Add(label29);
+			panel2.Controls.Add(panel1);
+			panel2.Controls.Add(S_areaName);
+			panel2.Controls.Add(S_areaNameCode);
+			panel2.Controls.Add(label27);
+			panel2.Controls.Add(S_OtherCityMonths);
+			panel2.Controls.Add(Cb_WorkType);
+			panel2.Controls.Add(label22);
+			panel2.Controls.Add(label17);
+			panel2.Controls.Add(S_NAlilke);
+			panel2.Controls.Add(Cb_Pathogeny);
+			panel2.Controls.Add(button1);
+			panel2.Controls.Add(label125);
+			panel2.Controls.Add(S_SpecializationWorkTypeName);
+			panel2.Controls.Add(label25);
+			panel2.Controls.Add(S_should_pay_start_date);
+			panel2.Controls.Add(S_Name);
+			panel2.Controls.Add(label18);
+			panel2.Controls.Add(label21);
+			panel2.Controls.Add(label20);
+			panel2.Controls.Add(label19);
+			panel2.Controls.Add(label16);
+			panel2.Controls.Add(label15);
+			panel2.Controls.Add(S_InsuranceNumber);
+			panel2.Controls.Add(label129);
+			panel2.Controls.Add(label13);
+			panel2.Controls.Add(label10);
+			panel2.Controls.Add(label12);
+			panel2.Controls.Add(label11);
+			panel2.Controls.Add(label9);
+			panel2.Controls.Add(label7);
+			panel2.Controls.Add(S_OtherRemark);
+			panel2.Controls.Add(Cb_ConsortNation);
+			panel2.Controls.Add(label6);
+			panel2.Controls.Add(label4);
+			panel2.Controls.Add(label5);
+			panel2.Controls.Add(label1);
+			panel2.Controls.Add(S_Remark);
+			panel2.Controls.Add(label140);
+			panel2.Controls.Add(pictureBox1);
+			panel2.Controls.Add(Cb_AddReason);
+			panel2.Controls.Add(label131);
+			panel2.Controls.Add(S_ExponentPay);
+			panel2.Controls.Add(S_Retire);
+			panel2.Controls.Add(S_JoinWorkTime);
+			panel2.Controls.Add(S_AddYear);
+			panel2.Controls.Add(S_Birthday);
+			panel2.Controls.Add(Cb_Sex);
+			panel2.Controls.Add(Cb_EmployModality000);
+			panel2.Controls.Add(Cb_TechniqueGrade);
+			panel2.Controls.Add(Cb_RegisteredCharacter);
+			panel2.Controls.Add(Cb_Duty);
+			panel2.Controls.Add(Cb_SpecialityDuty);
+			panel2.Controls.Add(Cb_EmployeeDegree);
+			panel2.Controls.Add(Cb_Nation);
+			panel2.Controls.Add(label139);
+			panel2.Controls.Add(S_BaseSendBase);
+			panel2.Controls.Add(Cb_RetireType);
+			panel2.Controls.Add(label72);
+			panel2.Controls.Add(label73);
+			panel2.Controls.Add(label76);
+			panel2.Controls.Add(label77);
+			panel2.Controls.Add(label78);
+			panel2.Controls.Add(label79);
+			panel2.Controls.Add(label80);
+			panel2.Controls.Add(label81);
+			panel2.Controls.Add(label82);
+			panel2.Controls.Add(S_IntermitReduceMoeny);
+			panel2.Controls.Add(label83);
+			panel2.Controls.Add(S_IntermitMonths);
+			panel2.Controls.Add(label84);
+			panel2.Controls.Add(S_IllnessRetireReduceMoeny);
+			panel2.Controls.Add(label85);
+			panel2.Controls.Add(S_NewTransitionSendMoney);
+			panel2.Controls.Add(label86);
+			panel2.Controls.Add(S_IllnessRetireReduceProportion);
+			panel2.Controls.Add(label87);
+			panel2.Controls.Add(S_NewTransitionGFact);
+			panel2.Controls.Add(label88);
+			panel2.Controls.Add(label90);
+			panel2.Controls.Add(S_NewTransitionGAlike);
+			panel2.Controls.Add(label92);
+			panel2.Controls.Add(S_NewIndividualAccountMoney);
+			panel2.Controls.Add(label93);
+			panel2.Controls.Add(S_IndividualAccountSendMoney);
+			panel2.Controls.Add(label94);
+			panel2.Controls.Add(S_NewIndividualAccountMoths);
+			panel2.Controls.Add(S_BaseSendMoney);
+			panel2.Controls.Add(label95);
+			panel2.Controls.Add(S_NewBaseSendMoney);
+			panel2.Controls.Add(S_BaseSendProportion);
+			panel2.Controls.Add(label96);
+			panel2.Controls.Add(S_NewBaseSendProportion);
+			panel2.Controls.Add(label97);
+			panel2.Controls.Add(label98);
+			panel2.Controls.Add(S_NewBaseSendBase);
+			panel2.Controls.Add(label100);
+			panel2.Controls.Add(label101);
+			panel2.Controls.Add(S_NValue);
+			panel2.Controls.Add(label102);
+			panel2.Controls.Add(S_AllPayYear);
+			panel2.Controls.Add(label103);
+			panel2.Controls.Add(label104);
+			panel2.Controls.Add(S_AccountDepositedMoney);
+			panel2.Controls.Add(label105);
+			panel2.Controls.Add(S_WantPayYear);
+			panel2.Controls.Add(label107);
+			panel2.Controls.Add(S_ZExponent);
+			panel2.Controls.Add(label108);
+			panel2.Controls.Add(S_FactPayYear);
+			panel2.Controls.Add(label109);
+			panel2.Controls.Add(label110);
+			panel2.Controls.Add(S_N98Value);
+			panel2.Controls.Add(label111);
+			panel2.Controls.Add(S_AlikePayYear);
+			panel2.Controls.Add(label112);
+			panel2.Controls.Add(label113);
+			panel2.Controls.Add(S_LastYearAverageLaborage);
+			panel2.Controls.Add(label114);
+			panel2.Controls.Add(S_ShouldPayYear);
+			panel2.Controls.Add(label115);
+			panel2.Controls.Add(label116);
+			panel2.Controls.Add(S_WorkAbilityJudgeNumber);
+			panel2.Controls.Add(label117);
+			panel2.Controls.Add(label118);
+			panel2.Controls.Add(S_Age);
+			panel2.Controls.Add(label119);
+			panel2.Controls.Add(label120);
+			panel2.Controls.Add(label121);
+			panel2.Controls.Add(label122);
+			panel2.Controls.Add(S_SpecializationWorkTypeYear);
+			panel2.Controls.Add(label123);
+			panel2.Controls.Add(label124);
+			panel2.Controls.Add(label126);
+			panel2.Controls.Add(label127);
+			panel2.Controls.Add(label128);
+			panel2.Controls.Add(label130);
+			panel2.Location = new System.Drawing.Point(6, 58);
+			panel2.Name = "panel2";
+			panel2.Size = new System.Drawing.Size(1024, 677);
+			panel2.TabIndex = 8;
+			panel2.Paint += new System.Windows.Forms.PaintEventHandler(this.panel2_Paint);
+			//
+			//button2
+			//
+			button2.Location = new System.Drawing.Point(691, 6);
+			button2.Name = "button2";
+			button2.Size = new System.Drawing.Size(65, 23);
+			button2.TabIndex = 10180;
+			button2.Text = "公示单位";
+			button2.UseVisualStyleBackColor = true;
+			button2.Visible = false;
+			button2.Click += new System.EventHandler(this.button2_Click);
+			//
+			//label52
+			//
+			label52.AutoSize = true;
+			label52.ForeColor = System.Drawing.Color.Red;
+			label52.Location = new System.Drawing.Point(929, 133);
+			label52.Name = "label52";
+			label52.Size = new System.Drawing.Size(11, 12);
+			label52.TabIndex = 10179;
+			label52.Tag = "9999";
+			label52.Text = "*";
+			//
+			//Cb_Hksd
+			//
+			Cb_Hksd.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_Hksd.FormattingEnabled = true;
+			Cb_Hksd.Location = new System.Drawing.Point(826, 130);
+			Cb_Hksd.Name = "Cb_Hksd";
+			Cb_Hksd.Size = new System.Drawing.Size(100, 20);
+			Cb_Hksd.TabIndex = 10177;
+			Cb_Hksd.SelectedIndexChanged += new System.EventHandler(this.Cb_Hksd_SelectedIndexChanged);
+			//
+			//label34
+			//
+			label34.AutoSize = true;
+			label34.Location = new System.Drawing.Point(754, 133);
+			label34.Name = "label34";
+			label34.Size = new System.Drawing.Size(53, 12);
+			label34.TabIndex = 10178;
+			label34.Text = "户口属地";
+			//
+			//S_LastYearAverageLaborage2
+			//
+			S_LastYearAverageLaborage2.Location = new System.Drawing.Point(697, 131);
+			S_LastYearAverageLaborage2.Name = "S_LastYearAverageLaborage2";
+			S_LastYearAverageLaborage2.Size = new System.Drawing.Size(34, 21);
+			S_LastYearAverageLaborage2.TabIndex = 10147;
+			S_LastYearAverageLaborage2.Text = "0";
+			S_LastYearAverageLaborage2.Visible = false;
+			//
+			//label99
+			//
+			label99.AccessibleRole = System.Windows.Forms.AccessibleRole.OutlineButton;
+			label99.Anchor = System.Windows.Forms.AnchorStyles.None;
+			label99.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold);
+			label99.Location = new System.Drawing.Point(403, 293);
+			label99.Name = "label99";
+			label99.Size = new System.Drawing.Size(25, 121);
+			label99.TabIndex = 65;
+			label99.Text = "原2号令办法";
+			label99.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			//
+			//panelZY
+			//
+			panelZY.Controls.Add(label39);
+			panelZY.Controls.Add(label30);
+			panelZY.Controls.Add(label40);
+			panelZY.Controls.Add(label41);
+			panelZY.Controls.Add(S_OldShipSendMoney);
+			panelZY.Controls.Add(label42);
+			panelZY.Controls.Add(S_OldShipConvertProportion);
+			panelZY.Controls.Add(S_NewShipAgeModulus);
+			panelZY.Controls.Add(S_OldShipAgeModulus);
+			panelZY.Controls.Add(S_NewShipConvertProportion);
+			panelZY.Controls.Add(label43);
+			panelZY.Controls.Add(S_NewShipSendMoney);
+			panelZY.Controls.Add(label44);
+			panelZY.Controls.Add(label33);
+			panelZY.Location = new System.Drawing.Point(82, 403);
+			panelZY.Name = "panelZY";
+			panelZY.Size = new System.Drawing.Size(700, 68);
+			panelZY.TabIndex = 10146;
+			//
+			//label39
+			//
+			label39.AutoSize = true;
+			label39.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label39.Location = new System.Drawing.Point(385, 10);
+			label39.Name = "label39";
+			label39.Size = new System.Drawing.Size(57, 12);
+			label39.TabIndex = 10136;
+			label39.Text = "海龄补贴";
+			//
+			//label30
+			//
+			label30.AutoSize = true;
+			label30.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label30.Location = new System.Drawing.Point(12, 6);
+			label30.Name = "label30";
+			label30.Size = new System.Drawing.Size(57, 12);
+			label30.TabIndex = 10129;
+			label30.Text = "海龄补贴";
+			//
+			//label40
+			//
+			label40.AutoSize = true;
+			label40.Location = new System.Drawing.Point(93, 6);
+			label40.Name = "label40";
+			label40.Size = new System.Drawing.Size(53, 12);
+			label40.TabIndex = 10130;
+			label40.Text = "海龄系数";
+			//
+			//label41
+			//
+			label41.AutoSize = true;
+			label41.Location = new System.Drawing.Point(93, 27);
+			label41.Name = "label41";
+			label41.Size = new System.Drawing.Size(53, 12);
+			label41.TabIndex = 10131;
+			label41.Text = "折算比例";
+			//
+			//S_OldShipSendMoney
+			//
+			S_OldShipSendMoney.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_OldShipSendMoney.Location = new System.Drawing.Point(592, 46);
+			S_OldShipSendMoney.Name = "S_OldShipSendMoney";
+			S_OldShipSendMoney.ReadOnly = true;
+			S_OldShipSendMoney.Size = new System.Drawing.Size(100, 21);
+			S_OldShipSendMoney.TabIndex = 10142;
+			//
+			//label42
+			//
+			label42.AutoSize = true;
+			label42.Location = new System.Drawing.Point(93, 51);
+			label42.Name = "label42";
+			label42.Size = new System.Drawing.Size(53, 12);
+			label42.TabIndex = 10132;
+			label42.Text = "计发金额";
+			//
+			//S_OldShipConvertProportion
+			//
+			S_OldShipConvertProportion.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_OldShipConvertProportion.Location = new System.Drawing.Point(592, 24);
+			S_OldShipConvertProportion.Name = "S_OldShipConvertProportion";
+			S_OldShipConvertProportion.ReadOnly = true;
+			S_OldShipConvertProportion.Size = new System.Drawing.Size(100, 21);
+			S_OldShipConvertProportion.TabIndex = 10141;
+			//
+			//S_NewShipAgeModulus
+			//
+			S_NewShipAgeModulus.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_NewShipAgeModulus.Location = new System.Drawing.Point(157, 2);
+			S_NewShipAgeModulus.Name = "S_NewShipAgeModulus";
+			S_NewShipAgeModulus.ReadOnly = true;
+			S_NewShipAgeModulus.Size = new System.Drawing.Size(100, 21);
+			S_NewShipAgeModulus.TabIndex = 10133;
+			//
+			//S_OldShipAgeModulus
+			//
+			S_OldShipAgeModulus.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_OldShipAgeModulus.Location = new System.Drawing.Point(592, 1);
+			S_OldShipAgeModulus.Name = "S_OldShipAgeModulus";
+			S_OldShipAgeModulus.ReadOnly = true;
+			S_OldShipAgeModulus.Size = new System.Drawing.Size(100, 21);
+			S_OldShipAgeModulus.TabIndex = 10140;
+			//
+			//S_NewShipConvertProportion
+			//
+			S_NewShipConvertProportion.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_NewShipConvertProportion.Location = new System.Drawing.Point(157, 24);
+			S_NewShipConvertProportion.Name = "S_NewShipConvertProportion";
+			S_NewShipConvertProportion.ReadOnly = true;
+			S_NewShipConvertProportion.Size = new System.Drawing.Size(100, 21);
+			S_NewShipConvertProportion.TabIndex = 10134;
+			//
+			//label43
+			//
+			label43.AutoSize = true;
+			label43.Location = new System.Drawing.Point(527, 53);
+			label43.Name = "label43";
+			label43.Size = new System.Drawing.Size(53, 12);
+			label43.TabIndex = 10139;
+			label43.Text = "计发金额";
+			//
+			//S_NewShipSendMoney
+			//
+			S_NewShipSendMoney.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_NewShipSendMoney.Location = new System.Drawing.Point(157, 46);
+			S_NewShipSendMoney.Name = "S_NewShipSendMoney";
+			S_NewShipSendMoney.ReadOnly = true;
+			S_NewShipSendMoney.Size = new System.Drawing.Size(100, 21);
+			S_NewShipSendMoney.TabIndex = 10135;
+			//
+			//label44
+			//
+			label44.AutoSize = true;
+			label44.Location = new System.Drawing.Point(527, 31);
+			label44.Name = "label44";
+			label44.Size = new System.Drawing.Size(53, 12);
+			label44.TabIndex = 10138;
+			label44.Text = "折算比例";
+			//
+			//label33
+			//
+			label33.AutoSize = true;
+			label33.Location = new System.Drawing.Point(528, 10);
+			label33.Name = "label33";
+			label33.Size = new System.Drawing.Size(53, 12);
+			label33.TabIndex = 10137;
+			label33.Text = "海龄系数";
+			//
+			//panelJFJE
+			//
+			panelJFJE.Controls.Add(S_NewAnnuitiesSum);
+			panelJFJE.Controls.Add(label71);
+			panelJFJE.Controls.Add(label70);
+			panelJFJE.Controls.Add(S_AnnuitiesSum);
+			panelJFJE.Controls.Add(label69);
+			panelJFJE.Controls.Add(label68);
+			panelJFJE.Controls.Add(S_PaymentMoney);
+			panelJFJE.Controls.Add(label67);
+			panelJFJE.Controls.Add(S_TransitionProportion);
+			panelJFJE.Controls.Add(Bt_Account);
+			panelJFJE.Controls.Add(S_StartPaymentDate);
+			panelJFJE.Controls.Add(label3);
+			panelJFJE.Controls.Add(label24);
+			panelJFJE.Controls.Add(label2);
+			panelJFJE.Controls.Add(label14);
+			panelJFJE.Controls.Add(S_NewAnnuities);
+			panelJFJE.Controls.Add(S_Annuities);
+			panelJFJE.Controls.Add(S_TransitionMoney);
+			panelJFJE.Controls.Add(label91);
+			panelJFJE.Controls.Add(S_ColligateAllowanceSendMoney);
+			panelJFJE.Controls.Add(label74);
+			panelJFJE.Controls.Add(Cb_MongoColligate);
+			panelJFJE.Controls.Add(label75);
+			panelJFJE.Controls.Add(label89);
+			panelJFJE.Location = new System.Drawing.Point(3, 473);
+			panelJFJE.Name = "panelJFJE";
+			panelJFJE.Size = new System.Drawing.Size(779, 118);
+			panelJFJE.TabIndex = 10145;
+			//
+			//S_NewAnnuitiesSum
+			//
+			S_NewAnnuitiesSum.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_NewAnnuitiesSum.Location = new System.Drawing.Point(236, 3);
+			S_NewAnnuitiesSum.Name = "S_NewAnnuitiesSum";
+			S_NewAnnuitiesSum.ReadOnly = true;
+			S_NewAnnuitiesSum.Size = new System.Drawing.Size(100, 21);
+			S_NewAnnuitiesSum.TabIndex = 35;
+			//
+			//label71
+			//
+			label71.AutoSize = true;
+			label71.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label71.Location = new System.Drawing.Point(158, 6);
+			label71.Name = "label71";
+			label71.Size = new System.Drawing.Size(70, 12);
+			label71.TabIndex = 136;
+			label71.Text = "养老金合计";
+			//
+			//label70
+			//
+			label70.AutoSize = true;
+			label70.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label70.Location = new System.Drawing.Point(594, 7);
+			label70.Name = "label70";
+			label70.Size = new System.Drawing.Size(70, 12);
+			label70.TabIndex = 138;
+			label70.Text = "养老金合计";
+			//
+			//S_AnnuitiesSum
+			//
+			S_AnnuitiesSum.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_AnnuitiesSum.Location = new System.Drawing.Point(670, 3);
+			S_AnnuitiesSum.Name = "S_AnnuitiesSum";
+			S_AnnuitiesSum.ReadOnly = true;
+			S_AnnuitiesSum.Size = new System.Drawing.Size(100, 21);
+			S_AnnuitiesSum.TabIndex = 36;
+			//
+			//label69
+			//
+			label69.AutoSize = true;
+			label69.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label69.Location = new System.Drawing.Point(151, 93);
+			label69.Name = "label69";
+			label69.Size = new System.Drawing.Size(78, 12);
+			label69.TabIndex = 140;
+			label69.Text = "过渡比例(%)";
+			//
+			//label68
+			//
+			label68.AutoSize = true;
+			label68.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label68.Location = new System.Drawing.Point(360, 94);
+			label68.Name = "label68";
+			label68.Size = new System.Drawing.Size(83, 12);
+			label68.TabIndex = 142;
+			label68.Text = "统筹支付金额";
+			//
+			//S_PaymentMoney
+			//
+			S_PaymentMoney.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_PaymentMoney.Location = new System.Drawing.Point(449, 90);
+			S_PaymentMoney.Name = "S_PaymentMoney";
+			S_PaymentMoney.ReadOnly = true;
+			S_PaymentMoney.Size = new System.Drawing.Size(100, 21);
+			S_PaymentMoney.TabIndex = 38;
+			//
+			//label67
+			//
+			label67.AutoSize = true;
+			label67.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label67.Location = new System.Drawing.Point(574, 94);
+			label67.Name = "label67";
+			label67.Size = new System.Drawing.Size(83, 12);
+			label67.TabIndex = 144;
+			label67.Text = "起始支付年月";
+			//
+			//S_TransitionProportion
+			//
+			S_TransitionProportion.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_TransitionProportion.Location = new System.Drawing.Point(235, 90);
+			S_TransitionProportion.Name = "S_TransitionProportion";
+			S_TransitionProportion.ReadOnly = true;
+			S_TransitionProportion.Size = new System.Drawing.Size(100, 21);
+			S_TransitionProportion.TabIndex = 37;
+			S_TransitionProportion.Text = "20";
+			//
+			//Bt_Account
+			//
+			Bt_Account.Location = new System.Drawing.Point(154, 48);
+			Bt_Account.Name = "Bt_Account";
+			Bt_Account.Size = new System.Drawing.Size(182, 23);
+			Bt_Account.TabIndex = 40;
+			Bt_Account.Text = "计  算(&A)";
+			Bt_Account.UseVisualStyleBackColor = true;
+			Bt_Account.Click += new System.EventHandler(this.Bt_Account_Click);
+			//
+			//S_StartPaymentDate
+			//
+			S_StartPaymentDate.CustomFormat = "yyyy-MM";
+			S_StartPaymentDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+			S_StartPaymentDate.Location = new System.Drawing.Point(663, 89);
+			S_StartPaymentDate.MinDate = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
+			S_StartPaymentDate.Name = "S_StartPaymentDate";
+			S_StartPaymentDate.Size = new System.Drawing.Size(100, 21);
+			S_StartPaymentDate.TabIndex = 39;
+			S_StartPaymentDate.TabStop = false;
+			//
+			//label3
+			//
+			label3.AutoSize = true;
+			label3.Location = new System.Drawing.Point(-1, 72);
+			label3.Name = "label3";
+			label3.Size = new System.Drawing.Size(929, 12);
+			label3.TabIndex = 183;
+			label3.Text = "----------------------------------------------------------------------------------------------------------------------------------------------------------";
+			//
+			//label24
+			//
+			label24.AutoSize = true;
+			label24.ForeColor = System.Drawing.Color.Red;
+			label24.Location = new System.Drawing.Point(766, 93);
+			label24.Name = "label24";
+			label24.Size = new System.Drawing.Size(11, 12);
+			label24.TabIndex = 205;
+			label24.Tag = "9999";
+			label24.Text = "*";
+			//
+			//label2
+			//
+			label2.AutoSize = true;
+			label2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label2.Location = new System.Drawing.Point(171, 28);
+			label2.Name = "label2";
+			label2.Size = new System.Drawing.Size(57, 12);
+			label2.TabIndex = 10010;
+			label2.Text = "计发金额";
+			//
+			//label14
+			//
+			label14.AutoSize = true;
+			label14.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label14.Location = new System.Drawing.Point(607, 30);
+			label14.Name = "label14";
+			label14.Size = new System.Drawing.Size(57, 12);
+			label14.TabIndex = 10011;
+			label14.Text = "计发金额";
+			//
+			//S_NewAnnuities
+			//
+			S_NewAnnuities.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_NewAnnuities.Location = new System.Drawing.Point(236, 26);
+			S_NewAnnuities.Name = "S_NewAnnuities";
+			S_NewAnnuities.ReadOnly = true;
+			S_NewAnnuities.Size = new System.Drawing.Size(100, 21);
+			S_NewAnnuities.TabIndex = 10012;
+			//
+			//S_Annuities
+			//
+			S_Annuities.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_Annuities.Location = new System.Drawing.Point(671, 26);
+			S_Annuities.Name = "S_Annuities";
+			S_Annuities.ReadOnly = true;
+			S_Annuities.Size = new System.Drawing.Size(100, 21);
+			S_Annuities.TabIndex = 10013;
+			//
+			//S_TransitionMoney
+			//
+			S_TransitionMoney.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_TransitionMoney.Location = new System.Drawing.Point(476, 19);
+			S_TransitionMoney.Name = "S_TransitionMoney";
+			S_TransitionMoney.ReadOnly = true;
+			S_TransitionMoney.Size = new System.Drawing.Size(100, 21);
+			S_TransitionMoney.TabIndex = 95;
+			S_TransitionMoney.Visible = false;
+			//
+			//label91
+			//
+			label91.AutoSize = true;
+			label91.Location = new System.Drawing.Point(357, 23);
+			label91.Name = "label91";
+			label91.Size = new System.Drawing.Size(95, 12);
+			label91.TabIndex = 94;
+			label91.Text = "G=(S*N*1%)*2.98";
+			label91.Visible = false;
+			//
+			//S_ColligateAllowanceSendMoney
+			//
+			S_ColligateAllowanceSendMoney.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_ColligateAllowanceSendMoney.Location = new System.Drawing.Point(476, 41);
+			S_ColligateAllowanceSendMoney.Name = "S_ColligateAllowanceSendMoney";
+			S_ColligateAllowanceSendMoney.ReadOnly = true;
+			S_ColligateAllowanceSendMoney.Size = new System.Drawing.Size(45, 21);
+			S_ColligateAllowanceSendMoney.TabIndex = 101;
+			S_ColligateAllowanceSendMoney.Visible = false;
+			//
+			//label74
+			//
+			label74.AutoSize = true;
+			label74.Location = new System.Drawing.Point(417, 45);
+			label74.Name = "label74";
+			label74.Size = new System.Drawing.Size(53, 12);
+			label74.TabIndex = 133;
+			label74.Text = "计发金额";
+			label74.Visible = false;
+			//
+			//Cb_MongoColligate
+			//
+			Cb_MongoColligate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_MongoColligate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			Cb_MongoColligate.FormattingEnabled = true;
+			Cb_MongoColligate.Items.AddRange(new object[] {
+				"147.5",
+				"149.5"
+			});
+			Cb_MongoColligate.Location = new System.Drawing.Point(524, 42);
+			Cb_MongoColligate.Name = "Cb_MongoColligate";
+			Cb_MongoColligate.Size = new System.Drawing.Size(50, 20);
+			Cb_MongoColligate.TabIndex = 10021;
+			Cb_MongoColligate.Visible = false;
+			Cb_MongoColligate.SelectedIndexChanged += new System.EventHandler(this.Cb_MongoColligate_SelectedIndexChanged);
+			//
+			//label75
+			//
+			label75.AutoSize = true;
+			label75.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label75.Location = new System.Drawing.Point(337, 44);
+			label75.Name = "label75";
+			label75.Size = new System.Drawing.Size(83, 12);
+			label75.TabIndex = 132;
+			label75.Text = "过渡性养老金";
+			label75.Visible = false;
+			//
+			//label89
+			//
+			label89.AutoSize = true;
+			label89.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label89.Location = new System.Drawing.Point(363, 64);
+			label89.Name = "label89";
+			label89.Size = new System.Drawing.Size(57, 12);
+			label89.TabIndex = 100;
+			label89.Text = "综合补贴";
+			label89.Visible = false;
+			//
+			//label53
+			//
+			label53.AutoSize = true;
+			label53.ForeColor = System.Drawing.Color.Red;
+			label53.Location = new System.Drawing.Point(1016, 354);
+			label53.Name = "label53";
+			label53.Size = new System.Drawing.Size(11, 12);
+			label53.TabIndex = 10144;
+			label53.Tag = "9999";
+			label53.Text = "*";
+			label53.Visible = false;
+			//
+			//label51
+			//
+			label51.AutoSize = true;
+			label51.ForeColor = System.Drawing.Color.Red;
+			label51.Location = new System.Drawing.Point(1025, 333);
+			label51.Name = "label51";
+			label51.Size = new System.Drawing.Size(11, 12);
+			label51.TabIndex = 10143;
+			label51.Tag = "9999";
+			label51.Text = "*";
+			label51.Visible = false;
+			//
+			//label50
+			//
+			label50.AutoSize = true;
+			label50.Location = new System.Drawing.Point(917, 377);
+			label50.Name = "label50";
+			label50.Size = new System.Drawing.Size(65, 12);
+			label50.TabIndex = 10128;
+			label50.Text = "户口所在地";
+			label50.Visible = false;
+			//
+			//label49
+			//
+			label49.AutoSize = true;
+			label49.Location = new System.Drawing.Point(907, 399);
+			label49.Name = "label49";
+			label49.Size = new System.Drawing.Size(77, 12);
+			label49.TabIndex = 10127;
+			label49.Text = "邮政汇款帐号";
+			label49.Visible = false;
+			//
+			//label48
+			//
+			label48.AutoSize = true;
+			label48.Location = new System.Drawing.Point(917, 353);
+			label48.Name = "label48";
+			label48.Size = new System.Drawing.Size(65, 12);
+			label48.TabIndex = 10126;
+			label48.Text = "现居住地址";
+			label48.Visible = false;
+			//
+			//Cb_PaymentPlace000
+			//
+			Cb_PaymentPlace000.FormattingEnabled = true;
+			Cb_PaymentPlace000.Location = new System.Drawing.Point(988, 309);
+			Cb_PaymentPlace000.Name = "Cb_PaymentPlace000";
+			Cb_PaymentPlace000.Size = new System.Drawing.Size(31, 20);
+			Cb_PaymentPlace000.TabIndex = 10125;
+			Cb_PaymentPlace000.Visible = false;
+			//
+			//S_RegisteredAddress000
+			//
+			S_RegisteredAddress000.Location = new System.Drawing.Point(989, 373);
+			S_RegisteredAddress000.Name = "S_RegisteredAddress000";
+			S_RegisteredAddress000.Size = new System.Drawing.Size(24, 21);
+			S_RegisteredAddress000.TabIndex = 10124;
+			S_RegisteredAddress000.Visible = false;
+			//
+			//S_PostalAccountNumber000
+			//
+			S_PostalAccountNumber000.Location = new System.Drawing.Point(989, 395);
+			S_PostalAccountNumber000.Name = "S_PostalAccountNumber000";
+			S_PostalAccountNumber000.Size = new System.Drawing.Size(24, 21);
+			S_PostalAccountNumber000.TabIndex = 10123;
+			S_PostalAccountNumber000.Visible = false;
+			//
+			//label47
+			//
+			label47.AutoSize = true;
+			label47.Location = new System.Drawing.Point(928, 312);
+			label47.Name = "label47";
+			label47.Size = new System.Drawing.Size(53, 12);
+			label47.TabIndex = 10122;
+			label47.Text = "发放地点";
+			label47.Visible = false;
+			//
+			//S_Postalcode000
+			//
+			S_Postalcode000.Location = new System.Drawing.Point(988, 329);
+			S_Postalcode000.MaxLength = 6;
+			S_Postalcode000.Name = "S_Postalcode000";
+			S_Postalcode000.Size = new System.Drawing.Size(31, 21);
+			S_Postalcode000.TabIndex = 10121;
+			S_Postalcode000.Visible = false;
+			//
+			//label28
+			//
+			label28.AutoSize = true;
+			label28.Location = new System.Drawing.Point(929, 333);
+			label28.Name = "label28";
+			label28.Size = new System.Drawing.Size(53, 12);
+			label28.TabIndex = 10120;
+			label28.Text = "邮政编码";
+			label28.Visible = false;
+			//
+			//S_CurrentAddress000
+			//
+			S_CurrentAddress000.Location = new System.Drawing.Point(989, 351);
+			S_CurrentAddress000.Name = "S_CurrentAddress000";
+			S_CurrentAddress000.Size = new System.Drawing.Size(24, 21);
+			S_CurrentAddress000.TabIndex = 10119;
+			S_CurrentAddress000.Visible = false;
+			//
+			//comboBox1
+			//
+			comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			comboBox1.FormattingEnabled = true;
+			comboBox1.Location = new System.Drawing.Point(367, 311);
+			comboBox1.Name = "comboBox1";
+			comboBox1.Size = new System.Drawing.Size(37, 20);
+			comboBox1.TabIndex = 10117;
+			comboBox1.TabStop = false;
+			comboBox1.Visible = false;
+			//
+			//label29
+			//
+			label29.AutoSize = true;
+			label29.Location = new System.Drawing.Point(928, 292);
+			label29.Name = "label29";
+			label29.Size = new System.Drawing.Size(53, 12);
+			label29.TabIndex = 10118;
+			label29.Text = "用工形式";
+			label29.Visible = false;
+			//
+			//panel1
+			//
+			panel1.Controls.Add(Cb_ShipProportion);
+			panel1.Controls.Add(S_ShipAge);
+			panel1.Controls.Add(Cb_ShipAgeType);
+			panel1.Controls.Add(Cb_ShipShoreType);
+			panel1.Controls.Add(label37);
+			panel1.Controls.Add(label36);
+			panel1.Controls.Add(label35);
+			panel1.Controls.Add(label38);
+			panel1.Location = new System.Drawing.Point(7, 156);
+			panel1.Name = "panel1";
+			panel1.Size = new System.Drawing.Size(938, 23);
+			panel1.TabIndex = 10116;
+			panel1.Visible = false;
+			panel1.VisibleChanged += new System.EventHandler(this.panel1_VisibleChanged);
+			//
+			//Cb_ShipProportion
+			//
+			Cb_ShipProportion.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_ShipProportion.FormattingEnabled = true;
+			Cb_ShipProportion.Location = new System.Drawing.Point(830, 2);
+			Cb_ShipProportion.Name = "Cb_ShipProportion";
+			Cb_ShipProportion.Size = new System.Drawing.Size(97, 20);
+			Cb_ShipProportion.TabIndex = 7;
+			//
+			//S_ShipAge
+			//
+			S_ShipAge.Location = new System.Drawing.Point(568, 1);
+			S_ShipAge.Name = "S_ShipAge";
+			S_ShipAge.Size = new System.Drawing.Size(100, 21);
+			S_ShipAge.TabIndex = 6;
+			S_ShipAge.Text = "0";
+			S_ShipAge.Leave += new System.EventHandler(this.S_ShipAge_Leave);
+			//
+			//Cb_ShipAgeType
+			//
+			Cb_ShipAgeType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_ShipAgeType.FormattingEnabled = true;
+			Cb_ShipAgeType.Location = new System.Drawing.Point(340, 2);
+			Cb_ShipAgeType.Name = "Cb_ShipAgeType";
+			Cb_ShipAgeType.Size = new System.Drawing.Size(100, 20);
+			Cb_ShipAgeType.TabIndex = 5;
+			//
+			//Cb_ShipShoreType
+			//
+			Cb_ShipShoreType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_ShipShoreType.FormattingEnabled = true;
+			Cb_ShipShoreType.Location = new System.Drawing.Point(116, 2);
+			Cb_ShipShoreType.Name = "Cb_ShipShoreType";
+			Cb_ShipShoreType.Size = new System.Drawing.Size(100, 20);
+			Cb_ShipShoreType.TabIndex = 4;
+			//
+			//label37
+			//
+			label37.AutoSize = true;
+			label37.Location = new System.Drawing.Point(688, 5);
+			label37.Name = "label37";
+			label37.Size = new System.Drawing.Size(143, 12);
+			label37.TabIndex = 3;
+			label37.Text = "按规定享受船岸差比例(%)";
+			//
+			//label36
+			//
+			label36.AutoSize = true;
+			label36.Location = new System.Drawing.Point(505, 5);
+			label36.Name = "label36";
+			label36.Size = new System.Drawing.Size(53, 12);
+			label36.TabIndex = 2;
+			label36.Text = "海龄时间";
+			//
+			//label35
+			//
+			label35.AutoSize = true;
+			label35.Location = new System.Drawing.Point(276, 5);
+			label35.Name = "label35";
+			label35.Size = new System.Drawing.Size(53, 12);
+			label35.TabIndex = 1;
+			label35.Text = "海龄性质";
+			//
+			//label38
+			//
+			label38.AutoSize = true;
+			label38.Location = new System.Drawing.Point(47, 5);
+			label38.Name = "label38";
+			label38.Size = new System.Drawing.Size(53, 12);
+			label38.TabIndex = 0;
+			label38.Text = "船岸类别";
+			//
+			//S_areaName
+			//
+			S_areaName.AutoSize = true;
+			S_areaName.Location = new System.Drawing.Point(470, 323);
+			S_areaName.Name = "S_areaName";
+			S_areaName.Size = new System.Drawing.Size(53, 12);
+			S_areaName.TabIndex = 10025;
+			S_areaName.Text = "areaName";
+			S_areaName.Visible = false;
+			//
+			//S_areaNameCode
+			//
+			S_areaNameCode.AutoSize = true;
+			S_areaNameCode.Location = new System.Drawing.Point(464, 299);
+			S_areaNameCode.Name = "S_areaNameCode";
+			S_areaNameCode.Size = new System.Drawing.Size(53, 12);
+			S_areaNameCode.TabIndex = 10024;
+			S_areaNameCode.Text = "areacode";
+			S_areaNameCode.Visible = false;
+			//
+			//label27
+			//
+			label27.AutoSize = true;
+			label27.Location = new System.Drawing.Point(695, 105);
+			label27.Name = "label27";
+			label27.Size = new System.Drawing.Size(113, 12);
+			label27.TabIndex = 10023;
+			label27.Text = "外省市实际缴费年月";
+			label27.Visible = false;
+			//
+			//S_OtherCityMonths
+			//
+			S_OtherCityMonths.Location = new System.Drawing.Point(826, 102);
+			S_OtherCityMonths.Name = "S_OtherCityMonths";
+			S_OtherCityMonths.Size = new System.Drawing.Size(100, 21);
+			S_OtherCityMonths.TabIndex = 10022;
+			S_OtherCityMonths.Text = "0";
+			S_OtherCityMonths.Visible = false;
+			//
+			//Cb_WorkType
+			//
+			Cb_WorkType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_WorkType.Enabled = false;
+			Cb_WorkType.FormattingEnabled = true;
+			Cb_WorkType.Location = new System.Drawing.Point(575, 38);
+			Cb_WorkType.Name = "Cb_WorkType";
+			Cb_WorkType.Size = new System.Drawing.Size(100, 20);
+			Cb_WorkType.TabIndex = 10017;
+			//
+			//label22
+			//
+			label22.AutoSize = true;
+			label22.Location = new System.Drawing.Point(510, 42);
+			label22.Name = "label22";
+			label22.Size = new System.Drawing.Size(53, 12);
+			label22.TabIndex = 10016;
+			label22.Text = "工种性质";
+			//
+			//label17
+			//
+			label17.AutoSize = true;
+			label17.Location = new System.Drawing.Point(799, 238);
+			label17.Name = "label17";
+			label17.Size = new System.Drawing.Size(23, 12);
+			label17.TabIndex = 10015;
+			label17.Text = "N同";
+			//
+			//S_NAlilke
+			//
+			S_NAlilke.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_NAlilke.ForeColor = System.Drawing.SystemColors.WindowText;
+			S_NAlilke.Location = new System.Drawing.Point(829, 235);
+			S_NAlilke.Name = "S_NAlilke";
+			S_NAlilke.ReadOnly = true;
+			S_NAlilke.Size = new System.Drawing.Size(100, 21);
+			S_NAlilke.TabIndex = 10014;
+			//
+			//Cb_Pathogeny
+			//
+			Cb_Pathogeny.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_Pathogeny.Enabled = false;
+			Cb_Pathogeny.FormattingEnabled = true;
+			Cb_Pathogeny.Location = new System.Drawing.Point(575, 69);
+			Cb_Pathogeny.Name = "Cb_Pathogeny";
+			Cb_Pathogeny.Size = new System.Drawing.Size(100, 20);
+			Cb_Pathogeny.TabIndex = 10009;
+			//
+			//button1
+			//
+			button1.Image = Imgs.search;
+			button1.Location = new System.Drawing.Point(261, 5);
+			button1.Name = "button1";
+			button1.Size = new System.Drawing.Size(24, 23);
+			button1.TabIndex = 10008;
+			button1.UseVisualStyleBackColor = true;
+			button1.Visible = false;
+			button1.Click += new System.EventHandler(this.button1_Click);
+			//
+			//label125
+			//
+			label125.AutoSize = true;
+			label125.Location = new System.Drawing.Point(904, 273);
+			label125.Name = "label125";
+			label125.Size = new System.Drawing.Size(77, 12);
+			label125.TabIndex = 13;
+			label125.Text = "特殊工种名称";
+			label125.Visible = false;
+			//
+			//S_SpecializationWorkTypeName
+			//
+			S_SpecializationWorkTypeName.Enabled = false;
+			S_SpecializationWorkTypeName.Location = new System.Drawing.Point(993, 269);
+			S_SpecializationWorkTypeName.Name = "S_SpecializationWorkTypeName";
+			S_SpecializationWorkTypeName.Size = new System.Drawing.Size(13, 21);
+			S_SpecializationWorkTypeName.TabIndex = 8;
+			S_SpecializationWorkTypeName.Visible = false;
+			//
+			//label25
+			//
+			label25.AutoSize = true;
+			label25.Location = new System.Drawing.Point(474, 135);
+			label25.Name = "label25";
+			label25.Size = new System.Drawing.Size(89, 12);
+			label25.TabIndex = 10003;
+			label25.Text = "应缴费起始时间";
+			//
+			//S_should_pay_start_date
+			//
+			S_should_pay_start_date.CustomFormat = "yyyy-MM";
+			S_should_pay_start_date.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+			S_should_pay_start_date.Location = new System.Drawing.Point(575, 132);
+			S_should_pay_start_date.MinDate = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
+			S_should_pay_start_date.Name = "S_should_pay_start_date";
+			S_should_pay_start_date.Size = new System.Drawing.Size(100, 21);
+			S_should_pay_start_date.TabIndex = 10002;
+			S_should_pay_start_date.Value = new System.DateTime(2007, 3, 1, 0, 0, 0, 0);
+			S_should_pay_start_date.ValueChanged += new System.EventHandler(this.S_should_pay_start_date_ValueChanged);
+			S_should_pay_start_date.Leave += new System.EventHandler(this.S_should_pay_start_date_Leave);
+			//
+			//S_Name
+			//
+			S_Name.BackColor = System.Drawing.SystemColors.Window;
+			S_Name.ForeColor = System.Drawing.Color.Blue;
+			S_Name.Location = new System.Drawing.Point(348, 7);
+			S_Name.Name = "S_Name";
+			S_Name.Size = new System.Drawing.Size(100, 21);
+			S_Name.TabIndex = 2;
+			//
+			//label18
+			//
+			label18.AutoSize = true;
+			label18.ForeColor = System.Drawing.Color.Red;
+			label18.Location = new System.Drawing.Point(229, 85);
+			label18.Name = "label18";
+			label18.Size = new System.Drawing.Size(11, 12);
+			label18.TabIndex = 206;
+			label18.Tag = "9999";
+			label18.Text = "*";
+			//
+			//label21
+			//
+			label21.AutoSize = true;
+			label21.ForeColor = System.Drawing.Color.Red;
+			label21.Location = new System.Drawing.Point(929, 11);
+			label21.Name = "label21";
+			label21.Size = new System.Drawing.Size(11, 12);
+			label21.TabIndex = 202;
+			label21.Tag = "9999";
+			label21.Text = "*";
+			//
+			//label20
+			//
+			label20.AutoSize = true;
+			label20.ForeColor = System.Drawing.Color.Red;
+			label20.Location = new System.Drawing.Point(228, 109);
+			label20.Name = "label20";
+			label20.Size = new System.Drawing.Size(11, 12);
+			label20.TabIndex = 201;
+			label20.Tag = "9999";
+			label20.Text = "*";
+			//
+			//label19
+			//
+			label19.AutoSize = true;
+			label19.ForeColor = System.Drawing.Color.Red;
+			label19.Location = new System.Drawing.Point(227, 136);
+			label19.Name = "label19";
+			label19.Size = new System.Drawing.Size(11, 12);
+			label19.TabIndex = 200;
+			label19.Tag = "9999";
+			label19.Text = "*";
+			//
+			//label16
+			//
+			label16.AutoSize = true;
+			label16.ForeColor = System.Drawing.Color.Red;
+			label16.Location = new System.Drawing.Point(452, 110);
+			label16.Name = "label16";
+			label16.Size = new System.Drawing.Size(11, 12);
+			label16.TabIndex = 197;
+			label16.Tag = "9999";
+			label16.Text = "*";
+			//
+			//label15
+			//
+			label15.AutoSize = true;
+			label15.ForeColor = System.Drawing.Color.Red;
+			label15.Location = new System.Drawing.Point(452, 87);
+			label15.Name = "label15";
+			label15.Size = new System.Drawing.Size(11, 12);
+			label15.TabIndex = 196;
+			label15.Tag = "9999";
+			label15.Text = "*";
+			//
+			//S_InsuranceNumber
+			//
+			S_InsuranceNumber.BackColor = System.Drawing.SystemColors.Window;
+			S_InsuranceNumber.ForeColor = System.Drawing.Color.Blue;
+			S_InsuranceNumber.Location = new System.Drawing.Point(121, 7);
+			S_InsuranceNumber.Name = "S_InsuranceNumber";
+			S_InsuranceNumber.Size = new System.Drawing.Size(119, 21);
+			S_InsuranceNumber.TabIndex = 3;
+			S_InsuranceNumber.Leave += new System.EventHandler(this.S_InsuranceNumber_Leave);
+			S_InsuranceNumber.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.S_InsuranceNumber_KeyPress);
+			//
+			//label129
+			//
+			label129.AutoSize = true;
+			label129.Location = new System.Drawing.Point(44, 11);
+			label129.Name = "label129";
+			label129.Size = new System.Drawing.Size(65, 12);
+			label129.TabIndex = 5;
+			label129.Text = "社会保障号";
+			//
+			//label13
+			//
+			label13.AutoSize = true;
+			label13.ForeColor = System.Drawing.Color.Red;
+			label13.Location = new System.Drawing.Point(454, 36);
+			label13.Name = "label13";
+			label13.Size = new System.Drawing.Size(11, 12);
+			label13.TabIndex = 194;
+			label13.Tag = "9999";
+			label13.Text = "*";
+			//
+			//label10
+			//
+			label10.AutoSize = true;
+			label10.ForeColor = System.Drawing.Color.Red;
+			label10.Location = new System.Drawing.Point(244, 11);
+			label10.Name = "label10";
+			label10.Size = new System.Drawing.Size(11, 12);
+			label10.TabIndex = 191;
+			label10.Tag = "9999";
+			label10.Text = "*";
+			//
+			//label12
+			//
+			label12.AutoSize = true;
+			label12.ForeColor = System.Drawing.Color.Red;
+			label12.Location = new System.Drawing.Point(228, 37);
+			label12.Name = "label12";
+			label12.Size = new System.Drawing.Size(11, 12);
+			label12.TabIndex = 193;
+			label12.Tag = "9999";
+			label12.Text = "*";
+			//
+			//label11
+			//
+			label11.AutoSize = true;
+			label11.ForeColor = System.Drawing.Color.Red;
+			label11.Location = new System.Drawing.Point(679, 11);
+			label11.Name = "label11";
+			label11.Size = new System.Drawing.Size(11, 12);
+			label11.TabIndex = 192;
+			label11.Tag = "9999";
+			label11.Text = "*";
+			//
+			//label9
+			//
+			label9.AutoSize = true;
+			label9.ForeColor = System.Drawing.Color.Red;
+			label9.Location = new System.Drawing.Point(454, 11);
+			label9.Name = "label9";
+			label9.Size = new System.Drawing.Size(11, 12);
+			label9.TabIndex = 179;
+			label9.Tag = "9999";
+			label9.Text = "*";
+			//
+			//label7
+			//
+			label7.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label7.Location = new System.Drawing.Point(794, 427);
+			label7.Name = "label7";
+			label7.Size = new System.Drawing.Size(17, 61);
+			label7.TabIndex = 190;
+			label7.Text = "其它备注";
+			//
+			//S_OtherRemark
+			//
+			S_OtherRemark.BackColor = System.Drawing.SystemColors.Window;
+			S_OtherRemark.Location = new System.Drawing.Point(828, 404);
+			S_OtherRemark.Multiline = true;
+			S_OtherRemark.Name = "S_OtherRemark";
+			S_OtherRemark.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+			S_OtherRemark.Size = new System.Drawing.Size(104, 130);
+			S_OtherRemark.TabIndex = 189;
+			//
+			//Cb_ConsortNation
+			//
+			Cb_ConsortNation.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_ConsortNation.FormattingEnabled = true;
+			Cb_ConsortNation.Location = new System.Drawing.Point(348, 131);
+			Cb_ConsortNation.Name = "Cb_ConsortNation";
+			Cb_ConsortNation.Size = new System.Drawing.Size(100, 20);
+			Cb_ConsortNation.TabIndex = 187;
+			Cb_ConsortNation.SelectedIndexChanged += new System.EventHandler(this.Cb_Nation_SelectedIndexChanged);
+			//
+			//label6
+			//
+			label6.AutoSize = true;
+			label6.Location = new System.Drawing.Point(283, 136);
+			label6.Name = "label6";
+			label6.Size = new System.Drawing.Size(53, 12);
+			label6.TabIndex = 188;
+			label6.Text = "配偶民族";
+			//
+			//label4
+			//
+			label4.AutoSize = true;
+			label4.Location = new System.Drawing.Point(-3, -5);
+			label4.Name = "label4";
+			label4.Size = new System.Drawing.Size(929, 12);
+			label4.TabIndex = 186;
+			label4.Text = "----------------------------------------------------------------------------------------------------------------------------------------------------------";
+			//
+			//label5
+			//
+			label5.AutoSize = true;
+			label5.Location = new System.Drawing.Point(4, 177);
+			label5.Name = "label5";
+			label5.Size = new System.Drawing.Size(929, 12);
+			label5.TabIndex = 185;
+			label5.Text = "----------------------------------------------------------------------------------------------------------------------------------------------------------";
+			//
+			//label1
+			//
+			label1.AutoSize = true;
+			label1.Location = new System.Drawing.Point(4, 256);
+			label1.Name = "label1";
+			label1.Size = new System.Drawing.Size(929, 12);
+			label1.TabIndex = 181;
+			label1.Text = "----------------------------------------------------------------------------------------------------------------------------------------------------------";
+			//
+			//S_Remark
+			//
+			S_Remark.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_Remark.Enabled = false;
+			S_Remark.Location = new System.Drawing.Point(828, 268);
+			S_Remark.Multiline = true;
+			S_Remark.Name = "S_Remark";
+			S_Remark.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+			S_Remark.Size = new System.Drawing.Size(102, 132);
+			S_Remark.TabIndex = 180;
+			//
+			//label140
+			//
+			label140.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label140.Location = new System.Drawing.Point(794, 302);
+			label140.Name = "label140";
+			label140.Size = new System.Drawing.Size(17, 61);
+			label140.TabIndex = 179;
+			label140.Text = "系统备注";
+			//
+			//pictureBox1
+			//
+			pictureBox1.Image = Imgs.Sum;
+			pictureBox1.InitialImage = Imgs.Sum;
+			pictureBox1.Location = new System.Drawing.Point(229, 191);
+			pictureBox1.Name = "pictureBox1";
+			pictureBox1.Size = new System.Drawing.Size(16, 16);
+			pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+			pictureBox1.TabIndex = 155;
+			pictureBox1.TabStop = false;
+			pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
+			//
+			//Cb_AddReason
+			//
+			Cb_AddReason.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_AddReason.FormattingEnabled = true;
+			Cb_AddReason.Location = new System.Drawing.Point(348, 57);
+			Cb_AddReason.Name = "Cb_AddReason";
+			Cb_AddReason.Size = new System.Drawing.Size(100, 20);
+			Cb_AddReason.TabIndex = 11;
+			//
+			//label131
+			//
+			label131.AutoSize = true;
+			label131.Location = new System.Drawing.Point(26, 239);
+			label131.Name = "label131";
+			label131.Size = new System.Drawing.Size(83, 12);
+			label131.TabIndex = 175;
+			label131.Text = "S(指数化工资)";
+			//
+			//S_ExponentPay
+			//
+			S_ExponentPay.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_ExponentPay.Location = new System.Drawing.Point(123, 235);
+			S_ExponentPay.Name = "S_ExponentPay";
+			S_ExponentPay.ReadOnly = true;
+			S_ExponentPay.Size = new System.Drawing.Size(100, 21);
+			S_ExponentPay.TabIndex = 31;
+			//
+			//S_Retire
+			//
+			S_Retire.CustomFormat = "yyyy-MM";
+			S_Retire.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+			S_Retire.Location = new System.Drawing.Point(348, 106);
+			S_Retire.MinDate = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
+			S_Retire.Name = "S_Retire";
+			S_Retire.Size = new System.Drawing.Size(100, 21);
+			S_Retire.TabIndex = 19;
+			S_Retire.ValueChanged += new System.EventHandler(this.S_Retire_ValueChanged);
+			//
+			//S_JoinWorkTime
+			//
+			S_JoinWorkTime.CustomFormat = "yyyy-MM";
+			S_JoinWorkTime.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+			S_JoinWorkTime.Location = new System.Drawing.Point(348, 81);
+			S_JoinWorkTime.MinDate = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
+			S_JoinWorkTime.Name = "S_JoinWorkTime";
+			S_JoinWorkTime.Size = new System.Drawing.Size(100, 21);
+			S_JoinWorkTime.TabIndex = 15;
+			//
+			//S_AddYear
+			//
+			S_AddYear.CustomFormat = "yyyy-MM";
+			S_AddYear.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+			S_AddYear.Location = new System.Drawing.Point(348, 32);
+			S_AddYear.MinDate = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
+			S_AddYear.Name = "S_AddYear";
+			S_AddYear.Size = new System.Drawing.Size(100, 21);
+			S_AddYear.TabIndex = 7;
+			S_AddYear.Value = new System.DateTime(2007, 3, 1, 0, 0, 0, 0);
+			//
+			//S_Birthday
+			//
+			S_Birthday.CustomFormat = "yyyy-MM";
+			S_Birthday.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+			S_Birthday.Location = new System.Drawing.Point(121, 80);
+			S_Birthday.MinDate = new System.DateTime(1800, 1, 1, 0, 0, 0, 0);
+			S_Birthday.Name = "S_Birthday";
+			S_Birthday.Size = new System.Drawing.Size(100, 21);
+			S_Birthday.TabIndex = 14;
+			S_Birthday.ValueChanged += new System.EventHandler(this.S_Birthday_ValueChanged);
+			//
+			//Cb_Sex
+			//
+			Cb_Sex.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_Sex.FormattingEnabled = true;
+			Cb_Sex.Location = new System.Drawing.Point(121, 32);
+			Cb_Sex.Name = "Cb_Sex";
+			Cb_Sex.Size = new System.Drawing.Size(100, 20);
+			Cb_Sex.TabIndex = 6;
+			//
+			//Cb_EmployModality000
+			//
+			Cb_EmployModality000.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_EmployModality000.FormattingEnabled = true;
+			Cb_EmployModality000.Location = new System.Drawing.Point(987, 288);
+			Cb_EmployModality000.Name = "Cb_EmployModality000";
+			Cb_EmployModality000.Size = new System.Drawing.Size(32, 20);
+			Cb_EmployModality000.TabIndex = 21;
+			Cb_EmployModality000.Visible = false;
+			//
+			//Cb_TechniqueGrade
+			//
+			Cb_TechniqueGrade.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_TechniqueGrade.FormattingEnabled = true;
+			Cb_TechniqueGrade.Location = new System.Drawing.Point(826, 75);
+			Cb_TechniqueGrade.Name = "Cb_TechniqueGrade";
+			Cb_TechniqueGrade.Size = new System.Drawing.Size(100, 20);
+			Cb_TechniqueGrade.TabIndex = 17;
+			Cb_TechniqueGrade.SelectedIndexChanged += new System.EventHandler(this.Cb_TechniqueGrade_SelectedIndexChanged);
+			//
+			//Cb_RegisteredCharacter
+			//
+			Cb_RegisteredCharacter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_RegisteredCharacter.FormattingEnabled = true;
+			Cb_RegisteredCharacter.Location = new System.Drawing.Point(121, 56);
+			Cb_RegisteredCharacter.Name = "Cb_RegisteredCharacter";
+			Cb_RegisteredCharacter.Size = new System.Drawing.Size(100, 20);
+			Cb_RegisteredCharacter.TabIndex = 10;
+			//
+			//Cb_Duty
+			//
+			Cb_Duty.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_Duty.FormattingEnabled = true;
+			Cb_Duty.Location = new System.Drawing.Point(390, 273);
+			Cb_Duty.Name = "Cb_Duty";
+			Cb_Duty.Size = new System.Drawing.Size(28, 20);
+			Cb_Duty.TabIndex = 9;
+			Cb_Duty.Visible = false;
+			//
+			//Cb_SpecialityDuty
+			//
+			Cb_SpecialityDuty.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_SpecialityDuty.FormattingEnabled = true;
+			Cb_SpecialityDuty.Location = new System.Drawing.Point(826, 33);
+			Cb_SpecialityDuty.Name = "Cb_SpecialityDuty";
+			Cb_SpecialityDuty.Size = new System.Drawing.Size(100, 20);
+			Cb_SpecialityDuty.TabIndex = 13;
+			Cb_SpecialityDuty.SelectedIndexChanged += new System.EventHandler(this.Cb_SpecialityDuty_SelectedIndexChanged);
+			//
+			//Cb_EmployeeDegree
+			//
+			Cb_EmployeeDegree.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_EmployeeDegree.FormattingEnabled = true;
+			Cb_EmployeeDegree.Location = new System.Drawing.Point(826, 7);
+			Cb_EmployeeDegree.Name = "Cb_EmployeeDegree";
+			Cb_EmployeeDegree.Size = new System.Drawing.Size(100, 20);
+			Cb_EmployeeDegree.TabIndex = 5;
+			Cb_EmployeeDegree.SelectedIndexChanged += new System.EventHandler(this.Cb_EmployeeDegree_SelectedIndexChanged);
+			//
+			//Cb_Nation
+			//
+			Cb_Nation.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_Nation.FormattingEnabled = true;
+			Cb_Nation.Location = new System.Drawing.Point(121, 132);
+			Cb_Nation.Name = "Cb_Nation";
+			Cb_Nation.Size = new System.Drawing.Size(100, 20);
+			Cb_Nation.TabIndex = 22;
+			Cb_Nation.SelectedIndexChanged += new System.EventHandler(this.Cb_Nation_SelectedIndexChanged);
+			//
+			//label139
+			//
+			label139.AutoSize = true;
+			label139.Location = new System.Drawing.Point(731, 37);
+			label139.Name = "label139";
+			label139.Size = new System.Drawing.Size(77, 12);
+			label139.TabIndex = 158;
+			label139.Text = "专业技术职务";
+			//
+			//S_BaseSendBase
+			//
+			S_BaseSendBase.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_BaseSendBase.ForeColor = System.Drawing.SystemColors.WindowText;
+			S_BaseSendBase.Location = new System.Drawing.Point(674, 268);
+			S_BaseSendBase.Name = "S_BaseSendBase";
+			S_BaseSendBase.ReadOnly = true;
+			S_BaseSendBase.Size = new System.Drawing.Size(100, 21);
+			S_BaseSendBase.TabIndex = 156;
+			S_BaseSendBase.Text = "32808";
+			//
+			//Cb_RetireType
+			//
+			Cb_RetireType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_RetireType.FormattingEnabled = true;
+			Cb_RetireType.Location = new System.Drawing.Point(575, 7);
+			Cb_RetireType.Name = "Cb_RetireType";
+			Cb_RetireType.Size = new System.Drawing.Size(100, 20);
+			Cb_RetireType.TabIndex = 4;
+			Cb_RetireType.SelectedIndexChanged += new System.EventHandler(this.Cb_RetireType_SelectedIndexChanged);
+			Cb_RetireType.Leave += new System.EventHandler(this.Cb_RetireType_Leave);
+			Cb_RetireType.Enter += new System.EventHandler(this.Cb_RetireType_Enter);
+			//
+			//label72
+			//
+			label72.AutoSize = true;
+			label72.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label72.Location = new System.Drawing.Point(447, 640);
+			label72.Name = "label72";
+			label72.Size = new System.Drawing.Size(83, 12);
+			label72.TabIndex = 135;
+			label72.Text = "中断缴费核减";
+			label72.Visible = false;
+			//
+			//label73
+			//
+			label73.AutoSize = true;
+			label73.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label73.Location = new System.Drawing.Point(473, 355);
+			label73.Name = "label73";
+			label73.Size = new System.Drawing.Size(57, 12);
+			label73.TabIndex = 134;
+			label73.Text = "因病退休";
+			//
+			//label76
+			//
+			label76.AutoSize = true;
+			label76.Location = new System.Drawing.Point(615, 338);
+			label76.Name = "label76";
+			label76.Size = new System.Drawing.Size(53, 12);
+			label76.TabIndex = 131;
+			label76.Text = "计发金额";
+			//
+			//label77
+			//
+			label77.AutoSize = true;
+			label77.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label77.Location = new System.Drawing.Point(434, 337);
+			label77.Name = "label77";
+			label77.Size = new System.Drawing.Size(96, 12);
+			label77.TabIndex = 130;
+			label77.Text = "个人账户养老金";
+			//
+			//label78
+			//
+			label78.AutoSize = true;
+			label78.Location = new System.Drawing.Point(615, 316);
+			label78.Name = "label78";
+			label78.Size = new System.Drawing.Size(53, 12);
+			label78.TabIndex = 129;
+			label78.Text = "计发金额";
+			//
+			//label79
+			//
+			label79.AutoSize = true;
+			label79.Location = new System.Drawing.Point(597, 294);
+			label79.Name = "label79";
+			label79.Size = new System.Drawing.Size(71, 12);
+			label79.TabIndex = 128;
+			label79.Text = "计发比例(%)";
+			//
+			//label80
+			//
+			label80.AutoSize = true;
+			label80.Location = new System.Drawing.Point(615, 272);
+			label80.Name = "label80";
+			label80.Size = new System.Drawing.Size(53, 12);
+			label80.TabIndex = 127;
+			label80.Text = "计发基数";
+			//
+			//label81
+			//
+			label81.AutoSize = true;
+			label81.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label81.Location = new System.Drawing.Point(460, 272);
+			label81.Name = "label81";
+			label81.Size = new System.Drawing.Size(70, 12);
+			label81.TabIndex = 126;
+			label81.Text = "基础养老金";
+			//
+			//label82
+			//
+			label82.AutoSize = true;
+			label82.Location = new System.Drawing.Point(604, 666);
+			label82.Name = "label82";
+			label82.Size = new System.Drawing.Size(65, 12);
+			label82.TabIndex = 124;
+			label82.Text = "核减金额：";
+			label82.Visible = false;
+			//
+			//S_IntermitReduceMoeny
+			//
+			S_IntermitReduceMoeny.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_IntermitReduceMoeny.Enabled = false;
+			S_IntermitReduceMoeny.Location = new System.Drawing.Point(675, 663);
+			S_IntermitReduceMoeny.Name = "S_IntermitReduceMoeny";
+			S_IntermitReduceMoeny.Size = new System.Drawing.Size(100, 21);
+			S_IntermitReduceMoeny.TabIndex = 125;
+			S_IntermitReduceMoeny.Text = "0";
+			S_IntermitReduceMoeny.Visible = false;
+			//
+			//label83
+			//
+			label83.AutoSize = true;
+			label83.Location = new System.Drawing.Point(543, 640);
+			label83.Name = "label83";
+			label83.Size = new System.Drawing.Size(119, 12);
+			label83.TabIndex = 118;
+			label83.Text = "中断缴费月数(206号)";
+			label83.Visible = false;
+			//
+			//S_IntermitMonths
+			//
+			S_IntermitMonths.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_IntermitMonths.Enabled = false;
+			S_IntermitMonths.Location = new System.Drawing.Point(674, 636);
+			S_IntermitMonths.Name = "S_IntermitMonths";
+			S_IntermitMonths.Size = new System.Drawing.Size(100, 21);
+			S_IntermitMonths.TabIndex = 119;
+			S_IntermitMonths.Text = "0";
+			S_IntermitMonths.Visible = false;
+			//
+			//label84
+			//
+			label84.AutoSize = true;
+			label84.Location = new System.Drawing.Point(615, 384);
+			label84.Name = "label84";
+			label84.Size = new System.Drawing.Size(53, 12);
+			label84.TabIndex = 112;
+			label84.Text = "减发金额";
+			//
+			//S_IllnessRetireReduceMoeny
+			//
+			S_IllnessRetireReduceMoeny.BackColor = System.Drawing.SystemColors.Window;
+			S_IllnessRetireReduceMoeny.Location = new System.Drawing.Point(674, 380);
+			S_IllnessRetireReduceMoeny.Name = "S_IllnessRetireReduceMoeny";
+			S_IllnessRetireReduceMoeny.Size = new System.Drawing.Size(100, 21);
+			S_IllnessRetireReduceMoeny.TabIndex = 113;
+			//
+			//label85
+			//
+			label85.AutoSize = true;
+			label85.Location = new System.Drawing.Point(794, 609);
+			label85.Name = "label85";
+			label85.Size = new System.Drawing.Size(53, 12);
+			label85.TabIndex = 110;
+			label85.Text = "计发金额";
+			label85.Visible = false;
+			//
+			//S_NewTransitionSendMoney
+			//
+			S_NewTransitionSendMoney.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_NewTransitionSendMoney.Location = new System.Drawing.Point(859, 605);
+			S_NewTransitionSendMoney.Name = "S_NewTransitionSendMoney";
+			S_NewTransitionSendMoney.ReadOnly = true;
+			S_NewTransitionSendMoney.Size = new System.Drawing.Size(100, 21);
+			S_NewTransitionSendMoney.TabIndex = 111;
+			S_NewTransitionSendMoney.Visible = false;
+			//
+			//label86
+			//
+			label86.AutoSize = true;
+			label86.Location = new System.Drawing.Point(597, 361);
+			label86.Name = "label86";
+			label86.Size = new System.Drawing.Size(71, 12);
+			label86.TabIndex = 106;
+			label86.Text = "减发比例(%)";
+			//
+			//S_IllnessRetireReduceProportion
+			//
+			S_IllnessRetireReduceProportion.BackColor = System.Drawing.SystemColors.Window;
+			S_IllnessRetireReduceProportion.Location = new System.Drawing.Point(674, 357);
+			S_IllnessRetireReduceProportion.Name = "S_IllnessRetireReduceProportion";
+			S_IllnessRetireReduceProportion.Size = new System.Drawing.Size(100, 21);
+			S_IllnessRetireReduceProportion.TabIndex = 107;
+			//
+			//label87
+			//
+			label87.AutoSize = true;
+			label87.Location = new System.Drawing.Point(812, 587);
+			label87.Name = "label87";
+			label87.Size = new System.Drawing.Size(35, 12);
+			label87.TabIndex = 104;
+			label87.Text = "G实际";
+			label87.Visible = false;
+			//
+			//S_NewTransitionGFact
+			//
+			S_NewTransitionGFact.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_NewTransitionGFact.Location = new System.Drawing.Point(859, 583);
+			S_NewTransitionGFact.Name = "S_NewTransitionGFact";
+			S_NewTransitionGFact.ReadOnly = true;
+			S_NewTransitionGFact.Size = new System.Drawing.Size(100, 21);
+			S_NewTransitionGFact.TabIndex = 105;
+			S_NewTransitionGFact.Visible = false;
+			//
+			//label88
+			//
+			label88.AutoSize = true;
+			label88.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label88.Location = new System.Drawing.Point(835, 542);
+			label88.Name = "label88";
+			label88.Size = new System.Drawing.Size(83, 12);
+			label88.TabIndex = 102;
+			label88.Text = "过渡性养老金";
+			label88.Visible = false;
+			//
+			//label90
+			//
+			label90.AutoSize = true;
+			label90.Location = new System.Drawing.Point(812, 565);
+			label90.Name = "label90";
+			label90.Size = new System.Drawing.Size(35, 12);
+			label90.TabIndex = 98;
+			label90.Text = "G视同";
+			label90.Visible = false;
+			//
+			//S_NewTransitionGAlike
+			//
+			S_NewTransitionGAlike.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_NewTransitionGAlike.Location = new System.Drawing.Point(859, 561);
+			S_NewTransitionGAlike.Name = "S_NewTransitionGAlike";
+			S_NewTransitionGAlike.ReadOnly = true;
+			S_NewTransitionGAlike.Size = new System.Drawing.Size(100, 21);
+			S_NewTransitionGAlike.TabIndex = 99;
+			S_NewTransitionGAlike.Visible = false;
+			//
+			//label92
+			//
+			label92.AutoSize = true;
+			label92.Location = new System.Drawing.Point(175, 381);
+			label92.Name = "label92";
+			label92.Size = new System.Drawing.Size(53, 12);
+			label92.TabIndex = 92;
+			label92.Text = "计发金额";
+			//
+			//S_NewIndividualAccountMoney
+			//
+			S_NewIndividualAccountMoney.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_NewIndividualAccountMoney.Location = new System.Drawing.Point(240, 377);
+			S_NewIndividualAccountMoney.Name = "S_NewIndividualAccountMoney";
+			S_NewIndividualAccountMoney.ReadOnly = true;
+			S_NewIndividualAccountMoney.Size = new System.Drawing.Size(100, 21);
+			S_NewIndividualAccountMoney.TabIndex = 93;
+			//
+			//label93
+			//
+			label93.AutoSize = true;
+			label93.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label93.Location = new System.Drawing.Point(54, 356);
+			label93.Name = "label93";
+			label93.Size = new System.Drawing.Size(96, 12);
+			label93.TabIndex = 90;
+			label93.Text = "个人账户养老金";
+			//
+			//S_IndividualAccountSendMoney
+			//
+			S_IndividualAccountSendMoney.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_IndividualAccountSendMoney.Location = new System.Drawing.Point(674, 334);
+			S_IndividualAccountSendMoney.Name = "S_IndividualAccountSendMoney";
+			S_IndividualAccountSendMoney.ReadOnly = true;
+			S_IndividualAccountSendMoney.Size = new System.Drawing.Size(100, 21);
+			S_IndividualAccountSendMoney.TabIndex = 89;
+			//
+			//label94
+			//
+			label94.AutoSize = true;
+			label94.Location = new System.Drawing.Point(175, 354);
+			label94.Name = "label94";
+			label94.Size = new System.Drawing.Size(53, 12);
+			label94.TabIndex = 86;
+			label94.Text = "计发月数";
+			//
+			//S_NewIndividualAccountMoths
+			//
+			S_NewIndividualAccountMoths.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_NewIndividualAccountMoths.Location = new System.Drawing.Point(240, 350);
+			S_NewIndividualAccountMoths.Name = "S_NewIndividualAccountMoths";
+			S_NewIndividualAccountMoths.ReadOnly = true;
+			S_NewIndividualAccountMoths.Size = new System.Drawing.Size(100, 21);
+			S_NewIndividualAccountMoths.TabIndex = 87;
+			//
+			//S_BaseSendMoney
+			//
+			S_BaseSendMoney.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_BaseSendMoney.Location = new System.Drawing.Point(674, 312);
+			S_BaseSendMoney.Name = "S_BaseSendMoney";
+			S_BaseSendMoney.ReadOnly = true;
+			S_BaseSendMoney.Size = new System.Drawing.Size(100, 21);
+			S_BaseSendMoney.TabIndex = 83;
+			//
+			//label95
+			//
+			label95.AutoSize = true;
+			label95.Location = new System.Drawing.Point(175, 327);
+			label95.Name = "label95";
+			label95.Size = new System.Drawing.Size(53, 12);
+			label95.TabIndex = 80;
+			label95.Text = "计发金额";
+			//
+			//S_NewBaseSendMoney
+			//
+			S_NewBaseSendMoney.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_NewBaseSendMoney.Location = new System.Drawing.Point(240, 323);
+			S_NewBaseSendMoney.Name = "S_NewBaseSendMoney";
+			S_NewBaseSendMoney.ReadOnly = true;
+			S_NewBaseSendMoney.Size = new System.Drawing.Size(100, 21);
+			S_NewBaseSendMoney.TabIndex = 81;
+			//
+			//S_BaseSendProportion
+			//
+			S_BaseSendProportion.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_BaseSendProportion.Location = new System.Drawing.Point(674, 290);
+			S_BaseSendProportion.Name = "S_BaseSendProportion";
+			S_BaseSendProportion.ReadOnly = true;
+			S_BaseSendProportion.Size = new System.Drawing.Size(100, 21);
+			S_BaseSendProportion.TabIndex = 77;
+			//
+			//label96
+			//
+			label96.AutoSize = true;
+			label96.Location = new System.Drawing.Point(157, 299);
+			label96.Name = "label96";
+			label96.Size = new System.Drawing.Size(71, 12);
+			label96.TabIndex = 74;
+			label96.Text = "计发比例(%)";
+			//
+			//S_NewBaseSendProportion
+			//
+			S_NewBaseSendProportion.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_NewBaseSendProportion.Location = new System.Drawing.Point(240, 295);
+			S_NewBaseSendProportion.Name = "S_NewBaseSendProportion";
+			S_NewBaseSendProportion.ReadOnly = true;
+			S_NewBaseSendProportion.Size = new System.Drawing.Size(100, 21);
+			S_NewBaseSendProportion.TabIndex = 75;
+			//
+			//label97
+			//
+			label97.AutoSize = true;
+			label97.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label97.Location = new System.Drawing.Point(80, 272);
+			label97.Name = "label97";
+			label97.Size = new System.Drawing.Size(70, 12);
+			label97.TabIndex = 72;
+			label97.Text = "基础养老金";
+			//
+			//label98
+			//
+			label98.AutoSize = true;
+			label98.Location = new System.Drawing.Point(175, 272);
+			label98.Name = "label98";
+			label98.Size = new System.Drawing.Size(53, 12);
+			label98.TabIndex = 68;
+			label98.Text = "计发基数";
+			//
+			//S_NewBaseSendBase
+			//
+			S_NewBaseSendBase.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_NewBaseSendBase.Location = new System.Drawing.Point(240, 268);
+			S_NewBaseSendBase.Name = "S_NewBaseSendBase";
+			S_NewBaseSendBase.ReadOnly = true;
+			S_NewBaseSendBase.Size = new System.Drawing.Size(100, 21);
+			S_NewBaseSendBase.TabIndex = 69;
+			//
+			//label100
+			//
+			label100.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold);
+			label100.Location = new System.Drawing.Point(12, 279);
+			label100.Name = "label100";
+			label100.Size = new System.Drawing.Size(36, 107);
+			label100.TabIndex = 63;
+			label100.Text = "183   号   令   办   法";
+			label100.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
+			//
+			//label101
+			//
+			label101.AutoSize = true;
+			label101.Location = new System.Drawing.Point(259, 239);
+			label101.Name = "label101";
+			label101.Size = new System.Drawing.Size(77, 12);
+			label101.TabIndex = 61;
+			label101.Text = "N值(98年6月)";
+			//
+			//S_NValue
+			//
+			S_NValue.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_NValue.Location = new System.Drawing.Point(348, 235);
+			S_NValue.Name = "S_NValue";
+			S_NValue.ReadOnly = true;
+			S_NValue.Size = new System.Drawing.Size(100, 21);
+			S_NValue.TabIndex = 32;
+			//
+			//label102
+			//
+			label102.AutoSize = true;
+			label102.Location = new System.Drawing.Point(497, 216);
+			label102.Name = "label102";
+			label102.Size = new System.Drawing.Size(77, 12);
+			label102.TabIndex = 59;
+			label102.Text = "全部缴费年月";
+			//
+			//S_AllPayYear
+			//
+			S_AllPayYear.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_AllPayYear.ForeColor = System.Drawing.SystemColors.WindowText;
+			S_AllPayYear.Location = new System.Drawing.Point(586, 212);
+			S_AllPayYear.Name = "S_AllPayYear";
+			S_AllPayYear.ReadOnly = true;
+			S_AllPayYear.Size = new System.Drawing.Size(100, 21);
+			S_AllPayYear.TabIndex = 29;
+			//
+			//label103
+			//
+			label103.AutoSize = true;
+			label103.Location = new System.Drawing.Point(56, 63);
+			label103.Name = "label103";
+			label103.Size = new System.Drawing.Size(53, 12);
+			label103.TabIndex = 57;
+			label103.Text = "户口性质";
+			//
+			//label104
+			//
+			label104.AutoSize = true;
+			label104.Location = new System.Drawing.Point(485, 239);
+			label104.Name = "label104";
+			label104.Size = new System.Drawing.Size(89, 12);
+			label104.TabIndex = 55;
+			label104.Text = "个人帐户储存额";
+			//
+			//S_AccountDepositedMoney
+			//
+			S_AccountDepositedMoney.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_AccountDepositedMoney.ForeColor = System.Drawing.SystemColors.WindowText;
+			S_AccountDepositedMoney.Location = new System.Drawing.Point(586, 235);
+			S_AccountDepositedMoney.Name = "S_AccountDepositedMoney";
+			S_AccountDepositedMoney.ReadOnly = true;
+			S_AccountDepositedMoney.Size = new System.Drawing.Size(100, 21);
+			S_AccountDepositedMoney.TabIndex = 33;
+			//
+			//label105
+			//
+			label105.AutoSize = true;
+			label105.Location = new System.Drawing.Point(283, 216);
+			label105.Name = "label105";
+			label105.Size = new System.Drawing.Size(53, 12);
+			label105.TabIndex = 53;
+			label105.Text = "趸缴年月";
+			//
+			//S_WantPayYear
+			//
+			S_WantPayYear.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_WantPayYear.ForeColor = System.Drawing.SystemColors.WindowText;
+			S_WantPayYear.Location = new System.Drawing.Point(348, 212);
+			S_WantPayYear.Name = "S_WantPayYear";
+			S_WantPayYear.ReadOnly = true;
+			S_WantPayYear.Size = new System.Drawing.Size(100, 21);
+			S_WantPayYear.TabIndex = 28;
+			//
+			//label107
+			//
+			label107.AutoSize = true;
+			label107.Location = new System.Drawing.Point(62, 193);
+			label107.Name = "label107";
+			label107.Size = new System.Drawing.Size(47, 12);
+			label107.TabIndex = 49;
+			label107.Text = "Z实指数";
+			//
+			//S_ZExponent
+			//
+			S_ZExponent.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_ZExponent.Location = new System.Drawing.Point(123, 189);
+			S_ZExponent.Name = "S_ZExponent";
+			S_ZExponent.ReadOnly = true;
+			S_ZExponent.Size = new System.Drawing.Size(100, 21);
+			S_ZExponent.TabIndex = 24;
+			//
+			//label108
+			//
+			label108.AutoSize = true;
+			label108.Location = new System.Drawing.Point(32, 216);
+			label108.Name = "label108";
+			label108.Size = new System.Drawing.Size(77, 12);
+			label108.TabIndex = 47;
+			label108.Text = "实际缴费年月";
+			//
+			//S_FactPayYear
+			//
+			S_FactPayYear.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_FactPayYear.ForeColor = System.Drawing.SystemColors.WindowText;
+			S_FactPayYear.Location = new System.Drawing.Point(123, 212);
+			S_FactPayYear.Name = "S_FactPayYear";
+			S_FactPayYear.ReadOnly = true;
+			S_FactPayYear.Size = new System.Drawing.Size(100, 21);
+			S_FactPayYear.TabIndex = 27;
+
+			//
+			//label109
+			//
+			label109.AutoSize = true;
+			label109.Location = new System.Drawing.Point(755, 79);
+			label109.Name = "label109";
+			label109.Size = new System.Drawing.Size(53, 12);
+			label109.TabIndex = 45;
+			label109.Text = "高级技师";
+			//
+			//label110
+			//
+			label110.AutoSize = true;
+			label110.Location = new System.Drawing.Point(775, 191);
+			label110.Name = "label110";
+			label110.Size = new System.Drawing.Size(47, 12);
+			label110.TabIndex = 43;
+			label110.Text = "N实98值";
+			//
+			//S_N98Value
+			//
+			S_N98Value.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_N98Value.ForeColor = System.Drawing.SystemColors.WindowText;
+			S_N98Value.Location = new System.Drawing.Point(828, 189);
+			S_N98Value.Name = "S_N98Value";
+			S_N98Value.ReadOnly = true;
+			S_N98Value.Size = new System.Drawing.Size(100, 21);
+			S_N98Value.TabIndex = 30;
+			//
+			//label111
+			//
+			label111.AutoSize = true;
+			label111.Location = new System.Drawing.Point(457, 193);
+			label111.Name = "label111";
+			label111.Size = new System.Drawing.Size(125, 12);
+			label111.TabIndex = 41;
+			label111.Text = "视同缴费年月（军龄）";
+			//
+			//S_AlikePayYear
+			//
+			S_AlikePayYear.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_AlikePayYear.ForeColor = System.Drawing.SystemColors.WindowText;
+			S_AlikePayYear.Location = new System.Drawing.Point(586, 189);
+			S_AlikePayYear.Name = "S_AlikePayYear";
+			S_AlikePayYear.ReadOnly = true;
+			S_AlikePayYear.Size = new System.Drawing.Size(100, 21);
+			S_AlikePayYear.TabIndex = 25;
+			//
+			//label112
+			//
+			label112.AutoSize = true;
+			label112.Location = new System.Drawing.Point(349, 277);
+			label112.Name = "label112";
+			label112.Size = new System.Drawing.Size(29, 12);
+			label112.TabIndex = 39;
+			label112.Text = "职务";
+			label112.Visible = false;
+			//
+			//label113
+			//
+			label113.AutoSize = true;
+			label113.Location = new System.Drawing.Point(709, 215);
+			label113.Name = "label113";
+			label113.Size = new System.Drawing.Size(113, 12);
+			label113.TabIndex = 37;
+			label113.Text = "上年职工年平均工资";
+			//
+			//S_LastYearAverageLaborage
+			//
+			S_LastYearAverageLaborage.BackColor = System.Drawing.SystemColors.Control;
+			S_LastYearAverageLaborage.ForeColor = System.Drawing.Color.Blue;
+			S_LastYearAverageLaborage.Location = new System.Drawing.Point(828, 211);
+			S_LastYearAverageLaborage.Name = "S_LastYearAverageLaborage";
+			S_LastYearAverageLaborage.ReadOnly = true;
+			S_LastYearAverageLaborage.Size = new System.Drawing.Size(100, 21);
+			S_LastYearAverageLaborage.TabIndex = 34;
+			S_LastYearAverageLaborage.Text = "44715";
+			S_LastYearAverageLaborage.TextChanged += new System.EventHandler(this.S_LastYearAverageLaborage_TextChanged);
+			//
+			//label114
+			//
+			label114.AutoSize = true;
+			label114.Location = new System.Drawing.Point(271, 193);
+			label114.Name = "label114";
+			label114.Size = new System.Drawing.Size(65, 12);
+			label114.TabIndex = 35;
+			label114.Text = "应缴费年度";
+			//
+			//S_ShouldPayYear
+			//
+			S_ShouldPayYear.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_ShouldPayYear.ForeColor = System.Drawing.SystemColors.WindowText;
+			S_ShouldPayYear.Location = new System.Drawing.Point(348, 189);
+			S_ShouldPayYear.Name = "S_ShouldPayYear";
+			S_ShouldPayYear.ReadOnly = true;
+			S_ShouldPayYear.Size = new System.Drawing.Size(100, 21);
+			S_ShouldPayYear.TabIndex = 23;
+			S_ShouldPayYear.Text = "0";
+			S_ShouldPayYear.TextChanged += new System.EventHandler(this.S_ShouldPayYear_TextChanged);
+			//
+			//label115
+			//
+			label115.AutoSize = true;
+			label115.Location = new System.Drawing.Point(758, 11);
+			label115.Name = "label115";
+			label115.Size = new System.Drawing.Size(53, 12);
+			label115.TabIndex = 33;
+			label115.Text = "职工身份";
+			//
+			//label116
+			//
+			label116.AutoSize = true;
+			label116.Location = new System.Drawing.Point(474, 104);
+			label116.Name = "label116";
+			label116.Size = new System.Drawing.Size(89, 12);
+			label116.TabIndex = 31;
+			label116.Text = "劳动能力鉴定号";
+			//
+			//S_WorkAbilityJudgeNumber
+			//
+			S_WorkAbilityJudgeNumber.Enabled = false;
+			S_WorkAbilityJudgeNumber.Location = new System.Drawing.Point(575, 100);
+			S_WorkAbilityJudgeNumber.Name = "S_WorkAbilityJudgeNumber";
+			S_WorkAbilityJudgeNumber.Size = new System.Drawing.Size(100, 21);
+			S_WorkAbilityJudgeNumber.TabIndex = 20;
+			//
+			//label117
+			//
+			label117.AutoSize = true;
+			label117.Location = new System.Drawing.Point(283, 115);
+			label117.Name = "label117";
+			label117.Size = new System.Drawing.Size(53, 12);
+			label117.TabIndex = 29;
+			label117.Text = "退休时间";
+			//
+			//label118
+			//
+			label118.AutoSize = true;
+			label118.Location = new System.Drawing.Point(78, 110);
+			label118.Name = "label118";
+			label118.Size = new System.Drawing.Size(29, 12);
+			label118.TabIndex = 27;
+			label118.Text = "年龄";
+			//
+			//S_Age
+			//
+			S_Age.BackColor = System.Drawing.SystemColors.Window;
+			S_Age.Enabled = false;
+			S_Age.ForeColor = System.Drawing.SystemColors.WindowText;
+			S_Age.Location = new System.Drawing.Point(121, 105);
+			S_Age.Name = "S_Age";
+			S_Age.Size = new System.Drawing.Size(100, 21);
+			S_Age.TabIndex = 18;
+			S_Age.Enter += new System.EventHandler(this.S_Age_Enter);
+			//
+			//label119
+			//
+			label119.AutoSize = true;
+			label119.Location = new System.Drawing.Point(462, 73);
+			label119.Name = "label119";
+			label119.Size = new System.Drawing.Size(101, 12);
+			label119.TabIndex = 25;
+			label119.Text = "完全丧失劳动能力";
+			//
+			//label120
+			//
+			label120.AutoSize = true;
+			label120.Location = new System.Drawing.Point(259, 89);
+			label120.Name = "label120";
+			label120.Size = new System.Drawing.Size(77, 12);
+			label120.TabIndex = 23;
+			label120.Text = "参加工作时间";
+			//
+			//label121
+			//
+			label121.AutoSize = true;
+			label121.Location = new System.Drawing.Point(56, 89);
+			label121.Name = "label121";
+			label121.Size = new System.Drawing.Size(53, 12);
+			label121.TabIndex = 21;
+			label121.Text = "出生年月";
+			//
+			//label122
+			//
+			label122.AutoSize = true;
+			label122.Location = new System.Drawing.Point(340, 296);
+			label122.Name = "label122";
+			label122.Size = new System.Drawing.Size(53, 12);
+			label122.TabIndex = 19;
+			label122.Text = "从事年月";
+			label122.Visible = false;
+			//
+			//S_SpecializationWorkTypeYear
+			//
+			S_SpecializationWorkTypeYear.Enabled = false;
+			S_SpecializationWorkTypeYear.Location = new System.Drawing.Point(424, 272);
+			S_SpecializationWorkTypeYear.Name = "S_SpecializationWorkTypeYear";
+			S_SpecializationWorkTypeYear.Size = new System.Drawing.Size(13, 21);
+			S_SpecializationWorkTypeYear.TabIndex = 12;
+			S_SpecializationWorkTypeYear.Visible = false;
+			//
+			//label123
+			//
+			label123.AutoSize = true;
+			label123.Location = new System.Drawing.Point(283, 63);
+			label123.Name = "label123";
+			label123.Size = new System.Drawing.Size(53, 12);
+			label123.TabIndex = 17;
+			label123.Text = "参保原因";
+			//
+			//label124
+			//
+			label124.AutoSize = true;
+			label124.Location = new System.Drawing.Point(78, 134);
+			label124.Name = "label124";
+			label124.Size = new System.Drawing.Size(29, 12);
+			label124.TabIndex = 15;
+			label124.Text = "民族";
+			//
+			//label126
+			//
+			label126.AutoSize = true;
+			label126.Location = new System.Drawing.Point(283, 37);
+			label126.Name = "label126";
+			label126.Size = new System.Drawing.Size(53, 12);
+			label126.TabIndex = 11;
+			label126.Text = "参保年月";
+			//
+			//label127
+			//
+			label127.AutoSize = true;
+			label127.Location = new System.Drawing.Point(78, 35);
+			label127.Name = "label127";
+			label127.Size = new System.Drawing.Size(29, 12);
+			label127.TabIndex = 9;
+			label127.Text = "性别";
+			//
+			//label128
+			//
+			label128.AutoSize = true;
+			label128.Location = new System.Drawing.Point(510, 11);
+			label128.Name = "label128";
+			label128.Size = new System.Drawing.Size(53, 12);
+			label128.TabIndex = 7;
+			label128.Text = "退休类别";
+			//
+			//label130
+			//
+			label130.AutoSize = true;
+			label130.Location = new System.Drawing.Point(304, 11);
+			label130.Name = "label130";
+			label130.Size = new System.Drawing.Size(29, 12);
+			label130.TabIndex = 3;
+			label130.Text = "姓名";
+			//
+			//label_AnnuitiesSub
+			//
+			label_AnnuitiesSub.AutoSize = true;
+			label_AnnuitiesSub.Location = new System.Drawing.Point(1062, 359);
+			label_AnnuitiesSub.Name = "label_AnnuitiesSub";
+			label_AnnuitiesSub.Size = new System.Drawing.Size(53, 12);
+			label_AnnuitiesSub.TabIndex = 10052;
+			label_AnnuitiesSub.Text = "补差金额";
+			label_AnnuitiesSub.Visible = false;
+			//
+			//S_AnnuitiesSub
+			//
+			S_AnnuitiesSub.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_AnnuitiesSub.Location = new System.Drawing.Point(1121, 355);
+			S_AnnuitiesSub.Name = "S_AnnuitiesSub";
+			S_AnnuitiesSub.ReadOnly = true;
+			S_AnnuitiesSub.Size = new System.Drawing.Size(100, 21);
+			S_AnnuitiesSub.TabIndex = 10053;
+			S_AnnuitiesSub.Visible = false;
+			//
+			//label_AnnuitiesShouldPay
+			//
+			label_AnnuitiesShouldPay.AutoSize = true;
+			label_AnnuitiesShouldPay.Location = new System.Drawing.Point(996, 329);
+			label_AnnuitiesShouldPay.Name = "label_AnnuitiesShouldPay";
+			label_AnnuitiesShouldPay.Size = new System.Drawing.Size(119, 12);
+			label_AnnuitiesShouldPay.TabIndex = 10050;
+			label_AnnuitiesShouldPay.Text = "应发2号令养老金合计";
+			label_AnnuitiesShouldPay.Visible = false;
+			//
+			//S_AnnuitiesShouldPay
+			//
+			S_AnnuitiesShouldPay.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_AnnuitiesShouldPay.Location = new System.Drawing.Point(1121, 326);
+			S_AnnuitiesShouldPay.Name = "S_AnnuitiesShouldPay";
+			S_AnnuitiesShouldPay.ReadOnly = true;
+			S_AnnuitiesShouldPay.Size = new System.Drawing.Size(100, 21);
+			S_AnnuitiesShouldPay.TabIndex = 10051;
+			S_AnnuitiesShouldPay.Visible = false;
+			//
+			//S_PersonIntermitMonths
+			//
+			S_PersonIntermitMonths.BackColor = System.Drawing.SystemColors.ControlLight;
+			S_PersonIntermitMonths.ForeColor = System.Drawing.SystemColors.WindowText;
+			S_PersonIntermitMonths.Location = new System.Drawing.Point(1109, 286);
+			S_PersonIntermitMonths.Name = "S_PersonIntermitMonths";
+			S_PersonIntermitMonths.ReadOnly = true;
+			S_PersonIntermitMonths.Size = new System.Drawing.Size(100, 21);
+			S_PersonIntermitMonths.TabIndex = 26;
+			S_PersonIntermitMonths.Visible = false;
+			//
+			//label132
+			//
+			label132.AutoSize = true;
+			label132.Location = new System.Drawing.Point(996, 290);
+			label132.Name = "label132";
+			label132.Size = new System.Drawing.Size(101, 12);
+			label132.TabIndex = 168;
+			label132.Text = "03年后中断总月数";
+			label132.Visible = false;
+			//
+			//label138
+			//
+			label138.AutoSize = true;
+			label138.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label138.Location = new System.Drawing.Point(56, 38);
+			label138.Name = "label138";
+			label138.Size = new System.Drawing.Size(57, 12);
+			label138.TabIndex = 177;
+			label138.Text = "操作类型";
+			//
+			//Cb_RetireFlag
+			//
+			Cb_RetireFlag.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_RetireFlag.Enabled = false;
+			Cb_RetireFlag.FormattingEnabled = true;
+			Cb_RetireFlag.Location = new System.Drawing.Point(127, 35);
+			Cb_RetireFlag.Name = "Cb_RetireFlag";
+			Cb_RetireFlag.Size = new System.Drawing.Size(100, 20);
+			Cb_RetireFlag.TabIndex = 0;
+			Cb_RetireFlag.SelectedIndexChanged += new System.EventHandler(this.Cb_RetireFlag_SelectedIndexChanged);
+			//
+			//label8
+			//
+			label8.AutoSize = true;
+			label8.ForeColor = System.Drawing.Color.Red;
+			label8.Location = new System.Drawing.Point(235, 38);
+			label8.Name = "label8";
+			label8.Size = new System.Drawing.Size(11, 12);
+			label8.TabIndex = 9999;
+			label8.Tag = "9999";
+			label8.Text = "*";
+			//
+			//S_OperationType
+			//
+			S_OperationType.AutoSize = true;
+			S_OperationType.Location = new System.Drawing.Point(399, 37);
+			S_OperationType.Name = "S_OperationType";
+			S_OperationType.Size = new System.Drawing.Size(83, 12);
+			S_OperationType.TabIndex = 10001;
+			S_OperationType.Text = "OperationType";
+			S_OperationType.Visible = false;
+			//
+			//lbl_ModifyReason
+			//
+			lbl_ModifyReason.AutoSize = true;
+			lbl_ModifyReason.Location = new System.Drawing.Point(542, 6);
+			lbl_ModifyReason.Name = "lbl_ModifyReason";
+			lbl_ModifyReason.Size = new System.Drawing.Size(53, 12);
+			lbl_ModifyReason.TabIndex = 10062;
+			lbl_ModifyReason.Text = "变更原因";
+			//
+			//label46
+			//
+			label46.AutoSize = true;
+			label46.Location = new System.Drawing.Point(483, 6);
+			label46.Name = "label46";
+			label46.Size = new System.Drawing.Size(59, 12);
+			label46.TabIndex = 10061;
+			label46.Text = "变更原因:";
+			//
+			//label45
+			//
+			label45.AutoSize = true;
+			label45.Location = new System.Drawing.Point(355, 6);
+			label45.Name = "label45";
+			label45.Size = new System.Drawing.Size(59, 12);
+			label45.TabIndex = 10060;
+			label45.Text = "变更批次:";
+			//
+			//Cb_ModifyBatch
+			//
+			Cb_ModifyBatch.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			Cb_ModifyBatch.FormattingEnabled = true;
+			Cb_ModifyBatch.Location = new System.Drawing.Point(420, 1);
+			Cb_ModifyBatch.Name = "Cb_ModifyBatch";
+			Cb_ModifyBatch.Size = new System.Drawing.Size(49, 20);
+			Cb_ModifyBatch.TabIndex = 10059;
+			Cb_ModifyBatch.SelectedIndexChanged += new System.EventHandler(this.Cb_ModifyBatch_SelectedIndexChanged);
+			//
+			//S_LastChangeTime
+			//
+			S_LastChangeTime.AutoSize = true;
+			S_LastChangeTime.Location = new System.Drawing.Point(835, 4);
+			S_LastChangeTime.Name = "S_LastChangeTime";
+			S_LastChangeTime.Size = new System.Drawing.Size(71, 12);
+			S_LastChangeTime.TabIndex = 10063;
+			S_LastChangeTime.Text = "审批时间000";
+			S_LastChangeTime.Visible = false;
+			S_LastChangeTime.TextChanged += new System.EventHandler(this.S_LastChangeTime_TextChanged);
+			//
+			//S_LastChangeOwner
+			//
+			S_LastChangeOwner.AutoSize = true;
+			S_LastChangeOwner.Location = new System.Drawing.Point(789, 4);
+			S_LastChangeOwner.Name = "S_LastChangeOwner";
+			S_LastChangeOwner.Size = new System.Drawing.Size(23, 12);
+			S_LastChangeOwner.TabIndex = 10064;
+			S_LastChangeOwner.Text = "...";
+			S_LastChangeOwner.TextChanged += new System.EventHandler(this.S_LastChangeOwner_TextChanged);
+			//
+			//label23
+			//
+			label23.AutoSize = true;
+			label23.Location = new System.Drawing.Point(741, 4);
+			label23.Name = "label23";
+			label23.Size = new System.Drawing.Size(47, 12);
+			label23.TabIndex = 10065;
+			label23.Text = "审批人:";
+			//
+			//label26
+			//
+			label26.AutoSize = true;
+			label26.Location = new System.Drawing.Point(608, 4);
+			label26.Name = "label26";
+			label26.Size = new System.Drawing.Size(59, 12);
+			label26.TabIndex = 10066;
+			label26.Text = "审批时间:";
+			//
+			//S_LastChangeTime2
+			//
+			S_LastChangeTime2.AutoSize = true;
+			S_LastChangeTime2.Location = new System.Drawing.Point(673, 4);
+			S_LastChangeTime2.Name = "S_LastChangeTime2";
+			S_LastChangeTime2.Size = new System.Drawing.Size(23, 12);
+			S_LastChangeTime2.TabIndex = 10067;
+			S_LastChangeTime2.Text = "...";
+			//
+			//S_HasAllowance
+			//
+			S_HasAllowance.Location = new System.Drawing.Point(761, 30);
+			S_HasAllowance.Name = "S_HasAllowance";
+			S_HasAllowance.Size = new System.Drawing.Size(16, 21);
+			S_HasAllowance.TabIndex = 10075;
+			S_HasAllowance.Text = "0";
+
+			S_HasAllowance.Visible = false;
+			//
+			//checkZY
+			//
+			checkZY.AutoSize = true;
+			checkZY.Location = new System.Drawing.Point(635, 35);
+			checkZY.Name = "checkZY";
+			checkZY.Size = new System.Drawing.Size(120, 16);
+			checkZY.TabIndex = 10074;
+			checkZY.Text = "是否享受海龄补贴";
+			checkZY.UseVisualStyleBackColor = true;
+			checkZY.CheckedChanged += new System.EventHandler(this.checkZY_CheckedChanged);
+			//
+			//TechPostLabel
+			//
+			TechPostLabel.AutoSize = true;
+			TechPostLabel.ForeColor = System.Drawing.Color.Red;
+			TechPostLabel.Location = new System.Drawing.Point(726, 58);
+			TechPostLabel.Name = "TechPostLabel";
+			TechPostLabel.Size = new System.Drawing.Size(23, 12);
+			TechPostLabel.TabIndex = 10181;
+			TechPostLabel.Text = "000";
+			TechPostLabel.Visible = false;
+			//
+			//MainInfo24
+			//
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
+			this.BackColor = System.Drawing.Color.FromArgb(224, 223, 227);
+			this.ClientSize = new System.Drawing.Size(970, 658);
+			this.Controls.Add(S_HasAllowance);
+			this.Controls.Add(checkZY);
+			this.Controls.Add(S_LastChangeTime2);
+			this.Controls.Add(label26);
+			this.Controls.Add(label23);
+			this.Controls.Add(S_LastChangeOwner);
+			this.Controls.Add(S_LastChangeTime);
+			this.Controls.Add(lbl_ModifyReason);
+			this.Controls.Add(label_AnnuitiesSub);
+			this.Controls.Add(label46);
+			this.Controls.Add(label45);
+			this.Controls.Add(S_OperationType);
+			this.Controls.Add(Cb_ModifyBatch);
+			this.Controls.Add(S_AnnuitiesSub);
+			this.Controls.Add(label8);
+			this.Controls.Add(label_AnnuitiesShouldPay);
+			this.Controls.Add(S_AnnuitiesShouldPay);
+			this.Controls.Add(hidNValue);
+			this.Controls.Add(hidPersonIntermitMonths);
+			this.Controls.Add(Cb_RetireFlag);
+			this.Controls.Add(S_BillNumber);
+			this.Controls.Add(label138);
+			this.Controls.Add(S_EnterpriseCode);
+			this.Controls.Add(S_EnterpriseName);
+			this.Controls.Add(label32);
+			this.Controls.Add(label31);
+			this.Controls.Add(panel2);
+			this.Controls.Add(menuStrip1);
+			this.Controls.Add(label132);
+			this.Controls.Add(S_PersonIntermitMonths);
+			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+			this.ImeMode = System.Windows.Forms.ImeMode.On;
+			this.MainMenuStrip = menuStrip1;
+			this.Name = "MainInfo24";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+			this.Text = "北京市基本养老保险待遇核准表(农村劳动力)";
+			this.Load += new System.EventHandler(this.MainInfoOther_Load);
+			this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.MainInfoOther_FormClosed);
+			menuStrip1.ResumeLayout(false);
+			menuStrip1.PerformLayout();
+			panel2.ResumeLayout(false);
+			panel2.PerformLayout();
+			panelZY.ResumeLayout(false);
+			panelZY.PerformLayout();
+			panelJFJE.ResumeLayout(false);
+			panelJFJE.PerformLayout();
+			panel1.ResumeLayout(false);
+			panel1.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(pictureBox1)).EndInit();
+			ResumeLayout(false);
+			PerformLayout();
+
+		}
+	}
+}

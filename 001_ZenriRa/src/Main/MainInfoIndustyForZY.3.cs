@@ -1,0 +1,32 @@
+using IrisSkin2;
+using Microsoft.Office.Interop.Excel;
+using System.Collections.Specialized;
+using System.Data;
+using System.Web;
+using System.Windows.Forms;
+using TorneRia.Base;
+using FenneVik;
+using ZenriRa.BaseInfo.PeopleInfo;
+using ZenriRa.UICom;
+
+namespace ZenriRa.Main
+{
+    public partial class MainInfoIndustyForZY : Form
+    {
+        /// <summary>
+        /// Static, so every instance of this form shares these values and they persist after a
+        /// window closes.
+        /// </summary>
+        private static StringCollection idColl = null;
+        private static string personNumber = "";
+        private static bool type = false;
+        private static bool isAccount = false;
+        private static bool isSave = false;
+        private static string personType = "";
+        private static FormInfoManage formInfo = null;
+        /// <summary>
+        /// Null until assigned.
+        /// </summary>
+        private static DataSet oldSet;
+    }
+}
