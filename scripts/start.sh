@@ -1,0 +1,23 @@
+#!/bin/bash
+# Starts the program (ZenriRa.exe) on the MariaDB stand-in, with the stand-ins it talks to.
+#   scripts/start.sh              the approval program
+#   scripts/start.sh uninstall    the uninstaller (UnInstall.exe)
+# AREA_CODE=7023 (COSCO) or 1000 (city, the default) sets the areaCode setting of the built program.
+set -e
+ROOT=$(cd "$(dirname "$0")/.." && pwd)
+cd "$ROOT"
+scripts/setup.sh
+scripts/db.sh start
+mariadb --no-defaults -h127.0.0.1 -P"${RETIRE_DB_PORT:-3306}" -uroot -e "use txhz" 2>/dev/null || scripts/db.sh load
+dotnet build Retire.sln -nologo -v:q
+export MONO_IOMAP=all
+run() { if [ -n "$DISPLAY" ]; then mono "$@"; else xvfb-run -a -s "-screen 0 1280x1024x24" mono "$@"; fi; }
+if [ "$1" = uninstall ]; then
+  cd 002_UnInstall/bin/Debug/net48 && run UnInstall.exe
+  exit
+fi
+cd 001_ZenriRa/bin/Debug/net48
+if [ -n "$AREA_CODE" ]; then
+  sed -i "s#key=\"areaCode\" value=\"[^\"]*\"#key=\"areaCode\" value=\"$AREA_CODE\"#" ZenriRa.exe.config
+fi
+run ZenriRa.exe

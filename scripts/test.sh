@@ -1,0 +1,15 @@
+#!/bin/bash
+# Builds every part and runs the tests on a MariaDB (Oracle mode) of its own.
+set -e
+ROOT=$(cd "$(dirname "$0")/.." && pwd)
+cd "$ROOT"
+scripts/setup.sh
+started=
+if ! mariadb-admin --no-defaults -h127.0.0.1 -P"${RETIRE_DB_PORT:-3306}" -uroot ping >/dev/null 2>&1; then
+  scripts/db.sh start; started=1
+fi
+[ -n "$started" ] && trap 'scripts/db.sh stop' EXIT
+scripts/db.sh load
+dotnet build Retire.sln -nologo -v:q
+export MONO_REGISTRY_PATH="$ROOT/.run/registry" MONO_IOMAP=all
+xvfb-run -a dotnet test Retire.sln --no-build -nologo
