@@ -11,5 +11,5 @@ fi
 [ -n "$started" ] && trap 'scripts/db.sh stop' EXIT
 scripts/db.sh load
 dotnet build Retire.sln -nologo -v:q
-export MONO_REGISTRY_PATH="$ROOT/.run/registry" MONO_IOMAP=all
+export MONO_REGISTRY_PATH="$ROOT/.run/registry" MONO_IOMAP=all LANG=zh_CN.UTF-8
 xvfb-run -a dotnet test Retire.sln --no-build -nologo

@@ -61,10 +61,12 @@ namespace System.Data.OracleClient
             t == typeof(sbyte) || t == typeof(byte) || t == typeof(short) || t == typeof(ushort) || t == typeof(int) || t == typeof(uint)
             || t == typeof(long) || t == typeof(ulong) || t == typeof(float) || t == typeof(double) || t == typeof(decimal);
 
-        /// <summary>Oracle's client hands every NUMBER back as decimal.</summary>
+        /// <summary>Oracle's client hands every NUMBER back as decimal, without the column's trailing zeros.</summary>
         internal static object AsOracle(object value)
         {
-            if (value == null || value is DBNull || value is decimal || !IsNumber(value.GetType()))
+            if (value is decimal m)
+                return m / 1.000000000000000000000000000000000m;
+            if (value == null || value is DBNull || !IsNumber(value.GetType()))
                 return value;
             if (value is double d && (double.IsNaN(d) || double.IsInfinity(d)))
                 return value;

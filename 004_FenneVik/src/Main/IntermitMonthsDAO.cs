@@ -9,6 +9,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 
 using FenneVik.TableLists;
+using FenneVik.ModifyEntity;
 namespace FenneVik.Main
 {
     /// <summary>

@@ -3550,6 +3550,593 @@ namespace FenneVik.Main
             }
             return text;
         }
+
+        #region 公示单位、延期退休登记、退休自动登记、预审数据
+
+        /// <summary>
+        /// 执行查询语句，返回结果表（无数据时为空表）
+        /// </summary>
+        /// <param name="sql">查询语句</param>
+        public DataTable getTableForSql(string sql)
+        {
+            return FillTable(sql, "querydata");
+        }
+
+        /// <summary>
+        /// 执行更新、插入或删除语句
+        /// </summary>
+        /// <param name="sql">更新语句</param>
+        public int updateExecuteSql(string sql)
+        {
+            try
+            {
+                Database db = DatabaseFactory.CreateDatabase();
+                System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(sql);
+                return db.ExecuteNonQuery(cmd);
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// 按单位代码和（或）单位名称查询社保单位信息
+        /// </summary>
+        /// <param name="dwdm">单位代码，空时不作条件</param>
+        /// <param name="dwmc">单位名称，空时不作条件</param>
+        public DataSet getDwxx(string dwdm, string dwmc)
+        {
+            if ("".Equals(dwdm.Trim()) && "".Equals(dwmc.Trim()))
+            {
+                return null;
+            }
+
+            string sql = " select d.dwdm, d.dwmc, d.flag from sy_dw_xx d where 1=1 ";
+            List<object> nameValues = new List<object>();
+            if (!"".Equals(dwdm.Trim()))
+            {
+                sql += " and d.dwdm = :dwdm ";
+                nameValues.Add("dwdm");
+                nameValues.Add(dwdm.Trim());
+            }
+            if (!"".Equals(dwmc.Trim()))
+            {
+                sql += " and d.dwmc = :dwmc ";
+                nameValues.Add("dwmc");
+                nameValues.Add(dwmc.Trim());
+            }
+            return FillTable(sql, "dwxx", nameValues.ToArray()).DataSet;
+        }
+
+        /// <summary>
+        /// 查询职工的特殊工种公示单位
+        /// </summary>
+        /// <param name="bzhm">公民身份号码</param>
+        public DataTable getGsdw(string bzhm)
+        {
+            return FillTable(" select g.dwdm, g.dwmc, g.pch from t_tsgz_gsdw g where g.bzhm = :bzhm order by g.pch ", "gsdw", "bzhm", bzhm.Trim());
+        }
+
+        /// <summary>
+        /// 职工已有的公示单位条数
+        /// </summary>
+        /// <param name="bzhm">公民身份号码</param>
+        public int gsdwCount(string bzhm)
+        {
+            DataTable dt = FillTable(" select count(*) from t_tsgz_gsdw g where g.bzhm = :bzhm ", "gsdwcount", "bzhm", bzhm.Trim());
+            return int.Parse(dt.Rows[0][0].ToString());
+        }
+
+        /// <summary>
+        /// 新增公示单位（列：bzhm, dwdm, dwmc, pch）
+        /// </summary>
+        /// <param name="dt">公示单位</param>
+        public void insertGsdw(DataTable dt)
+        {
+            try
+            {
+                Database db = DatabaseFactory.CreateDatabase();
+                string sql = " insert into t_tsgz_gsdw(bzhm, dwdm, dwmc, pch) values(:bzhm, :dwdm, :dwmc, :pch) ";
+                foreach (DataRow dr in dt.Rows)
+                {
+                    System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(sql);
+                    AddParameter(db, cmd, "bzhm", dr["bzhm"]);
+                    AddParameter(db, cmd, "dwdm", dr["dwdm"]);
+                    AddParameter(db, cmd, "dwmc", dr["dwmc"]);
+                    AddParameter(db, cmd, "pch", dr["pch"]);
+                    db.ExecuteNonQuery(cmd);
+                }
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// 修改一条公示单位
+        /// </summary>
+        public void updateGsdw(string bzhm, string pch, string dwdm, string dwmc)
+        {
+            try
+            {
+                Database db = DatabaseFactory.CreateDatabase();
+                string sql = " update t_tsgz_gsdw set dwdm = :dwdm, dwmc = :dwmc where bzhm = :bzhm and pch = :pch ";
+                System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(sql);
+                AddParameter(db, cmd, "dwdm", dwdm);
+                AddParameter(db, cmd, "dwmc", dwmc);
+                AddParameter(db, cmd, "bzhm", bzhm);
+                AddParameter(db, cmd, "pch", pch);
+                db.ExecuteNonQuery(cmd);
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// 删除一条公示单位
+        /// </summary>
+        public void deleteGsdw(string bzhm, string pch)
+        {
+            try
+            {
+                Database db = DatabaseFactory.CreateDatabase();
+                string sql = " delete from t_tsgz_gsdw where bzhm = :bzhm and pch = :pch ";
+                System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(sql);
+                AddParameter(db, cmd, "bzhm", bzhm);
+                AddParameter(db, cmd, "pch", pch);
+                db.ExecuteNonQuery(cmd);
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// 新增延期退休登记；isYqtxsjNull为真时不登记延期退休时间
+        /// </summary>
+        /// <param name="dt">T_Yqtxdj表</param>
+        /// <param name="isYqtxsjNull">延期退休时间是否为空</param>
+        public void insertYqtxdj(DataTable dt, bool isYqtxsjNull)
+        {
+            try
+            {
+                Database db = DatabaseFactory.CreateDatabase();
+                string[] columns = { "bzhm", "dwdm", "dwmc", "xm", "xb", "jfrylb", "hksd", "stnx", "sjnx", "qbnx", "jljf15y",
+                                     "yqtxyy", "shqx", "shqxcode", "jfrylbcode", "jfqx", "jfqxcode", "zgsf", "zgsfcode", "czrxm" };
+                StringBuilder sb = new StringBuilder();
+                sb.Append(" insert into t_yqtxdj(" + string.Join(",", columns) + ", ytxsj, yqtxsj, shsj) values(");
+                foreach (string column in columns)
+                {
+                    sb.Append(":" + column + ",");
+                }
+                sb.Append(" to_date(:ytxsj,'yyyy-mm'), ");
+                sb.Append(isYqtxsjNull ? " null, " : " to_date(:yqtxsj,'yyyy-mm'), ");
+                sb.Append(" sysdate) ");
+
+                foreach (DataRow dr in dt.Rows)
+                {
+                    System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(sb.ToString());
+                    foreach (string column in columns)
+                    {
+                        AddParameter(db, cmd, column, dr[column]);
+                    }
+                    AddParameter(db, cmd, "ytxsj", dr["ytxsj"]);
+                    if (!isYqtxsjNull)
+                    {
+                        AddParameter(db, cmd, "yqtxsj", dr["yqtxsj"]);
+                    }
+                    db.ExecuteNonQuery(cmd);
+                }
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// 核准后写退休自动登记表（调整时写变更登记表），并给出核准表PDF的存放目录和文件名
+        /// </summary>
+        /// <param name="row">人员基本信息</param>
+        /// <param name="isBg">是否调整（变更）</param>
+        /// <param name="pch">调整批次号</param>
+        /// <param name="savePath">核准表存放目录</param>
+        /// <param name="saveName">核准表文件名</param>
+        public bool addTxzddjTempAndBg(DataRow row, bool isBg, long pch, out string savePath, out string saveName)
+        {
+            string bzhm = row["InsuranceNumber"].ToString().Trim();
+            string hzqx = row["areaNameCode"].ToString().Trim();
+            if ("".Equals(hzqx))
+            {
+                hzqx = ConfigurationManager.AppSettings.Get("areaCode");
+            }
+            DateTime now = getSysDate();
+            savePath = "hzb/" + hzqx + "/" + now.ToString("yyyyMM");
+            saveName = bzhm + "_" + now.ToString("yyyyMMdd") + ".pdf";
+
+            try
+            {
+                Database db = DatabaseFactory.CreateDatabase();
+                System.Data.Common.DbCommand cmd;
+                string sql;
+                if (isBg)
+                {
+                    //变更前统筹发放：该人最近一次登记的金额
+                    DataTable last = FillTable(" select bghtcfd tcfd, hzrq from bjsx.gr_txzddj_temp_bg where bzhm = :bzhm "
+                        + " union all select tcfd, hzrq from bjsx.gr_txzddj_temp where bzhm = :bzhm order by hzrq desc ", "bgq", "bzhm", bzhm);
+                    object bgqtcfd = last.Rows.Count > 0 ? last.Rows[0]["tcfd"] : null;
+
+                    cmd = db.GetSqlStringCommand(" delete from bjsx.gr_txzddj_temp_bg where bzhm = :bzhm and pch = :pch ");
+                    AddParameter(db, cmd, "bzhm", bzhm);
+                    AddParameter(db, cmd, "pch", pch);
+                    db.ExecuteNonQuery(cmd);
+
+                    sql = " insert into bjsx.gr_txzddj_temp_bg(dwdm, dwmc, bzhm, xm, txrq, jfbf, bgqtcfd, bghtcfd, qszfrq, hzqx, hzrq, pch) "
+                        + " values(:dwdm, :dwmc, :bzhm, :xm, to_date(:txrq,'yyyy-MM-dd'), :jfbf, :bgqtcfd, :bghtcfd, to_date(:qszfrq,'yyyy-MM-dd'), :hzqx, sysdate, :pch) ";
+                    cmd = db.GetSqlStringCommand(sql);
+                    AddParameter(db, cmd, "bgqtcfd", bgqtcfd);
+                    AddParameter(db, cmd, "bghtcfd", row["PaymentMoney"]);
+                    AddParameter(db, cmd, "pch", pch);
+                }
+                else
+                {
+                    cmd = db.GetSqlStringCommand(" delete from bjsx.gr_txzddj_temp where bzhm = :bzhm ");
+                    AddParameter(db, cmd, "bzhm", bzhm);
+                    db.ExecuteNonQuery(cmd);
+
+                    sql = " insert into bjsx.gr_txzddj_temp(dwdm, dwmc, bzhm, xm, txrq, jfbf, tcfd, qszfrq, hzqx, hzrq) "
+                        + " values(:dwdm, :dwmc, :bzhm, :xm, to_date(:txrq,'yyyy-MM-dd'), :jfbf, :tcfd, to_date(:qszfrq,'yyyy-MM-dd'), :hzqx, sysdate) ";
+                    cmd = db.GetSqlStringCommand(sql);
+                    AddParameter(db, cmd, "tcfd", row["PaymentMoney"]);
+                }
+                AddParameter(db, cmd, "dwdm", row["EnterpriseCode"]);
+                AddParameter(db, cmd, "dwmc", row["EnterpriseName"]);
+                AddParameter(db, cmd, "bzhm", bzhm);
+                AddParameter(db, cmd, "xm", row["Name"]);
+                AddParameter(db, cmd, "txrq", ToDateText(row["Retire"]));
+                AddParameter(db, cmd, "jfbf", row["OperationType"]);
+                AddParameter(db, cmd, "qszfrq", ToDateText(row["StartPaymentDate"]));
+                AddParameter(db, cmd, "hzqx", hzqx);
+
+                return db.ExecuteNonQuery(cmd) > 0;
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// 核准表上传后把其路径记入退休自动登记表（调整时为变更登记表）
+        /// </summary>
+        public bool addTxzddjTemp(bool isBg, long pch, string savePath, string saveName, string bzhm)
+        {
+            try
+            {
+                Database db = DatabaseFactory.CreateDatabase();
+                string sql = isBg
+                    ? " update bjsx.gr_txzddj_temp_bg set hzb = :hzb where bzhm = :bzhm and pch = :pch "
+                    : " update bjsx.gr_txzddj_temp set hzb = :hzb where bzhm = :bzhm ";
+                System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(sql);
+                AddParameter(db, cmd, "hzb", savePath + "/" + saveName);
+                AddParameter(db, cmd, "bzhm", bzhm);
+                if (isBg)
+                {
+                    AddParameter(db, cmd, "pch", pch);
+                }
+                return db.ExecuteNonQuery(cmd) > 0;
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// 删除本次写入的退休自动登记（调整时为变更登记）
+        /// </summary>
+        public void deleteTxzddjTemp(bool isBg, long pch, string bzhm)
+        {
+            try
+            {
+                Database db = DatabaseFactory.CreateDatabase();
+                string sql = isBg
+                    ? " delete from bjsx.gr_txzddj_temp_bg where bzhm = :bzhm and pch = :pch "
+                    : " delete from bjsx.gr_txzddj_temp where bzhm = :bzhm ";
+                System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(sql);
+                AddParameter(db, cmd, "bzhm", bzhm);
+                if (isBg)
+                {
+                    AddParameter(db, cmd, "pch", pch);
+                }
+                db.ExecuteNonQuery(cmd);
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// 查询职工在社保系统中的个人身份为指定名称（如自主择业军转干部）的记录
+        /// </summary>
+        /// <param name="bzhm">公民身份号码</param>
+        /// <param name="grsfmc">个人身份名称（代码表0206）</param>
+        public DataTable getGrsf(string bzhm, string grsfmc)
+        {
+            return FillTable(" select x.bzhm, x.grsf from sy_gr_xx x, bjsx.dm_mx m "
+                + " where m.dmm = :dmm and m.dm = x.grsf and m.mc = :mc and x.bzhm = :bzhm ",
+                "grsf", "dmm", "0206", "mc", grsfmc, "bzhm", bzhm);
+        }
+
+        /// <summary>
+        /// 查询职工在社保系统中的缴费人员类别代码（代码表0237）
+        /// </summary>
+        /// <param name="bzhm">公民身份号码</param>
+        public string GetDm_mx_Dm(string bzhm)
+        {
+            DataTable dt = FillTable(" select m.dm from sy_gr_xx x, bjsx.dm_mx m where m.dmm = :dmm and m.dm = x.jfrylb and x.bzhm = :bzhm ",
+                "dm", "dmm", "0237", "bzhm", bzhm);
+            return dt.Rows.Count > 0 ? dt.Rows[0]["dm"].ToString().Trim() : "";
+        }
+
+        /// <summary>
+        /// 查询职工专业技术职务的取得时间和级别，最近取得的在前
+        /// </summary>
+        /// <param name="bzhm">公民身份号码</param>
+        public DataTable getZyjszwdt(string bzhm)
+        {
+            return FillTable(" select to_char(z.qdsj,'yyyy-MM-dd') qdsj, z.jb from sy_gr_zyjszw z, sy_gr_xx x "
+                + " where z.grid = x.grid and x.bzhm = :bzhm order by z.qdsj desc ", "zyjszw", "bzhm", bzhm);
+        }
+
+        /// <summary>
+        /// 查询保存的专补贴中断月数
+        /// </summary>
+        /// <param name="bzhm">公民身份号码</param>
+        public DataTable getZdystb(string bzhm)
+        {
+            return FillTable(" select t.year, t.nd, t.ys, t.maxys, t.maxjfys, t.sjjfys from t_zdys_zbt t where t.bzhm = :bzhm order by t.xh ",
+                "zdys", "bzhm", bzhm);
+        }
+
+        /// <summary>
+        /// 保存专补贴中断月数（先删后插）
+        /// </summary>
+        /// <param name="dt">中断月数表（year, nd, ys, maxys, maxjfys, sjjfys）</param>
+        /// <param name="bzhm">公民身份号码</param>
+        public void insertZdysZbt(DataTable dt, string bzhm)
+        {
+            try
+            {
+                Database db = DatabaseFactory.CreateDatabase();
+                System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(" delete from t_zdys_zbt where bzhm = :bzhm ");
+                AddParameter(db, cmd, "bzhm", bzhm);
+                db.ExecuteNonQuery(cmd);
+
+                string sql = " insert into t_zdys_zbt(bzhm, xh, year, nd, ys, maxys, maxjfys, sjjfys) "
+                           + " values(:bzhm, :xh, :year, :nd, :ys, :maxys, :maxjfys, :sjjfys) ";
+                for (int i = 0; i < dt.Rows.Count; i++)
+                {
+                    DataRow dr = dt.Rows[i];
+                    cmd = db.GetSqlStringCommand(sql);
+                    AddParameter(db, cmd, "bzhm", bzhm);
+                    AddParameter(db, cmd, "xh", i + 1);
+                    foreach (string column in new string[] { "year", "nd", "ys", "maxys", "maxjfys", "sjjfys" })
+                    {
+                        AddParameter(db, cmd, column, dr[column]);
+                    }
+                    db.ExecuteNonQuery(cmd);
+                }
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// 查询补贴标准金额：btlx为补贴类型（ZWBT职务补贴按退休类别，NLBT年龄补贴按年龄），按退休日期取有效标准
+        /// </summary>
+        public double getBtbz(string btlx, string txlb, int age, DateTime retireDate)
+        {
+            DataTable dt = FillTable(" select b.je from t_btbz b where b.btlx = :btlx "
+                + " and (b.txlb is null or b.txlb = :txlb) and (b.nlq is null or b.nlq <= :age) and (b.nlz is null or b.nlz >= :age) "
+                + " and b.qsrq <= to_date(:txrq,'yyyy-MM-dd') and (b.zzrq is null or b.zzrq >= to_date(:txrq,'yyyy-MM-dd')) "
+                + " order by b.qsrq desc ", "btbz", "btlx", btlx, "txlb", txlb, "age", age, "txrq", retireDate.ToString("yyyy-MM-dd"));
+            return dt.Rows.Count > 0 ? double.Parse(dt.Rows[0]["je"].ToString()) : 0;
+        }
+
+        /// <summary>
+        /// 人员是否在社保系统中存在
+        /// </summary>
+        public bool IsHaveXxZyys(string bzhm)
+        {
+            return FillTable(" select x.bzhm from sy_gr_xx x where x.bzhm = :bzhm ", "grxx", "bzhm", bzhm).Rows.Count > 0;
+        }
+
+        /// <summary>
+        /// 人员是否已经核准过待遇
+        /// </summary>
+        public bool IsHavedataTxhz(string bzhm)
+        {
+            return FillTable(" select t.personal_id_card_number from t_personal_baseinfo t where t.personal_id_card_number = :bzhm ",
+                "txhz", "bzhm", bzhm).Rows.Count > 0;
+        }
+
+        /// <summary>
+        /// 人员预审信息的各项状态是否都已审核
+        /// </summary>
+        /// <param name="bzhm">公民身份号码</param>
+        /// <param name="yshzt">已审核状态值</param>
+        public bool IsHavedataZyys(string bzhm, string yshzt)
+        {
+            StringBuilder sb = new StringBuilder(" select t.bzhm from t_zyysxxzt t where t.bzhm = :bzhm ");
+            foreach (DataColumn dc in new ZyYsDaxx().Tables["T_ZYYSXXZT"].Columns)
+            {
+                sb.Append(" and t." + dc.ColumnName + " = :zt ");
+            }
+            return FillTable(sb.ToString(), "zyyszt", "bzhm", bzhm, "zt", yshzt).Rows.Count > 0;
+        }
+
+        /// <summary>
+        /// 查询人员的预审状态记录
+        /// </summary>
+        public DataTable IsHaveXxZyysTxsh(string bzhm)
+        {
+            return FillTable(" select * from t_zyysxxzt t where t.bzhm = :bzhm ", "zyyszt", "bzhm", bzhm);
+        }
+
+        /// <summary>
+        /// 查询人员已有的预审信息，用于与新导入的信息比较
+        /// </summary>
+        public DataTable IsDifZyysxx(string bzhm)
+        {
+            return FillTable(" select * from zyysxx t where t.bzhm = :bzhm ", "zyysxx", "bzhm", bzhm);
+        }
+
+        /// <summary>
+        /// 记录预审信息的变更
+        /// </summary>
+        public void UpdataZyysxxBg(string zdmc, string bzhm, string oldValue, string newValue)
+        {
+            try
+            {
+                Database db = DatabaseFactory.CreateDatabase();
+                string sql = " insert into zyysxxbg(bzhm, zdmc, yz, xz, czr, czrq) values(:bzhm, :zdmc, :yz, :xz, :czr, sysdate) ";
+                System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(sql);
+                AddParameter(db, cmd, "bzhm", bzhm);
+                AddParameter(db, cmd, "zdmc", zdmc);
+                AddParameter(db, cmd, "yz", oldValue);
+                AddParameter(db, cmd, "xz", newValue);
+                AddParameter(db, cmd, "czr", Oprtator.UserName);
+                db.ExecuteNonQuery(cmd);
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// 删除人员的预审信息和预审状态
+        /// </summary>
+        public void deleteZyys(string bzhm)
+        {
+            try
+            {
+                Database db = DatabaseFactory.CreateDatabase();
+                foreach (string sql in new string[] { " delete from zyysxx where bzhm = :bzhm ", " delete from t_zyysxxzt where bzhm = :bzhm " })
+                {
+                    System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(sql);
+                    AddParameter(db, cmd, "bzhm", bzhm);
+                    db.ExecuteNonQuery(cmd);
+                }
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// 导入一人的预审信息（ZYYSXX）和预审状态（T_ZYYSXXZT，以预审信息的BZHM关联）
+        /// </summary>
+        public void InsertZyysxx(DataRow xxRow, DataRow ztRow)
+        {
+            try
+            {
+                Database db = DatabaseFactory.CreateDatabase();
+                db.ExecuteNonQuery(InsertCommand(db, "zyysxx", xxRow, null));
+                db.ExecuteNonQuery(InsertCommand(db, "t_zyysxxzt", ztRow, xxRow["BZHM"]));
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// 按数据行的列生成插入语句，日期列按yyyy-MM-dd HH24:mi:ss传入；bzhm不为空时另插BZHM列
+        /// </summary>
+        private static System.Data.Common.DbCommand InsertCommand(Database db, string tableName, DataRow dr, object bzhm)
+        {
+            StringBuilder names = new StringBuilder();
+            StringBuilder values = new StringBuilder();
+            List<object> parameters = new List<object>();
+            if (bzhm != null)
+            {
+                names.Append("BZHM,");
+                values.Append(":P0,");
+            }
+            parameters.Add(bzhm);
+            foreach (DataColumn dc in dr.Table.Columns)
+            {
+                string p = ":P" + parameters.Count;
+                names.Append(dc.ColumnName + ",");
+                if (dc.DataType == typeof(DateTime))
+                {
+                    values.Append("to_date(" + p + ",'yyyy-MM-dd HH24:mi:ss'),");
+                    parameters.Add(dr[dc] == DBNull.Value ? null : ((DateTime)dr[dc]).ToString("yyyy-MM-dd HH:mm:ss"));
+                }
+                else
+                {
+                    values.Append(p + ",");
+                    parameters.Add(dr[dc] is IFormattable ? ((IFormattable)dr[dc]).ToString(null, System.Globalization.CultureInfo.InvariantCulture) : dr[dc]);
+                }
+            }
+            string sql = " insert into " + tableName + "(" + names.ToString().TrimEnd(',') + ") values(" + values.ToString().TrimEnd(',') + ") ";
+            System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(sql);
+            for (int i = bzhm == null ? 1 : 0; i < parameters.Count; i++)
+            {
+                AddParameter(db, cmd, "P" + i, parameters[i]);
+            }
+            return cmd;
+        }
+
+        /// <summary>
+        /// 带参数查询（参数按名称、值依次给出）
+        /// </summary>
+        private static DataTable FillTable(string sql, string tableName, params object[] nameValues)
+        {
+            try
+            {
+                DataBaseConnction connection = new DataBaseConnction();
+                OracleDataAdapter adapter = new OracleDataAdapter(sql, connection.ConnStr);
+                for (int i = 0; i + 1 < nameValues.Length; i += 2)
+                {
+                    AddParameter(adapter.SelectCommand, nameValues[i].ToString(), nameValues[i + 1]);
+                }
+                DataSet ds = new DataSet();
+                adapter.Fill(ds, tableName);
+                connection.ConClose();
+
+                return ds.Tables[tableName];
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// 日期值转为yyyy-MM-dd文本，空值为null
+        /// </summary>
+        private static string ToDateText(object value)
+        {
+            if (value == null || value == DBNull.Value || "".Equals(value.ToString().Trim()))
+            {
+                return null;
+            }
+            return DateTime.Parse(value.ToString()).ToString("yyyy-MM-dd");
+        }
+
+        #endregion
         #endregion 方法
     }
 }

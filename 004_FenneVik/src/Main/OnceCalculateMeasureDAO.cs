@@ -87,7 +87,7 @@ namespace FenneVik.Main
             try
             {
                 Database db = DatabaseFactory.CreateDatabase();
-                int newId = FenneVik.TransformDataset.GetSequenceNextVal("S_T_PERSONAL_BASEINFO");
+                int newId = FenneVik.Main.TransformDataset.GetSequenceNextVal("S_T_PERSONAL_BASEINFO");
                 string comm = "INSERT INTO T_ONEOFF_CALCULATE_MEASURE(ONEOFF_CALCULATE_ID,T_P_PERSONAL_BASEINFO_ID,ONEOFF_ANNUITIES_SUM,SELF_EXPONENT_MONTH_PAY,PERSONAL_ID_CARD_NUMBER) VALUES "
              + "(" + newId + ","+PERSONAL_BASEINFO_ID+",:P2,:P3,:P4)";
                 DbCommand dbCmd = db.GetSqlStringCommand(comm);

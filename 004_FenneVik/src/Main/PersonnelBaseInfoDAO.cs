@@ -534,5 +534,88 @@ namespace FenneVik.Main
             return result;
         }
         #endregion
+
+        #region 缴费记录查询
+        /// <summary>
+        /// 查询个人在本市的实际缴费年限，按“年.月”表示（如12年5个月为12.05）
+        /// </summary>
+        /// <param name="grid">个人编号</param>
+        /// <returns></returns>
+        public double GetJfnx(string grid)
+        {
+            double jfnx = 0;
+            try
+            {
+                Microsoft.Practices.EnterpriseLibrary.Data.Database Db = Microsoft.Practices.EnterpriseLibrary.Data.DatabaseFactory.CreateDatabase();
+                string strSQL = "select nvl(sum(a.YS),0) YS from sy_LNJFJL a where a.grid = :P1";
+                System.Data.Common.DbCommand cmd = Db.GetSqlStringCommand(strSQL);
+                Db.AddInParameter(cmd, ":P1", DbType.String, grid);
+                DataSet ds = new DataSet();
+                Db.LoadDataSet(cmd, ds, "JFNX");
+                int months = 0;
+                if (ds.Tables["JFNX"].Rows.Count > 0)
+                {
+                    months = (int)decimal.Parse(ds.Tables["JFNX"].Rows[0]["YS"].ToString());
+                }
+                jfnx = Math.Round(months / 12 + (months % 12) / 100.0, 2);
+            }
+            catch (Exception exp)
+            {
+                jfnx = 0;
+                throw exp;
+            }
+            return jfnx;
+        }
+
+        /// <summary>
+        /// 查询个人缴费记录的最早起始日期（QSRQ）、最晚截止日期（ZZRQ）和记录条数（TS）
+        /// </summary>
+        /// <param name="insuranceNumber">公民身份号码</param>
+        /// <returns></returns>
+        public DataSet QueryJfrq(string insuranceNumber)
+        {
+            DataSet ds = new DataSet();
+            try
+            {
+                Microsoft.Practices.EnterpriseLibrary.Data.Database Db = Microsoft.Practices.EnterpriseLibrary.Data.DatabaseFactory.CreateDatabase();
+                string strSQL = "select min(decode(nvl(a.zhbz,'0'), '3', a.zrq, a.qrq)) QSRQ, max(decode(nvl(a.zhbz,'0'), '3', a.qrq, a.zrq)) ZZRQ, count(a.grid) TS "
+                              + " from sy_LNJFJL a, sy_gr_xx b where a.grid = b.grid and b.BZHM = :P1";
+                System.Data.Common.DbCommand cmd = Db.GetSqlStringCommand(strSQL);
+                Db.AddInParameter(cmd, ":P1", DbType.String, insuranceNumber);
+                Db.LoadDataSet(cmd, ds, "JFRQ");
+            }
+            catch (Exception exp)
+            {
+                ds = null;
+                throw exp;
+            }
+            return ds;
+        }
+
+        /// <summary>
+        /// 查询个人的性别（XB）和在本市最早的缴费起始日期（QSRQ），无此人时无数据行
+        /// </summary>
+        /// <param name="grid">个人编号</param>
+        /// <returns></returns>
+        public DataSet QueryZhxx(string grid)
+        {
+            DataSet ds = new DataSet();
+            try
+            {
+                Microsoft.Practices.EnterpriseLibrary.Data.Database Db = Microsoft.Practices.EnterpriseLibrary.Data.DatabaseFactory.CreateDatabase();
+                string strSQL = "select b.XB, (select min(decode(nvl(a.zhbz,'0'), '3', a.zrq, a.qrq)) from sy_LNJFJL a where a.grid = b.grid) QSRQ "
+                              + " from sy_gr_xx b where b.grid = :P1";
+                System.Data.Common.DbCommand cmd = Db.GetSqlStringCommand(strSQL);
+                Db.AddInParameter(cmd, ":P1", DbType.String, grid);
+                Db.LoadDataSet(cmd, ds, "ZHXX");
+            }
+            catch (Exception exp)
+            {
+                ds = null;
+                throw exp;
+            }
+            return ds;
+        }
+        #endregion
     }
 }

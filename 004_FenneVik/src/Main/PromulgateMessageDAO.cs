@@ -288,7 +288,7 @@ namespace FenneVik.Main
         /// </summary>
         public void AddMessage(string strTitle, string strContext, string strAcceptAreas, string strReadedAreas, DateTime time, string strPromulgator, string strPromulgatorArea, string[] fileNames, byte[][] filedatas)
         {
-            int newId = FenneVik.TransformDataset.GetSequenceNextVal("S_T_PROMULGATEMESSAGE");
+            int newId = FenneVik.Main.TransformDataset.GetSequenceNextVal("S_T_PROMULGATEMESSAGE");
             try
             {
                 OracleParameter[] parameter = new OracleParameter[7 + fileNames.Length * 2];

@@ -90,6 +90,35 @@ namespace FenneVik.Main
         }
 
         /// <summary>
+        /// 按社保系统的统计年份查询平均工资（截止于该年12月的参数期，不作统计年份的顺延）
+        /// </summary>
+        /// <param name="year">查询的年份</param>
+        /// <returns>该年份的平均工资</returns>
+        public double QueryAverageByYearForSB(int year)
+        {
+            double result = 0.0;
+            DataSet ds = new DataSet();
+            try
+            {
+                Database dbBase = DatabaseFactory.CreateDatabase();
+                string commondText = "select s.averagesalary from T_SYS_CAVERAGE s where to_char(s.enddate,'yyyy-MM') = :EndMonth";
+                DbCommand dbCommond = dbBase.GetSqlStringCommand(commondText);
+                dbBase.AddInParameter(dbCommond, ":EndMonth", DbType.String, year.ToString() + "-12");
+                dbBase.LoadDataSet(dbCommond, ds, "SysBasePara");
+                if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+                {
+                    result = double.Parse(ds.Tables[0].Rows[0]["averagesalary"].ToString());
+                }
+            }
+            catch (Exception ex)
+            {
+                result = 0.0;
+                throw ex;
+            }
+            return result;
+        }
+
+        /// <summary>
         /// 查询所有的初始化参数
         /// </summary>
         /// <returns></returns>

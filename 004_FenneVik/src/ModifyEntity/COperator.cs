@@ -19,6 +19,7 @@ namespace FenneVik.ModifyEntity
         private string _PositionId;
         private string _UserState;
         private string _UserRemark;
+        private string _StrBzhm = "";
 
         /// <summary>
         /// Private so no second operator record can be made; use Instance instead.
@@ -98,6 +99,15 @@ namespace FenneVik.ModifyEntity
         {
             get { return _UserRemark; }
             set { _UserRemark = value; }
+        }
+
+        /// <summary>
+        /// 本次预审导入的公民身份号码，以逗号分隔
+        /// </summary>
+        public string StrBzhm
+        {
+            get { return _StrBzhm; }
+            set { _StrBzhm = value; }
         }
 
         /// <summary>

@@ -6,21 +6,11 @@ namespace FenneVik.TableLists {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("T_PERSONAL_BASEINFO")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class T_PERSONAL_BASEINFO : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_PERSONAL_BASEINFORow : global::System.Data.DataRow {
-            
-            private T_PERSONAL_BASEINFODataTable tableT_PERSONAL_BASEINFO;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]    
             public decimal ALL_PAY_YEAR {

@@ -5,7 +5,7 @@ using System.Data;
 using FenneVik.Main;
 using TorneRia.BoCom;
 
-namespace Printing.Main
+namespace TorneRia.Main
 {
     /// <summary>
     /// 批量测算处理

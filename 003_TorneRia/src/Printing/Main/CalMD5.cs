@@ -2,7 +2,7 @@ using System;
 using System.Text; 
 using System.Security.Cryptography;   
 
-namespace Printing.Main
+namespace TorneRia.Main
 {
     /// <summary>
     /// MD5值计算与比较

@@ -6,7 +6,7 @@ using System.Data.OleDb;
 using System.Data.OracleClient;
 using FenneVik.Com;
 
-namespace Printing.Main
+namespace TorneRia.Main
 {
     public class GetDataFromLocal
     {

@@ -6,7 +6,7 @@ using FenneVik.Main;
 using FenneVik.TableLists;
 using TorneRia.BoCom;
 
-namespace Printing.Main
+namespace TorneRia.Main
 {
     /// <summary>
     /// 一次性测算

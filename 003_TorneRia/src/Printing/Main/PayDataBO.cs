@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using FenneVik.Main;
 
-namespace Printing.Main
+namespace TorneRia.Main
 {
     /// <summary>
     /// 用于缴费年限提取的虚拟表

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using FenneVik.TableLists;
-using FenneVik.Procedure;
-using FenneVik.Procedure.GetSysCodeProcedure;
 
 namespace TorneRia.BoCom
 {

@@ -1187,7 +1187,7 @@ namespace TorneRia.BoCom
         }
 
         //计算转入年份中转入月之前所有单位的缴费月数(用于计算Z补贴2)
-        private int getMonthInYearForZAllowance(string strInsuranceNumber, DateTime dtTransDate)
+        public int getMonthInYearForZAllowance(string strInsuranceNumber, DateTime dtTransDate)
         {
             // A January transfer has no earlier months in the year, so the result is 0.
             if (strInsuranceNumber.Trim() == "" || dtTransDate.Month == 1)
@@ -1255,7 +1255,7 @@ namespace TorneRia.BoCom
         }
 
         //计算某一年度中所有单位的缴费月数
-        private int getMonthInYear(string strInsuranceNumber, int year)
+        public int getMonthInYear(string strInsuranceNumber, int year)
         {
             if (strInsuranceNumber.Trim() == "" || year < 1)
             {
@@ -1316,7 +1316,7 @@ namespace TorneRia.BoCom
 
 
         //计算1998年上半年和下半年所有单位的缴费月数
-        private int[] getMonthInYear98(string strInsuranceNumber, int year)
+        public int[] getMonthInYear98(string strInsuranceNumber, int year)
         {
             int[] iMonths = new int[2];
             if (strInsuranceNumber.Trim() == "" || year != 1998)
@@ -1418,6 +1418,75 @@ namespace TorneRia.BoCom
                 // returns the partial counts.
                 if (iMonths[0] > 6 || iMonths[1] > 6)
                     throw new Exception("1998年的实际缴费月数大于起止缴费时间段.");
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show("获取 " + year.ToString() + "年度缴费月数失败!\n" + e.Message);
+            }
+            return iMonths;
+        }
+
+        //计算转入年份中转入月及以后所有单位的缴费月数(用于计算专补贴中断月数)
+        public int getMonthInYearForZAllowanceNext(string strInsuranceNumber, DateTime dtTransDate)
+        {
+            DateTime dtFrom = new DateTime(dtTransDate.Year, dtTransDate.Month, 1);
+            return getMonthInYearByEndDate(strInsuranceNumber, dtTransDate.Year, dtFrom, new DateTime(dtTransDate.Year + 1, 1, 1));
+        }
+
+        //计算1998年转入月至1998年6月所有单位的缴费月数(用于计算专补贴中断月数)
+        public int getMonthInYearForZAllowanceZbt9806(string strInsuranceNumber, DateTime dtTransDate, string strDate9806)
+        {
+            DateTime dtFrom = new DateTime(dtTransDate.Year, dtTransDate.Month, 1);
+            return getMonthInYearByEndDate(strInsuranceNumber, dtTransDate.Year, dtFrom, DateTime.Parse(strDate9806).AddMonths(1));
+        }
+
+        //计算1998年7月至转入月之前所有单位的缴费月数(用于计算专补贴中断月数)
+        public int getMonthInYearForZAllowanceZbt9806toZzDate(string strInsuranceNumber, DateTime dtTransDate, string strDate9806)
+        {
+            DateTime dtTo = new DateTime(dtTransDate.Year, dtTransDate.Month, 1);
+            return getMonthInYearByEndDate(strInsuranceNumber, dtTransDate.Year, DateTime.Parse(strDate9806).AddMonths(1), dtTo);
+        }
+
+        //计算某一年度中缴费截止日期在[dtFrom, dtTo)之间的所有单位的缴费月数
+        private int getMonthInYearByEndDate(string strInsuranceNumber, int year, DateTime dtFrom, DateTime dtTo)
+        {
+            if (strInsuranceNumber.Trim() == "" || dtFrom >= dtTo)
+            {
+                return 0;
+            }
+
+            int iMonths = 0;
+            string strFrom = dtFrom.ToString("yyyy-MM-dd");
+            string strTo = dtTo.ToString("yyyy-MM-dd");
+            try
+            {
+                TorneRia.Main.GetDataFromOracle getDB2BO = new TorneRia.Main.GetDataFromOracle();
+                DataSet dsPayDataOfOracle = getDB2BO.GetPayData(strInsuranceNumber);
+                DataSet dsPayDataOfAccess = new TorneRia.Main.PayDataBO().QueryById(strInsuranceNumber);
+                DataRow[] rows = new DataRow[0];
+                if (dsPayDataOfOracle != null)
+                {
+                    rows = dsPayDataOfOracle.Tables["PayDataTable"].Select("PayDate LIKE '" + year.ToString() + "%' and EndDate >= '" + strFrom + "' and EndDate < '" + strTo + "'");
+                }
+                foreach (DataRow row in rows)
+                {
+                    int i;
+                    if (int.TryParse(row["PayMonth"].ToString(), out i))
+                    {
+                        iMonths += i;
+                    }
+                }
+                if (dsPayDataOfAccess != null)
+                {
+                    foreach (DataRow row in dsPayDataOfAccess.Tables["T_PAY_DATA"].Select("Pay_Date LIKE '" + year.ToString() + "%' and End_Date >= '" + strFrom + "' and End_Date < '" + strTo + "'"))
+                    {
+                        int i;
+                        if (int.TryParse(row["PAY_MONTH"].ToString(), out i))
+                        {
+                            iMonths += i;
+                        }
+                    }
+                }
             }
             catch (Exception e)
             {

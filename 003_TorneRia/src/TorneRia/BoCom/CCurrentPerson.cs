@@ -1,3 +1,5 @@
+using System;
+
 namespace TorneRia.BoCom
 {
     /// <summary>
@@ -57,6 +59,16 @@ namespace TorneRia.BoCom
         private string _fileFlag = "";
         //C首期支付月数
         private double _dCAverage = 0;
+        //参加工作日期
+        private DateTime _DateGzrq = DateTime.MinValue;
+        //应缴费起始日期
+        private DateTime _DateYjfrq = DateTime.MinValue;
+        //户口性质（登记性质）
+        private string _Hkxz = "";
+        //专补贴中断月数
+        private string _ZdysZbt = "";
+        //专补贴计算的转入日期
+        private DateTime _ZzDate = DateTime.MinValue;
 
         /// <summary>
         /// Private so the only instance is the one behind Instance.
@@ -306,6 +318,36 @@ namespace TorneRia.BoCom
         {
             get { return _dCAverage; }
             set { _dCAverage = value; }
+        }
+
+        public DateTime DateGzrq
+        {
+            get { return _DateGzrq; }
+            set { _DateGzrq = value; }
+        }
+
+        public DateTime DateYjfrq
+        {
+            get { return _DateYjfrq; }
+            set { _DateYjfrq = value; }
+        }
+
+        public string Hkxz
+        {
+            get { return _Hkxz; }
+            set { _Hkxz = value; }
+        }
+
+        public string ZdysZbt
+        {
+            get { return _ZdysZbt; }
+            set { _ZdysZbt = value; }
+        }
+
+        public DateTime ZzDate
+        {
+            get { return _ZzDate; }
+            set { _ZzDate = value; }
         }
 
         /// <summary>

@@ -1432,6 +1432,21 @@ namespace TorneRia.BoCom
         }
 
         /// <summary>
+        /// 计发办法（字符串代码）：即个人账户分类，另有24为农村劳动力（MainInfo24）
+        /// </summary>
+        /// <returns></returns>
+        public Hashtable Jfbf()
+        {
+            Hashtable hash = new Hashtable();
+            foreach (DictionaryEntry entry in CodePersonAccountType())
+            {
+                hash.Add(entry.Key.ToString(), entry.Value);
+            }
+            hash.Add("24", "农村劳动力");
+            return hash;
+        }
+
+        /// <summary>
         /// A one-entry table. GetNewsTurnning decodes only code 1 and returns an empty string for
         /// anything else.
         /// </summary>

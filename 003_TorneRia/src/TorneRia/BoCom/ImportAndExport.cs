@@ -7,7 +7,7 @@ using System.Data.OleDb;
 using System.Text.RegularExpressions;
 using System.Globalization;
 
-using Excel;
+using Microsoft.Office.Interop.Excel;
 using TorneRia.Main;
 using FenneVik.TableLists;
 

@@ -1357,5 +1357,35 @@ namespace TorneRia.Main
             myDataConn.ConClose();
             return myDataSet;
         }
+
+        /// <summary>
+        /// 查询职工专业技术职务的取得时间（qdsj）和级别（jb），最近取得的在前
+        /// </summary>
+        /// <param name="bzhm">公民身份号码</param>
+        /// <returns></returns>
+        public DataTable getZyjszwdt(string bzhm)
+        {
+            return new ModifyDAO().getZyjszwdt(bzhm);
+        }
+
+        /// <summary>
+        /// 查询保存的专补贴中断月数
+        /// </summary>
+        /// <param name="bzhm">公民身份号码</param>
+        /// <returns></returns>
+        public DataTable getZdystb(string bzhm)
+        {
+            return new ModifyDAO().getZdystb(bzhm);
+        }
+
+        /// <summary>
+        /// 保存专补贴中断月数
+        /// </summary>
+        /// <param name="dt">中断月数</param>
+        /// <param name="bzhm">公民身份号码</param>
+        public void insertZdysZbt(DataTable dt, string bzhm)
+        {
+            new ModifyDAO().insertZdysZbt(dt, bzhm);
+        }
     }
 }

@@ -2736,5 +2736,451 @@ namespace TorneRia.Main
                 throw err;
             }
         }
+
+        /// <summary>
+        /// 执行查询语句
+        /// </summary>
+        /// <param name="sql"></param>
+        /// <returns>结果表，无数据时为空表</returns>
+        public DataTable getTableForSql(string sql)
+        {
+            try
+            {
+                return modifyDAO.getTableForSql(sql);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 查询单位、人员信息（执行查询语句）
+        /// </summary>
+        /// <param name="sql"></param>
+        /// <returns></returns>
+        public DataTable getDwxxForCx(string sql)
+        {
+            return getTableForSql(sql);
+        }
+
+        /// <summary>
+        /// 执行更新语句
+        /// </summary>
+        /// <param name="sql"></param>
+        public void updateExecuteSql(string sql)
+        {
+            try
+            {
+                modifyDAO.updateExecuteSql(sql);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 执行插入语句
+        /// </summary>
+        /// <param name="sql"></param>
+        public void insert(string sql)
+        {
+            updateExecuteSql(sql);
+        }
+
+        /// <summary>
+        /// 查询特殊工种企业信息（执行查询语句）
+        /// </summary>
+        /// <param name="sql"></param>
+        /// <returns></returns>
+        public DataSet GetTsgzXx(string sql)
+        {
+            return getTableForSql(sql).DataSet;
+        }
+
+        /// <summary>
+        /// 修改特殊工种企业信息（执行更新语句）
+        /// </summary>
+        /// <param name="sql"></param>
+        public void updateTsgzDwxx(string sql)
+        {
+            updateExecuteSql(sql);
+        }
+
+        #region 特殊工种公示单位
+
+        /// <summary>
+        /// 按单位代码和（或）单位名称查询社保单位信息
+        /// </summary>
+        /// <param name="dwdm"></param>
+        /// <param name="dwmc"></param>
+        /// <returns></returns>
+        public DataSet getDwxx(string dwdm, string dwmc)
+        {
+            try
+            {
+                return modifyDAO.getDwxx(dwdm, dwmc);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 单位是否存在（执行查询语句）
+        /// </summary>
+        /// <param name="sql"></param>
+        /// <returns></returns>
+        public bool existsDw(string sql)
+        {
+            return getTableForSql(sql).Rows.Count > 0;
+        }
+
+        /// <summary>
+        /// 查询职工的公示单位
+        /// </summary>
+        /// <param name="bzhm"></param>
+        /// <returns></returns>
+        public DataTable getGsdw(string bzhm)
+        {
+            try
+            {
+                return modifyDAO.getGsdw(bzhm);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 职工已有公示单位条数
+        /// </summary>
+        /// <param name="bzhm"></param>
+        /// <returns></returns>
+        public int gsdwCount(string bzhm)
+        {
+            try
+            {
+                return modifyDAO.gsdwCount(bzhm);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 新增公示单位
+        /// </summary>
+        /// <param name="dt"></param>
+        public void insertGsdw(DataTable dt)
+        {
+            try
+            {
+                modifyDAO.insertGsdw(dt);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 修改公示单位
+        /// </summary>
+        public void updateGsdw(string bzhm, string pch, string dwdm, string dwmc)
+        {
+            try
+            {
+                modifyDAO.updateGsdw(bzhm, pch, dwdm, dwmc);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 删除公示单位
+        /// </summary>
+        public void deleteGsdw(string bzhm, string pch)
+        {
+            try
+            {
+                modifyDAO.deleteGsdw(bzhm, pch);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// 新增延期退休登记
+        /// </summary>
+        /// <param name="dt"></param>
+        /// <param name="isYqtxsjNull">延期退休时间是否为空</param>
+        public void insertYqtxdj(DataTable dt, bool isYqtxsjNull)
+        {
+            try
+            {
+                modifyDAO.insertYqtxdj(dt, isYqtxsjNull);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        #region 退休自动登记
+
+        /// <summary>
+        /// 写退休自动登记表（调整时写变更登记表），返回核准表PDF的存放目录和文件名
+        /// </summary>
+        public bool addTxzddjTempAndBg(DataRow row, bool isBg, long pch, out string savePath, out string saveName)
+        {
+            try
+            {
+                return modifyDAO.addTxzddjTempAndBg(row, isBg, pch, out savePath, out saveName);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 核准表上传成功后记录其路径
+        /// </summary>
+        public bool addTxzddjTemp(bool isBg, long pch, string savePath, string saveName, string bzhm)
+        {
+            try
+            {
+                return modifyDAO.addTxzddjTemp(isBg, pch, savePath, saveName, bzhm);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 删除本次写入的退休自动登记
+        /// </summary>
+        public void deleteTxzddjTemp(bool isBg, long pch, string bzhm)
+        {
+            try
+            {
+                modifyDAO.deleteTxzddjTemp(isBg, pch, bzhm);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// 查询职工是否为自主择业军转干部，有记录即是
+        /// </summary>
+        /// <param name="bzhm"></param>
+        /// <returns></returns>
+        public DataTable getCountJzzzzy(string bzhm)
+        {
+            try
+            {
+                return modifyDAO.getGrsf(bzhm, "自主择业军转干部");
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 查询职工在社保系统中的缴费人员类别代码
+        /// </summary>
+        /// <param name="bzhm"></param>
+        /// <returns></returns>
+        public string GetDm_mx_Dm(string bzhm)
+        {
+            try
+            {
+                return modifyDAO.GetDm_mx_Dm(bzhm);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 职务补贴：按退休类别和退休日期取补贴标准
+        /// </summary>
+        /// <param name="retireDate">退休日期</param>
+        /// <param name="retireTypeCode">退休类别代码</param>
+        /// <returns></returns>
+        public double getZwbt(DateTime retireDate, string retireTypeCode)
+        {
+            try
+            {
+                return modifyDAO.getBtbz("ZWBT", retireTypeCode, 0, retireDate);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 年龄补贴：按退休时的年龄和退休日期取补贴标准
+        /// </summary>
+        /// <param name="birthday">出生日期</param>
+        /// <param name="retireDate">退休日期</param>
+        /// <returns></returns>
+        public double getNlbt(DateTime birthday, DateTime retireDate)
+        {
+            try
+            {
+                int age = new CCommonDataCal().CalculateAge(retireDate, birthday);
+                return modifyDAO.getBtbz("NLBT", "", age, retireDate);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        #region 中远预审数据导入
+
+        /// <summary>
+        /// 预审状态中表示“已审核”的值
+        /// </summary>
+        private const string ZYYS_YSH = "1";
+
+        /// <summary>
+        /// 人员是否在社保系统中存在
+        /// </summary>
+        public bool IsHaveXxZyys(string bzhm)
+        {
+            try
+            {
+                return modifyDAO.IsHaveXxZyys(bzhm);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 人员是否已经核准过待遇
+        /// </summary>
+        public bool IsHavedataTxhz(string bzhm)
+        {
+            try
+            {
+                return modifyDAO.IsHavedataTxhz(bzhm);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 人员预审信息的状态是否全部为已审核
+        /// </summary>
+        public bool IsHavedataZyys(string bzhm)
+        {
+            try
+            {
+                return modifyDAO.IsHavedataZyys(bzhm, ZYYS_YSH);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 人员已有的预审状态记录，有记录时本次导入替换原数据
+        /// </summary>
+        public DataTable IsHaveXxZyysTxsh(string bzhm)
+        {
+            try
+            {
+                return modifyDAO.IsHaveXxZyysTxsh(bzhm);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 人员已有的预审信息，用于比较变更
+        /// </summary>
+        public DataTable IsDifZyysxx(string bzhm)
+        {
+            try
+            {
+                return modifyDAO.IsDifZyysxx(bzhm);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 记录预审信息某字段的变更
+        /// </summary>
+        public void UpdataZyysxxBg(string zdmc, string bzhm, string oldValue, string newValue)
+        {
+            try
+            {
+                modifyDAO.UpdataZyysxxBg(zdmc, bzhm, oldValue, newValue);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 删除人员的预审信息
+        /// </summary>
+        public void deleteZyys(string bzhm)
+        {
+            try
+            {
+                modifyDAO.deleteZyys(bzhm);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 导入一人的预审信息和预审状态
+        /// </summary>
+        public void InsertZyysxx(DataRow xxRow, DataRow ztRow)
+        {
+            try
+            {
+                modifyDAO.InsertZyysxx(xxRow, ztRow);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+        #endregion
     }
 }

@@ -468,5 +468,171 @@ namespace TorneRia.Main
             }
             return flag;
         }
+
+        #region 缴费年限与退休条件检查
+
+        /// <summary>
+        /// 两个日期间隔的年限，按“年.月”表示（如9年4个月为9.04），与先后次序无关，不计日
+        /// </summary>
+        /// <param name="date1"></param>
+        /// <param name="date2"></param>
+        /// <returns></returns>
+        public double DateBetween(string date1, string date2)
+        {
+            DateTime d1 = DateTime.Parse(date1.Trim());
+            DateTime d2 = DateTime.Parse(date2.Trim());
+            int months = Math.Abs((d1.Year - d2.Year) * 12 + d1.Month - d2.Month);
+            return Math.Round(months / 12 + (months % 12) / 100.0, 2);
+        }
+
+        /// <summary>
+        /// 是否有实际缴费记录
+        /// </summary>
+        /// <param name="insuranceNumber">公民身份号码</param>
+        /// <returns></returns>
+        public bool GetFt(string insuranceNumber)
+        {
+            DataRow dr = new PersonnelBaseInfoDAO().QueryJfrq(insuranceNumber).Tables[0].Rows[0];
+            return int.Parse(dr["TS"].ToString()) > 0;
+        }
+
+        /// <summary>
+        /// 实际缴费的最早日期，无缴费记录时为DateTime.MinValue
+        /// </summary>
+        /// <param name="insuranceNumber">公民身份号码</param>
+        /// <returns></returns>
+        public DateTime GetDateJf(string insuranceNumber)
+        {
+            DataRow dr = new PersonnelBaseInfoDAO().QueryJfrq(insuranceNumber).Tables[0].Rows[0];
+            return dr["QSRQ"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(dr["QSRQ"]);
+        }
+
+        /// <summary>
+        /// 实际缴费的最晚日期，无缴费记录时为DateTime.MinValue
+        /// </summary>
+        /// <param name="insuranceNumber">公民身份号码</param>
+        /// <returns></returns>
+        public DateTime GetDateJfEnd(string insuranceNumber)
+        {
+            DataRow dr = new PersonnelBaseInfoDAO().QueryJfrq(insuranceNumber).Tables[0].Rows[0];
+            return dr["ZZRQ"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(dr["ZZRQ"]);
+        }
+
+        /// <summary>
+        /// 账户类型：男年满50周岁、女年满40周岁后才在本市开始缴费的为临时账户"1"，否则为一般账户"0"；
+        /// 查不到该人员时为"-1"
+        /// </summary>
+        /// <param name="grid">个人编号</param>
+        /// <param name="csrq">出生日期</param>
+        /// <returns></returns>
+        public string GetZhlx(string grid, string csrq)
+        {
+            DataSet ds = new PersonnelBaseInfoDAO().QueryZhxx(grid);
+            if (ds == null || ds.Tables[0].Rows.Count == 0)
+            {
+                return "-1";
+            }
+            DataRow dr = ds.Tables[0].Rows[0];
+            if (dr["QSRQ"] == DBNull.Value)
+            {
+                return "0";
+            }
+            int age = new CCommonDataCal().CalculateAge(Convert.ToDateTime(dr["QSRQ"]), DateTime.Parse(csrq.Trim()));
+            bool isMale = "1".Equals(dr["XB"].ToString().Trim());
+            return (isMale && age >= 50) || (!isMale && age >= 40) ? "1" : "0";
+        }
+
+        /// <summary>
+        /// 外埠人员在本市办理退休的条件：一般账户且在本市缴费满10年。
+        /// 不符合时返回提示信息，符合或非外埠人员时返回空串
+        /// </summary>
+        /// <param name="insuranceNumber">公民身份号码</param>
+        /// <param name="hksd">户口所在地</param>
+        /// <param name="csrq">出生日期</param>
+        /// <returns></returns>
+        public string LsorYbzh(string insuranceNumber, string hksd, string csrq)
+        {
+            if (!"外埠".Equals(hksd.Trim()))
+            {
+                return "";
+            }
+            DataSet ds = new ModifyBO().queryBaseinfo(insuranceNumber);
+            if (ds == null)
+            {
+                return "没找到人员基本信息！";
+            }
+            string grid = ds.Tables[0].Rows[0]["grid"].ToString();
+            string zhlx = GetZhlx(grid, csrq);
+            if ("1".Equals(zhlx))
+            {
+                return "该职工的账户类别是临时账户，不能办理退休！";
+            }
+            if ("-1".Equals(zhlx))
+            {
+                return "没找到人员基本信息！";
+            }
+            double jfnx = new PersonnelBaseInfoDAO().GetJfnx(grid);
+            if (jfnx < 10)
+            {
+                return "该职工在本市的缴费是" + jfnx.ToString("#0.00") + "年，不够10年，不能办理退休！";
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// 检查退休年龄。条件为“性别#退休类别#年龄#人员身份”，
+        /// 年龄未达到该退休类别的退休年龄时返回提示信息，否则返回空串
+        /// </summary>
+        /// <param name="condition"></param>
+        /// <returns></returns>
+        public string JcZd(string condition)
+        {
+            string[] items = condition.Split('#');
+            int age;
+            if (items.Length < 4 || !int.TryParse(items[2].Trim(), out age))
+            {
+                return "";
+            }
+            string sex = items[0].Trim();
+            string retireType = items[1].Trim();
+            string degree = items[3].Trim();
+            bool isMale = "男".Equals(sex);
+            // 女职工：干部（含军转干部等）55周岁，工人50周岁
+            int normalAge = isMale ? 60 : ("工人".Equals(degree) || "无".Equals(degree) || "".Equals(degree) ? 50 : 55);
+            int minAge;
+            switch (retireType)
+            {
+                case "正常":
+                    minAge = normalAge;
+                    break;
+                case "破产企业提前退休":
+                    minAge = normalAge - 5;
+                    break;
+                case "特殊工种":
+                    minAge = isMale ? 55 : 45;
+                    break;
+                case "因病":
+                    minAge = isMale ? 50 : 45;
+                    break;
+                default:
+                    return "";
+            }
+            if (age >= minAge)
+            {
+                return "";
+            }
+            return "该职工退休类别为" + retireType + "，退休年龄应满" + minAge + "周岁，现为" + age + "周岁";
+        }
+
+        /// <summary>
+        /// 提示类型：JcZd的提示是否禁止保存。市中心（区县代码1000）可确认后继续，区县不能保存
+        /// </summary>
+        /// <returns></returns>
+        public bool TsLx()
+        {
+            string areaCode = System.Configuration.ConfigurationManager.AppSettings.Get("areaCode");
+            return !"1000".Equals(areaCode == null ? "" : areaCode.Trim());
+        }
+        #endregion
     }
 }

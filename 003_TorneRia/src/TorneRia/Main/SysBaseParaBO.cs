@@ -65,6 +65,31 @@ namespace TorneRia.Main
         }
 
         /// <summary>
+        /// 根据年份查询社保系统统计年份的全年社会平均工资（视同缴费指数化月均工资用）
+        /// </summary>
+        /// <param name="year">year</param>
+        /// <returns></returns>
+        public double QueryAverageByYearForSB(int year)
+        {
+            SysBaseParaDAO sysDs = new SysBaseParaDAO();
+            double average = 0;
+            try
+            {
+                average = sysDs.QueryAverageByYearForSB(year);
+                if (average == 0)
+                {
+                    average = sysDs.QueryAverageByYearForSB(year - 1);
+                }
+            }
+            catch (Exception ex)
+            {
+                average = 0;
+                throw ex;
+            }
+            return average;
+        }
+
+        /// <summary>
         /// 根据年份查询全年社会平均工资
         /// </summary>
         /// <param name="year">year</param>
