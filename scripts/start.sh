@@ -21,6 +21,10 @@ mkdir -p .run/newsx
 /usr/bin/python3 stubs/NewsxServer/newsx_server.py --port 8089 --record "$ROOT/.run/newsx/registrations.txt" \
   >.run/newsx/server.log 2>&1 &
 servers=$!
+# the FTP server that receives the approval-form PDFs (settings ftpServer/ftpUser/ftpPassword)
+mkdir -p .run/ftp
+/usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -w -u hzb -P hzb -d "$ROOT/.run/ftp" >.run/ftp.log 2>&1 &
+servers="$servers $!"
 trap 'kill $servers 2>/dev/null' EXIT
 cd 001_ZenriRa/bin/Debug/net48
 if [ -n "$AREA_CODE" ]; then

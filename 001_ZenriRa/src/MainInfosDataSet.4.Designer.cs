@@ -10,6 +10,10 @@ namespace ZenriRa {
         ///</summary>
         public partial class MerageZhuanZhiDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            private MerageZhuanZhiRowChangeEventHandler n;
+            
+            private MerageZhuanZhiRowChangeEventHandler o;
+            
             public event MerageZhuanZhiRowChangeEventHandler MerageZhuanZhiRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {

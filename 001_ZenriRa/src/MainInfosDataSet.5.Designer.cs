@@ -4,21 +4,11 @@ namespace ZenriRa {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("MainInfosDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class MainInfosDataSet : global::System.Data.DataSet {
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class MerageZhuanZhiDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
@@ -338,16 +328,16 @@ namespace ZenriRa {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.MerageZhuanZhiRowDeleted != null)) {
-                    this.MerageZhuanZhiRowDeleted(this, new MerageZhuanZhiRowChangeEvent(((MerageZhuanZhiRow)(e.Row)), e.Action));
+                if ((this.o != null)) {
+                    this.o(this, new MerageZhuanZhiRowChangeEvent(((MerageZhuanZhiRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.MerageZhuanZhiRowDeleting != null)) {
-                    this.MerageZhuanZhiRowDeleting(this, new MerageZhuanZhiRowChangeEvent(((MerageZhuanZhiRow)(e.Row)), e.Action));
+                if ((this.n != null)) {
+                    this.n(this, new MerageZhuanZhiRowChangeEvent(((MerageZhuanZhiRow)(e.Row)), e.Action));
                 }
             }
 

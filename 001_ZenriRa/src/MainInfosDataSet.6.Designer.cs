@@ -6,6 +6,14 @@ namespace ZenriRa {
         ///</summary>
         public partial class r13DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
         {
+            private r13RowChangeEventHandler t;
+
+            private r13RowChangeEventHandler u;
+
+            private r13RowChangeEventHandler v;
+
+            private r13RowChangeEventHandler w;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RetireDateColumn
             {

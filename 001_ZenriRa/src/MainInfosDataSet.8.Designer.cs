@@ -4,13 +4,6 @@ namespace ZenriRa {
     /// <summary>
     ///表示类型化数据集。
     ///</summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("MainInfosDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class MainInfosDataSet : global::System.Data.DataSet {
         
         /// <summary>
@@ -18,6 +11,14 @@ namespace ZenriRa {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class MerageRow : global::System.Data.DataRow {
+
+            private MerageDataTable tableMerage;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MerageRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableMerage = ((MerageDataTable)(this.Table));
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string tranTempMoney {

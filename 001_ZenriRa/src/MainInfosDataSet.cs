@@ -646,7 +646,6 @@ namespace ZenriRa {
             }
         }
 
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class r13Row : global::System.Data.DataRow {
 
             private r13DataTable tabler13;

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using TorneRia;
 using TorneRia.Main;
-using TorneRia.EDbSynchronization;
 using TorneRia.BoCom;
 using FenneVik.ModifyEntity;
 

@@ -638,7 +638,7 @@ namespace ZenriRa.Main
                     // absent. Fields 72..85 fill it.
                     if (isHaveNew)
                     {
-                        DataSet newSet = newCalBO.GetDs();
+                        DataSet newSet = newCalBO.QueryByPensonId(idCardNumber);
                         DataRow newDr = newSet.Tables["NewCalculateMeasure"].Rows[0];
                         newDr["NewBaseSendBase"] = columnArray[72];
                         newDr["NewBaseSendProportion"] = columnArray[73];
@@ -662,7 +662,7 @@ namespace ZenriRa.Main
                     // Fields 86..103 fill the old-scheme row.
                     if (isHaveOld)
                     {
-                        DataSet oldSet = newCalBO.GetDs();
+                        DataSet oldSet = oldCalBO.QueryByPensonId(idCardNumber);
                         DataRow oldDr = oldSet.Tables["OldCalculateMeasure"].Rows[0];
                         oldDr["BaseSendBase"] = columnArray[86];
                         oldDr["BaseSendProportion"] = columnArray[87];
@@ -680,7 +680,7 @@ namespace ZenriRa.Main
                         oldDr["AnnuitiesShouldPay"] = columnArray[99];
                         oldDr["AnnuitiesSub"] = columnArray[100];
                         oldDr["OldShipAgeModulus"] = columnArray[101];
-                        oldDr["OldShipConvertProportion "] = columnArray[102];
+                        oldDr["OldShipConvertProportion"] = columnArray[102];
                         oldDr["OldShipSendMoney"] = columnArray[103];
                         oldDr["OraclePersonnelId"] = intRes;
                         oldCalBO.ModifyOldCal(oldDr);

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Configuration;
 using System.Data.OracleClient;
-using Excel = Microsoft.Office.Interop.Excel;
 using ZenriRa.Common;
 
 namespace ZenriRa.Main

@@ -12,14 +12,14 @@ namespace ZenriRa.Main
 {
     public partial class MainInfoRelateFarmer : Form
     {
-        private static StringCollection idColl = null;
-        private static string personNumber = "";
-        private static bool type = false;
-        private static bool isAccount = false;
-        private static bool isSave = false;
-        private static string personType = "";
-        private static FormInfoManage formInfo = null;
-        private static DataSet oldSet = null;
+        private StringCollection idColl = null;
+        private string personNumber = "";
+        private bool type = false;
+        private bool isAccount = false;
+        private bool isSave = false;
+        private string personType = "";
+        private FormInfoManage formInfo = null;
+        private DataSet oldSet = null;
 
         private void S_Retire_ValueChanged(object sender, EventArgs e)
         {

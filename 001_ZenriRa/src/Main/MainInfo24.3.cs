@@ -7,10 +7,7 @@ using System.Text.RegularExpressions;
 using ZenriRa.UICom;
 using TorneRia.Main;
 using TorneRia.BoCom;
-using FenneVik.ServiceVO;
-using ZenriRa.Query;
 using ZenriRa.Main.service;
-using ZenriRa.print;
 
 namespace ZenriRa.Main
 {
@@ -420,7 +417,7 @@ namespace ZenriRa.Main
                             // Print returns false, the method stops here, after all three tables
                             // have been written, so the registration submit, the cleanup and the
                             // success prompt are skipped.
-                            bool pdFlag = modifyBO.addTxzddjTempAndBg(rowBase, isTz, modifyNum, ref oraclePersonnelId, ref innerModifyId);
+                            bool pdFlag = modifyBO.addTxzddjTempAndBg(rowBase, isTz, modifyNum, out oraclePersonnelId, out innerModifyId);
                             if (pdFlag)
                             {
                                 if (!Print(verifyNumber, oraclePersonnelId, innerModifyId, isTz, modifyNum))
@@ -883,7 +880,7 @@ namespace ZenriRa.Main
             NewCalculateMeasureBO newInfo = null;
             OldCalculateMeasureBO oldInfo = null;
             ModifyBO modifyBO = null;
-            Query.MainSuperNatant setbz = new Query.MainSuperNatant();
+            MainSuperNatant setbz = new MainSuperNatant();
             setbz.Show();
             setbz.Refresh();
             try

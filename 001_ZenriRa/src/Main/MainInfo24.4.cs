@@ -4,10 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using ZenriRa.UICom;
 using Excel = Microsoft.Office.Interop.Excel;
-using ZenriRa.Util;
-using ZenriRa.Log;
-using ZenriRa.Main.Base;
-using Microsoft.Reporting.WinForms;
 using System.Web.Services;
 using AxAcroPDFLib;
 namespace ZenriRa.Main
@@ -17,25 +13,25 @@ namespace ZenriRa.Main
         #region 变量
 
         // 构造ID数组
-        private static StringCollection idColl = null;
+        private StringCollection idColl = null;
 
         // 职工编号
-        private static string personNumber = "";
+        private string personNumber = "";
 
         // 证件类型
-        private static bool type = false;
+        private bool type = false;
 
         // 是否记帐
-        private static bool isAccount = false;
+        private bool isAccount = false;
 
         //是否修改核准退休信息
-        private static bool isSave = false;
+        private bool isSave = false;
 
-        private static string personType = "";
+        private string personType = "";
 
-        private static FormInfoManage formInfo = null;
+        private FormInfoManage formInfo = null;
 
-        private static DataSet oldSet = null;
+        private DataSet oldSet = null;
 
         #endregion
 
@@ -262,8 +258,7 @@ namespace ZenriRa.Main
         private void button2_Click(object sender, EventArgs e)
         {
 
-            // Uses the static personNumber, which is shared by every instance of this form.
-            MainGsdw mainform = new MainGsdw(MainInfo24.personNumber);
+            MainGsdw mainform = new MainGsdw(this.personNumber);
             mainform.ShowDialog();
         }
 

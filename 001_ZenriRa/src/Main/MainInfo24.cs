@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Collections.Specialized;
 using System.Configuration;
 
-using IrisSkin2;
 using TorneRia.BoCom;
 using TorneRia.Main;
 using FenneVik.TableLists;
@@ -32,13 +31,14 @@ namespace ZenriRa.Main
         /// Selects the C0/C1 transition factor in StartAccount and the matching formula label.
         /// </summary>
         private bool is74 = false;
+        private DateTime transDate;
         #endregion
         
         private long modifyNum = 0;
 
         /// <summary>
-        /// Only oldSet is reset here. formInfo, sysData and personNumber keep their current values,
-        /// and Load reads sysData and personNumber.
+        /// Only oldSet is reset here. formInfo and sysData stay unset and personNumber empty, and
+        /// Load reads sysData and personNumber.
         /// </summary>
         public MainInfo24()
         {

@@ -8,9 +8,6 @@ using System.Threading;
 
 using TorneRia.Main;
 using TorneRia.BoCom;
-using IServices;
-using Services;
-using ZenriRa.PublicUI;
 using ZenriRa.UICom;
 
 namespace ZenriRa.Main

@@ -30,7 +30,7 @@ namespace ZenriRa.Main
         private static bool isSave = false;
         /*判断人员的级别*/
         private static string personType = "";
-        private static FormInfoManage formInfo = null;
+        private FormInfoManage formInfo = null;
         private static DataSet oldSet = null;
         private static bool zhuanZhiIsAccount = false;//判断转制人选是否为农民工
     }

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using TorneRia.BoCom;
 using TorneRia.Main;
 using FenneVik.TableLists;
-using Excel = Microsoft.Office.Interop.Excel;
 using Graphics=System.Drawing.Graphics;
 using ListItem = System.Web.UI.WebControls.ListItem;
 #endregion
@@ -21,6 +20,366 @@ namespace ZenriRa.Main
     /// </summary>
     public partial class MainInfo31 : Form
     {
+        private CSystemData sysData = null;                             // 系统全局变量
+        private long modifyNum = 0;                                     // 记录该人员“核准”操作的次数
+
+        /// <summary>
+        /// 带参数的构造函数
+        /// </summary>
+        /// <param name="personid">人员社保编号</param>
+        public MainInfo31(string personid)
+        {
+            InitializeComponent();
+            oldSet = null;
+            formInfo = new ZenriRa.UICom.FormInfoManage(this);
+            sysData = CSystemData.Instance;
+            personNumber = personid.Trim();
+        }
+
+        /// <summary>
+        /// 窗体载入
+        /// </summary>
+        private void MainInfoOther_Load(object sender, EventArgs e)
+        {
+            modifyNum = 0;
+            ZenriRa.UICom.ClsIme.SetIme(this);
+
+            // 单位信息
+            GetCodeData();
+
+            if (personNumber == "")
+            {
+                PrintToolStripMenuItem.Visible = false;
+                SaveToolStripMenuItem.Text = "保存新增信息(&S)";
+                type = false;
+                S_StartPaymentDate.Value = DateTime.Now.AddMonths(1);
+                S_should_pay_start_date.Value = new DateTime(1992, 10, 1);
+                S_AddYear.Value = new DateTime(1992, 10, 1);
+                S_LastYearAverageLaborage.Text = sysData.SysCAverage.ToString();
+            }
+            else
+            {
+                S_InsuranceNumber.Enabled = false;
+                SaveToolStripMenuItem.Text = "保存修改信息(&S)";
+                GetPensonelInfoById(personNumber); //返回并绑定个人信息
+                type = false;
+            }
+
+            if (Cb_RetireFlag.SelectedIndex == 1)
+            {
+                S_AnnuitiesShouldPay.Visible = false;
+                S_AnnuitiesSub.Visible = false;
+                label_AnnuitiesShouldPay.Visible = false;
+                label_AnnuitiesSub.Visible = false;
+                S_should_pay_start_date.Enabled = true;
+            }
+
+            if (S_PaymentMoney.Text.Trim() == "" && S_Retire.Text.Trim() != "")
+            {
+                S_StartPaymentDate.Value = S_Retire.Value.AddMonths(1);
+            }
+            if (Cb_RetireFlag.Text == "已退休")
+            {
+                S_should_pay_start_date.Enabled = true;
+                S_ShouldPayYear.ReadOnly = false;
+                S_N98Value.ReadOnly = false;
+                S_AddYear.Enabled = true;
+                S_Retire.Enabled = true;
+                Cb_TechniqueGrade.Enabled = true;
+            }
+            else
+            {
+                S_ShouldPayYear.ReadOnly = true;
+                S_N98Value.ReadOnly = true;
+            }
+
+            //变更历史加载
+            lbl_ModifyReason.Text = "";
+            if (this.Owner != null && this.Owner.Name.ToLower() == "maininfolistlocal")
+            {
+                loadModifyBatch(personNumber, ref Cb_ModifyBatch);
+            }
+            Cb_WorkType.Enabled = (Cb_RetireType.Text == "特殊工种");
+            Cb_Pathogeny.Enabled = (Cb_RetireType.Text == "因病" || Cb_RetireType.Text == "退职");
+            S_WorkAbilityJudgeNumber.Enabled = Cb_Pathogeny.Enabled;
+        }
+
+        /// <summary>
+        /// 加载变更批次
+        /// </summary>
+        private void loadModifyBatch(string insuranceNumber, ref ComboBox combox)
+        {
+            if (insuranceNumber == "") return;
+
+            try
+            {
+                combox.Items.Clear();
+                ModifyBO modifyBO = new ModifyBO();
+                Hashtable ht = modifyBO.getModifyBatchList(insuranceNumber);
+                if (ht != null && ht.Count > 0)
+                {
+                    ArrayList batchList = new ArrayList(ht.Keys);
+                    batchList.Sort();
+                    foreach (int modifyTime in batchList)
+                    {
+                        ListItem item = new ListItem();
+                        item.Value = ht[modifyTime].ToString();
+                        item.Text = modifyTime.ToString();
+                        combox.Items.Add(item);
+                    }
+                    combox.Items.Remove(new ListItem("", ""));
+                    if (combox.Items.Count > 0)
+                    {
+                        combox.SelectedIndex = combox.Items.Count - 1;
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show("加载变更批次失败.\n" + e.Message);
+            }
+        }
+
+        /// <summary>
+        /// 获取单位信息和数据字典
+        /// </summary>
+        public void GetCodeData()
+        {
+            S_EnterpriseCode.Text = sysData.strCompanyCode;
+            S_EnterpriseName.Text = sysData.strCompanyName;
+
+            // 职务
+            Cb_Duty.Items.Clear();
+            Cb_Duty = GetSysCodeData.BindDictionary(Cb_Duty);
+            // 职称
+            Cb_EmployeeDegree.Items.Clear();
+            Cb_EmployeeDegree = GetSysCodeData.BindDictionary(Cb_EmployeeDegree);
+            // 民族
+            Cb_Nation.Items.Clear();
+            Cb_Nation = GetSysCodeData.BindDictionary(Cb_Nation);
+            Cb_ConsortNation.Items.Clear();
+            Cb_ConsortNation = GetSysCodeData.BindDictionary(Cb_ConsortNation);
+            // 技术等级
+            Cb_TechniqueGrade.Items.Clear();
+            Cb_TechniqueGrade = GetSysCodeData.BindDictionary(Cb_TechniqueGrade);
+            // 户籍性质
+            Cb_RegisteredCharacter.Items.Clear();
+            Cb_RegisteredCharacter = GetSysCodeData.BindDictionary(Cb_RegisteredCharacter);
+            // 退休类型
+            Cb_RetireType.Items.Clear();
+            Cb_RetireType = GetSysCodeData.BindDictionary(Cb_RetireType);
+            // 特殊工种
+            Cb_SpecialityDuty.Items.Clear();
+            Cb_SpecialityDuty = GetSysCodeData.BindDictionary(Cb_SpecialityDuty);
+            // 增加类型
+            Cb_AddReason.Items.Clear();
+            Cb_AddReason = GetSysCodeData.BindDictionary(Cb_AddReason);
+            // 退休状态
+            Cb_RetireFlag.Items.Clear();
+            Cb_RetireFlag = GetSysCodeData.BindDictionary(Cb_RetireFlag);
+            Cb_Pathogeny.Items.Clear();
+            Cb_Pathogeny = GetSysCodeData.BindDictionary(Cb_Pathogeny);
+            // 性别
+            Cb_Sex.Items.Clear();
+            Cb_Sex = GetSysCodeData.BindDictionary(Cb_Sex);
+            //专项津贴工种
+            Cb_WorkType.Items.Clear();
+            Cb_WorkType = GetSysCodeData.BindDictionary(Cb_WorkType);
+        }
+
+        /// <summary>
+        /// 退休类型事件处理
+        /// </summary>
+        private void Cb_RetireType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                string retType = Cb_RetireType.SelectedItem.ToString().Trim();         // 退休类型
+                if (retType == "特殊工种")
+                {
+                    Cb_Pathogeny.Enabled = false;
+                    Cb_Pathogeny.BackColor = SystemColors.ControlLight;
+                    Cb_Pathogeny.Text = "";
+                    S_WorkAbilityJudgeNumber.Enabled = false;
+                    S_WorkAbilityJudgeNumber.BackColor = SystemColors.ControlLight;
+                    S_WorkAbilityJudgeNumber.Text = "";
+                    Cb_WorkType.Enabled = true;
+                    if (showSpecialDate && this.CanFocus && this.CanSelect)
+                    {
+                        MainSpecialData mainSpecialData = new MainSpecialData(S_InsuranceNumber.Text.Trim(), S_AddYear.Value.ToString("yyyy-MM"), S_Retire.Value.AddMonths(1).ToString("yyyy-MM"));
+                        mainSpecialData.ShowDialog();
+                    }
+                    if (Cb_Pathogeny.SelectedIndex > 0)
+                    {
+                        Cb_Pathogeny.SelectedIndex = 0;
+                    }
+                    if (Cb_WorkType.SelectedIndex == 0)
+                    {
+                        Cb_WorkType.SelectedIndex = 1;
+                    }
+                }
+                else if (retType == "因病" || retType == "退职")
+                {
+                    S_SpecializationWorkTypeName.Enabled = false;
+                    S_SpecializationWorkTypeName.BackColor = SystemColors.ControlLight;
+                    S_SpecializationWorkTypeName.Text = "";
+                    S_SpecializationWorkTypeYear.Enabled = false;
+                    S_SpecializationWorkTypeYear.BackColor = SystemColors.ControlLight;
+                    S_SpecializationWorkTypeYear.Text = "";
+                    Cb_Pathogeny.Enabled = true;
+                    Cb_Pathogeny.BackColor = SystemColors.Window;
+                    S_WorkAbilityJudgeNumber.Enabled = true;
+                    S_WorkAbilityJudgeNumber.BackColor = SystemColors.Window;
+                    Cb_WorkType.Enabled = false;
+                    if (Cb_Pathogeny.SelectedIndex == 0)
+                    {
+                        Cb_Pathogeny.SelectedIndex = 1;
+                    }
+                    if (Cb_WorkType.SelectedIndex > 0)
+                    {
+                        Cb_WorkType.SelectedIndex = 0;
+                    }
+                }
+                else
+                {
+                    S_SpecializationWorkTypeName.Enabled = false;
+                    S_SpecializationWorkTypeName.BackColor = SystemColors.ControlLight;
+                    S_SpecializationWorkTypeName.Text = "";
+                    S_SpecializationWorkTypeYear.Enabled = false;
+                    S_SpecializationWorkTypeYear.BackColor = SystemColors.ControlLight;
+                    S_SpecializationWorkTypeYear.Text = "";
+                    Cb_Pathogeny.Enabled = false;
+                    Cb_Pathogeny.BackColor = SystemColors.ControlLight;
+                    Cb_Pathogeny.Text = "";
+                    S_WorkAbilityJudgeNumber.Enabled = false;
+                    S_WorkAbilityJudgeNumber.BackColor = SystemColors.ControlLight;
+                    S_WorkAbilityJudgeNumber.Text = "";
+                    Cb_WorkType.Enabled = false;
+                    if (Cb_Pathogeny.SelectedIndex > 0)
+                    {
+                        Cb_Pathogeny.SelectedIndex = 0;
+                    }
+                    if (Cb_WorkType.SelectedIndex > 0)
+                    {
+                        Cb_WorkType.SelectedIndex = 0;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// 获取人员信息
+        /// </summary>
+        public void GetPensonelInfoById(string pensonelId)
+        {
+            DataSet personDs = new PersonnelBaseInfoBO().QueryById(pensonelId);
+            DataSet newMeasureDs = new NewCalculateMeasureBO().QueryByPensonId(pensonelId);
+            DataSet oldMeasureDs = new OldCalculateMeasureBO().QueryByPensonId(pensonelId);
+            DataSet transitionDs = new TransitionCalculateMeasureBO().QueryByIdCardNumber(pensonelId);
+            FormBind(personDs, newMeasureDs, oldMeasureDs, transitionDs);
+        }
+
+        /// <summary>
+        /// 绑定窗体
+        /// </summary>
+        private void FormBind(DataSet personDs, DataSet newDs, DataSet oldDs, DataSet transitionDs)
+        {
+            string[] Prefix;                        // 窗体对象名称前缀
+            DataRow dataRow;
+
+            if (personDs.Tables["PersonnelBaseInfo"].Rows.Count > 0)
+            {
+                personSet = personDs;
+                Prefix = new string[2] { "S_", "Cb_" };
+                dataRow = personDs.Tables["PersonnelBaseInfo"].Rows[0];
+                formInfo.BindFormInfo(dataRow, Prefix);
+                string retireType = dataRow["RetireType"].ToString().Trim();
+                string shouldPayYear = dataRow["ShouldPayYear"].ToString().Trim();
+                if (shouldPayYear == "" || shouldPayYear == "null")
+                {
+                    shouldPayYear = "0";
+                }
+                if (double.Parse(shouldPayYear) <= 0)
+                {
+                    accountShouldPayYear();
+                }
+                if (retireType == "破产企业提前退休")
+                {
+                    S_SpecializationWorkTypeName.Enabled = true;
+                    S_SpecializationWorkTypeName.BackColor = SystemColors.Window;
+                    S_SpecializationWorkTypeYear.Enabled = true;
+                    S_SpecializationWorkTypeYear.BackColor = SystemColors.Window;
+                }
+            }
+            if (newDs.Tables["NewCalculateMeasure"].Rows.Count > 0)
+            {
+                Prefix = new string[1] { "S_" };
+                dataRow = newDs.Tables["NewCalculateMeasure"].Rows[0];
+                formInfo.BindFormInfo(dataRow, Prefix);
+            }
+            if (oldDs.Tables["OldCalculateMeasure"].Rows.Count > 0)
+            {
+                Prefix = new string[1] { "S_" };
+                dataRow = oldDs.Tables["OldCalculateMeasure"].Rows[0];
+                formInfo = new ZenriRa.UICom.FormInfoManage(this);
+                // 11年1月以后退休的按新办法养老金合计录入
+                if (S_Retire.Value.Year >= 2011)
+                {
+                    formInfo = new ZenriRa.UICom.FormInfoManage(this, true);
+                }
+                formInfo.BindFormInfo(dataRow, Prefix);
+                oldSet = oldDs;
+            }
+            if (transitionDs != null && transitionDs.Tables["TransitionCalculateMeasure"].Rows.Count > 0)
+            {
+                Prefix = new string[1] { "S_" };
+                dataRow = transitionDs.Tables["TransitionCalculateMeasure"].Rows[0];
+                formInfo.BindFormInfo(dataRow, Prefix);
+            }
+            Detect();
+            if ("".Equals(S_Age.Text.Trim()))
+            {
+                AccountAge();
+            }
+        }
+
+        /// <summary>
+        /// 计算
+        /// </summary>
+        private void Bt_Account_Click(object sender, EventArgs e)
+        {
+            if (!checkPurView())
+            {
+                return;
+            }
+            double annuitiesSum = 0;
+            if (Cb_RetireFlag.SelectedItem.ToString().Trim() == "已退休")
+            {
+                string strAnnuitiesSum = S_AnnuitiesSum.Text.Trim();
+                ZenriRa.UICom.ValidBO valid = new ZenriRa.UICom.ValidBO();
+                valid.IsValidNumber(strAnnuitiesSum, "原2号令办法-养老金合计", 1000000, 0, true);
+                if (strAnnuitiesSum == "")
+                {
+                    MessageBox.Show("该人员'退休类型'选择的'已退休',请填写'原2号令办法-养老金合计'项!");
+                    S_AnnuitiesSum.Focus();
+                    S_AnnuitiesSum.SelectAll();
+                    return;
+                }
+                if (!valid.GetValid() || strAnnuitiesSum == "---")
+                {
+                    MessageBox.Show("请正确填写'原2号令办法-养老金合计'项!");
+                    S_AnnuitiesSum.Focus();
+                    S_AnnuitiesSum.SelectAll();
+                    return;
+                }
+                annuitiesSum = double.Parse(strAnnuitiesSum);
+            }
+            StartAccount(annuitiesSum);
+        }
+
 
         /// <summary>
         /// 开始计算

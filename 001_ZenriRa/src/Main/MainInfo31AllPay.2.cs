@@ -395,7 +395,7 @@ namespace ZenriRa.Main
 
                     string[] splChar = new string[] { "S_" };
 
-                    if (this.type)
+                    if (type)
                         {
                         // A new record is refused when the social security number already exists.
                         if (!_PersonnelBaseInfoBo.IsHaveDataById(strNo))
@@ -412,7 +412,7 @@ namespace ZenriRa.Main
                             dr["OperationType"] = "12";
                             dr["ImportDate"] = " ";
 
-                            if (this.isAccount)
+                            if (isAccount)
                                 {
                                 dr["IsNumeration"] = "是";
                                 }
@@ -455,8 +455,8 @@ namespace ZenriRa.Main
                             // After the first insert the form switches to edit mode. type becomes
                             // false so the next save takes the update path, and the number box is
                             // locked because it is the lookup key.
-                            this.isSave = true;
-                            this.type = false;
+                            isSave = true;
+                            type = false;
                             this.S_InsuranceNumber.Enabled = false;
                             this.SaveToolStripMenuItem.Text = "保存修改信息";
                             this.PrintToolStripMenuItem.Visible = true;
@@ -481,7 +481,7 @@ namespace ZenriRa.Main
                             dr["OperationType"] = "12";
                             dr["Sex"] = this.Cb_Sex.SelectedItem.ToString().Trim();
 
-                            if (this.isAccount)
+                            if (isAccount)
                                 {
                                 dr["IsNumeration"] = "是";
                                 }
@@ -594,7 +594,7 @@ namespace ZenriRa.Main
 
                                 }
 
-                            this.isSave = true;
+                            isSave = true;
                             }
                         }
                     // The default button is No, so pressing Enter skips printing.

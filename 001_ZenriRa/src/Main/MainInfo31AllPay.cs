@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using TorneRia.Main;
 using TorneRia.BoCom;
 using FenneVik.Main;
-using FenneVik.InterfaceLists;
 using FenneVik.TableLists;
 
 namespace ZenriRa.Main

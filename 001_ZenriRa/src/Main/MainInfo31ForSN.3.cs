@@ -5,14 +5,11 @@ using System.Data.OracleClient;
 using System.Data;
 using System.Web;
 using System.Text.RegularExpressions;
-using Microsoft.Reporting.WinForms;
 
 using TorneRia.Main;
 using TorneRia.BoCom;
 using FenneVik.ModifyEntity;
-using ZenriRa.Com;
 using ZenriRa.UICom;
-using ZenriRa.Config;
 
 
 namespace ZenriRa.Main

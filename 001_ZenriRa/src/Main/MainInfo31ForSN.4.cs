@@ -15,12 +15,12 @@ namespace ZenriRa.Main
     public partial class MainInfo31ForSN : System.Windows.Forms.Form
     {
         private static StringCollection idColl = null;
-		private static string personNumber="";
+		private string personNumber="";
 		private static bool type=false;
 		private static bool isAccount = false;
 		private static bool isSave = false;
 		private static string personType = "";
-		private static FormInfoManage formInfo=null;
+		private FormInfoManage formInfo=null;
 		private static DataSet oldSet=null;
 		private static bool zhuanZhiIsAccount = false;
         /// <summary>

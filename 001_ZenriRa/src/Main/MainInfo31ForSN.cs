@@ -9,11 +9,9 @@ using ZenriRa.UICom;
 using TorneRia;
 using FenneVik;
 using FenneVik.TableLists;
-using FenneVik.OleDb;
 using TorneRia.BoCom;
 using TorneRia.Main;
 using System.Collections.Generic;
-using TorneRia.hzzh;
 using System.Collections.Specialized;
 
 namespace ZenriRa.Main

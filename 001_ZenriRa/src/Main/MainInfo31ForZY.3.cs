@@ -6,8 +6,6 @@ using System.Collections.Generic;
 
 using FenneVik;
 using ZenriRa.UICom;
-using TorneRia.Payment;
-using ZenriRa.Forms;
 using TorneRia.Main;
 using TorneRia.BoCom;
 using ZenriRa.Main;

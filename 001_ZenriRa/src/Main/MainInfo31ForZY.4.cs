@@ -10,7 +10,6 @@ using FenneVik.Main;
 using ZenriRa;
 using ZenriRa.UICom;
 using TorneRia.BoCom;
-using FenneVik.CodeDAO;
 using System.Web;
 
 namespace ZenriRa.Main

@@ -14,21 +14,6 @@ namespace ZenriRa.Main
     /// </summary>
     public partial class MainInfo31ForZZ : Form
     {
-        /// <summary>
-        /// True sends save down the insert path, false down the modify path. A successful insert
-        /// sets it back to false.
-        /// </summary>
-        private static bool type = false; //QUERY or MODIFY
-        private static bool isAccount = false; //标明是否计算过，本人是否可编辑标志
-        private static bool isSave = false; //表明数据是否已经保存， 本人是否可编辑标志
-        private static string personType = "";
-        private static ZenriRa.UICom.FormInfoManage formInfo = null;
-        /// <summary>
-        /// Set only by AccountTransition. Being static, this and the flags above are shared by
-        /// every instance of this form, not kept per window.
-        /// </summary>
-        private static bool zhuanZhiIsAccount = false;
-
         private void SaveToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (!checkPurView()) { return; }

@@ -4,17 +4,12 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Threading;
 using TorneRia.Main;
-using TorneRia.PersonsPay;
-using TorneRia.Main.CalLaborage;
-using TorneRia.Main.CalLaborageZSCG;
 using System.Configuration;
 
 namespace ZenriRa.Main
 {
     public partial class MainInfo31ForZZ : Form
     {
-        private static string personNumber;//人员编号
-
         /// <summary>
         /// 查看职工更改记录
         /// </summary>

@@ -6,7 +6,6 @@ using System.Xml.Xsl;
 
 using TorneRia;
 using FenneVik;
-using ZenriRa.Common;
 using ZenriRa.UICom;
 using System.Data.OracleClient;
 

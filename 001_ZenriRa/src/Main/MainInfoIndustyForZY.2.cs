@@ -4,33 +4,12 @@ using System.Data;
 using System.Windows.Forms;
 using TorneRia.BoCom;
 using TorneRia.Main;
-using ZenriRa.BaseInfo;
 using ZenriRa.UICom;
 
 namespace ZenriRa.Main
 {
     public partial class MainInfoIndustyForZY : Form
     {
-        #region 变量定义
-        // 当前操作的个人编号
-        private static string personNumber;
-        //录入状态
-        private static bool type;
-        //记账模式
-        private static bool isAccount;
-        //记账，保存成功记录
-        private static bool isSave;
-        // 类型
-        private static string personType;
-        //域对象，包含对控件，客户端的常用操作
-        private static FormInfoManage formInfo;
-        /// <summary>
-        /// Like the fields above, this is static, so all instances of this form share it.
-        /// SetPageByFlag treats null as meaning no stored row.
-        /// </summary>
-        private static DataSet oldSet;
-        #endregion
-
         #region 方法定义
         /// <summary>
         /// The order is fixed: area rights, then the fields required by the retire type, then form

@@ -1,12 +1,9 @@
-using IrisSkin2;
 using Microsoft.Office.Interop.Excel;
 using System.Collections.Specialized;
 using System.Data;
 using System.Web;
 using System.Windows.Forms;
-using TorneRia.Base;
 using FenneVik;
-using ZenriRa.BaseInfo.PeopleInfo;
 using ZenriRa.UICom;
 
 namespace ZenriRa.Main

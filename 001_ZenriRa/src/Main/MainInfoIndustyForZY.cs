@@ -6,8 +6,6 @@ using ZenriRa.UICom;
 using TorneRia.Main;
 using FenneVik.TableLists;
 using TorneRia.BoCom;
-using ZenriRa.Components;
-using TorneRia.Query;
 
 
 namespace ZenriRa.Main
@@ -19,16 +17,582 @@ namespace ZenriRa.Main
     {
         private ComboBox Cb_RetireFlag;
         private ComboBox Cb_RetireType;
+        private System.ComponentModel.IContainer components = null;
+        private DataSet personSet = null;
+        private CSystemData sysData = null;
+        private bool showSpecialDate = false;
+        private long modifyNum = 0L;
+
+        public MainInfoIndustyForZY(string personid)
+        {
+            InitializeComponent();
+            oldSet = null;
+            formInfo = new FormInfoManage(this);
+            sysData = CSystemData.Instance;
+            // An empty id opens the form for a new record. Any other value is trimmed and loaded.
+            personNumber = personid.Trim();
+        }
+
+        private void MainInfoIndusty_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                bool show = checkZY.Checked;
+                int top = this.S_NewTransitionSendMoney.Top + this.S_NewTransitionSendMoney.Height + 1;                
+                panelZY.Visible = show;
+                if (show)
+                {
+                    // With the allowance panel shown, the amounts panel sits below it. Without it,
+                    // the form shrinks by the panel's height, less one. For example, a 100-pixel
+                    // panel gives a height of 735 - 100 + 1 = 636.
+                    panelJFJE.Top = top + this.panelZY.Height + 1;
+                    this.Height = 735;
+                }
+                else
+                {
+                    this.Height = 735 - this.panelZY.Height + 1;
+                    panelJFJE.Top = top;
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+            modifyNum = 0L;
+            ClsIme.SetIme(this);
+            GetCodeData();
+            // For a new record, printing is hidden, payment starts next month, the eligibility and
+            // join dates default to 1992-10-01, and last year's average wage comes from the system
+            // settings.
+            if (personNumber == "")
+            {
+                this.PrintToolStripMenuItem.Visible = false;
+                this.SaveToolStripMenuItem.Text = "保存新增信息";
+                type = false;
+                S_StartPaymentDate.Value = DateTime.Now.AddMonths(1);
+                S_should_pay_start_date.Value = new DateTime(1992, 10, 1);
+                S_AddYear.Value = new DateTime(1992, 10, 1);
+                S_LastYearAverageLaborage.Text = sysData.SysCAverage.ToString();
+            }
+            else
+            {
+                this.S_InsuranceNumber.Enabled = false;
+                this.SaveToolStripMenuItem.Text = "保存修改信息";
+                GetPensonelInfoById(personNumber);
+                type = false;
+                // When no payment amount is stored yet but a retirement date exists, payment
+                // starts the month after retirement.
+                if ("".Equals(S_PaymentMoney.Text.Trim()) && !"".Equals(S_Retire.Text.Trim()))
+                {
+                    S_StartPaymentDate.Value = S_Retire.Value.AddMonths(1);
+                }
+            }
+            if (Cb_RetireFlag.Text == "已退休")
+            {
+                this.S_should_pay_start_date.Enabled = true;
+                S_ShouldPayYear.ReadOnly = false;
+                S_N98Value.ReadOnly = false;
+                S_AddYear.Enabled = true;
+                S_Retire.Enabled = true;
+                Cb_TechniqueGrade.Enabled = true;               
+            }
+            else
+            {
+                S_ShouldPayYear.ReadOnly = true;
+                S_N98Value.ReadOnly = true;
+            }
+            this.lbl_ModifyReason.Text = "";
+            // Change batches load only when the form is opened from the list form with that name,
+            // matched without regard to case.
+            if (this.Owner != null)
+            {
+                if (this.Owner.Name.ToLower() == "maininfolistlocal")
+                {
+                    this.loadModifyBatch(personNumber, ref Cb_ModifyBatch);
+                }
+            }
+            // These repeat the rules of the retire type change handler for the values that were
+            // bound at load.
+            this.Cb_WorkType.Enabled = Cb_RetireType.Text == "特殊工种";
+            this.Cb_Pathogeny.Enabled = Cb_RetireType.Text == "因病" || Cb_RetireType.Text == "退职";
+            this.S_WorkAbilityJudgeNumber.Enabled = this.Cb_Pathogeny.Enabled;
+            //3.11.2 增加提前退休相关字段的录入
+            bool show1 = false;
+            if (Cb_RetireType.Text == "破产企业提前退休")
+            {
+                show1 = true;
+            }
+            this.S_IllnessRetireReduceProportion.Enabled = show1;
+            this.S_IllnessRetireReduceMoeny.Enabled = show1;
+        }
+
         /// <summary>
-        /// These fields are static. Every instance of this form shares them, and they keep their
-        /// values after one form closes and another opens.
+        /// 加载变更批次
         /// </summary>
-        private static string personNumber;
-        private static bool type;
-        private static bool isAccount;
-        private static bool isSave;
-        private static string personType;
-        private static FormInfoManage formInfo;
+        /// <param name="insuranceNumber">个人编号</param>
+        /// <param name="combox">combox控件</param>
+        private void loadModifyBatch(string insuranceNumber, ref ComboBox combox)
+        {
+            if (insuranceNumber == "")
+            {
+                return;
+            }
+            try
+            {
+                // The list is cleared before the query, so a failed load leaves it empty rather
+                // than stale.
+                combox.Items.Clear();
+                ModifyBO modify = new ModifyBO();
+                //modifyNum为变更次数，非变更批次
+                Hashtable hash = modify.getModifyBatchList(insuranceNumber);
+                if (hash != null && hash.Count > 0)
+                {
+
+                    // Keys are sorted ascending and cast to int. A non-int key throws and is
+                    // reported by the catch below. The last, highest batch is then preselected.
+                    ArrayList keys = new ArrayList(hash.Keys);
+                    keys.Sort();
+                    System.Web.UI.WebControls.ListItem item;
+                    foreach (int key in keys)
+                    {
+                        item = new System.Web.UI.WebControls.ListItem();
+                        item.Value = hash[key].ToString();
+                        item.Text = key.ToString();
+                        combox.Items.Add(item);
+                    }
+                    combox.Items.Remove(new System.Web.UI.WebControls.ListItem("", ""));
+                    if (combox.Items.Count > 0)
+                    {
+                        combox.SelectedIndex = combox.Items.Count - 1;
+                    }
+
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("加载变更批次失败.\n" + ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// 获取系统码表数据
+        /// </summary>
+        public  void GetCodeData()
+        {
+            try
+            {
+                this.S_OperationType.Text = "10";
+                this.Cb_Duty.Items.Clear();
+                // BindDictionary returns the control, and it is assigned back to the field. Each
+                // list is cleared first so that reloading does not duplicate entries.
+                this.Cb_Duty = GetSysCodeData.BindDictionary(this.Cb_Duty);
+
+                this.Cb_EmployeeDegree.Items.Clear();
+                this.Cb_EmployeeDegree = GetSysCodeData.BindDictionary(this.Cb_EmployeeDegree);
+
+                this.Cb_Nation.Items.Clear();
+                this.Cb_Nation = GetSysCodeData.BindDictionary(this.Cb_Nation);
+                this.Cb_ConsortNation.Items.Clear();
+                this.Cb_ConsortNation = GetSysCodeData.BindDictionary(this.Cb_ConsortNation);
+
+                this.Cb_TechniqueGrade.Items.Clear();
+                this.Cb_TechniqueGrade = GetSysCodeData.BindDictionary(this.Cb_TechniqueGrade);
+
+                this.Cb_RegisteredCharacter.Items.Clear();
+                this.Cb_RegisteredCharacter = GetSysCodeData.BindDictionary(this.Cb_RegisteredCharacter);
+
+                this.Cb_RetireType.Items.Clear();
+                this.Cb_RetireType = GetSysCodeData.BindDictionary(this.Cb_RetireType);
+
+                this.Cb_SpecialityDuty.Items.Clear();
+                this.Cb_SpecialityDuty = GetSysCodeData.BindDictionary(this.Cb_SpecialityDuty);
+
+                this.Cb_AddReason.Items.Clear();
+                this.Cb_AddReason = GetSysCodeData.BindDictionary(this.Cb_AddReason);
+
+                this.Cb_RetireFlag.Items.Clear();
+                this.Cb_RetireFlag = GetSysCodeData.BindDictionary(this.Cb_RetireFlag);
+
+                this.Cb_Sex.Items.Clear();
+                this.Cb_Sex = GetSysCodeData.BindDictionary(this.Cb_Sex);
+
+                this.Cb_Pathogeny.Items.Clear();
+                this.Cb_Pathogeny = GetSysCodeData.BindDictionary(this.Cb_Pathogeny);
+
+                this.Cb_ShipShoreType.Items.Clear();
+                this.Cb_ShipShoreType = GetSysCodeData.BindDictionary(this.Cb_ShipShoreType);
+
+                this.Cb_ShipAgeType.Items.Clear();
+                this.Cb_ShipAgeType = GetSysCodeData.BindDictionary(this.Cb_ShipAgeType);
+
+                this.Cb_ShipProportion.Items.Clear();
+                this.Cb_ShipProportion = GetSysCodeData.BindDictionary(this.Cb_ShipProportion);
+
+                this.Cb_WorkType.Items.Clear();
+                this.Cb_WorkType = GetSysCodeData.BindDictionary(this.Cb_WorkType);
+            }
+            catch (Exception e)
+            {
+                throw (e);
+            }
+        }
+
+        /// <summary>
+        /// 如退休类型为特殊工种,则使用这些文本框
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void Cb_RetireType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+            string iRetireType = "";
+            try
+            {
+                iRetireType = this.Cb_RetireType.SelectedItem.ToString().Trim();
+                // The reduction fields start disabled on every change. They are re-enabled only in
+                // the final branch, for the bankrupt-enterprise early retirement type.
+                this.S_IllnessRetireReduceProportion.Enabled = false;
+                S_IllnessRetireReduceMoeny.Enabled = false;
+                if (iRetireType == "特殊工种")
+                {
+                    S_SpecializationWorkTypeName.Enabled = true;
+                    S_SpecializationWorkTypeName.BackColor = System.Drawing.SystemColors.Window;
+
+                    S_SpecializationWorkTypeYear.Enabled = true;
+                    S_SpecializationWorkTypeYear.BackColor = System.Drawing.SystemColors.Window;
+
+                    //要加上对病因、工作能力鉴定项的清空，特殊工种无鉴定无病因
+                    Cb_Pathogeny.Enabled = false;
+                    Cb_Pathogeny.BackColor = System.Drawing.SystemColors.ControlLight;
+                    Cb_Pathogeny.Text = "";
+
+                    S_WorkAbilityJudgeNumber.Enabled = false;
+                    S_WorkAbilityJudgeNumber.BackColor = System.Drawing.SystemColors.ControlLight;
+                    S_WorkAbilityJudgeNumber.Text = "";
+
+                    Cb_WorkType.Enabled = true;
+                    // The year dialog opens only when showSpecialDate is set and the form can take
+                    // focus, so binding during load does not open it. The end month passed is the
+                    // month after retirement.
+                    if (showSpecialDate && this.CanFocus && this.CanSelect)
+                    {//自动弹出特殊工种年限显示
+                        string insuranceNumber = this.S_InsuranceNumber.Text.Trim();
+                        MainSpecialData mds = new MainSpecialData(insuranceNumber, S_AddYear.Value.ToString("yyyy-MM"), S_Retire.Value.AddMonths(1).ToString("yyyy-MM"));
+                        mds.ShowDialog();
+                    }
+                    // Index 0 serves as the cleared state. Each branch resets the lists it
+                    // disables to 0 and moves the lists it enables off 0 to the first real entry.
+                    if (Cb_Pathogeny.SelectedIndex > 0)
+                        Cb_Pathogeny.SelectedIndex = 0;
+                    if (Cb_WorkType.SelectedIndex == 0)
+                        Cb_WorkType.SelectedIndex = 1;
+                }
+                else if (iRetireType == "因病")
+                {
+                    S_SpecializationWorkTypeName.Enabled = false;
+                    S_SpecializationWorkTypeName.BackColor = System.Drawing.SystemColors.ControlLight;
+                    S_SpecializationWorkTypeName.Text = "";
+
+                    S_SpecializationWorkTypeYear.Enabled = false;
+                    S_SpecializationWorkTypeYear.BackColor = System.Drawing.SystemColors.ControlLight;
+                    S_SpecializationWorkTypeYear.Text = "";
+
+                    Cb_Pathogeny.Enabled = true;
+                    Cb_Pathogeny.BackColor = System.Drawing.SystemColors.Window;
+
+                    S_WorkAbilityJudgeNumber.Enabled = true;
+                    S_WorkAbilityJudgeNumber.BackColor = System.Drawing.SystemColors.Window;
+
+                    Cb_WorkType.Enabled = false;
+
+                    if (Cb_Pathogeny.SelectedIndex == 0)
+                    {
+                        Cb_Pathogeny.SelectedIndex = 1;
+                    }
+                    if (Cb_WorkType.SelectedIndex > 0)
+                        Cb_WorkType.SelectedIndex = 0;
+                }
+                else if (iRetireType == "退职")//加上退职
+                {
+                    S_SpecializationWorkTypeName.Enabled = false;
+                    S_SpecializationWorkTypeName.BackColor = System.Drawing.SystemColors.ControlLight;
+                    S_SpecializationWorkTypeName.Text = "";
+
+                    S_SpecializationWorkTypeYear.Enabled = false;
+                    S_SpecializationWorkTypeYear.BackColor = System.Drawing.SystemColors.ControlLight;
+                    S_SpecializationWorkTypeYear.Text = "";
+
+                    Cb_Pathogeny.Enabled = true;
+                    Cb_Pathogeny.BackColor = System.Drawing.SystemColors.Window;
+
+                    S_WorkAbilityJudgeNumber.Enabled = true;
+                    S_WorkAbilityJudgeNumber.BackColor = System.Drawing.SystemColors.Window;
+
+                    Cb_WorkType.Enabled = false;
+                    if (Cb_Pathogeny.SelectedIndex == 0)
+                    {
+                        Cb_Pathogeny.SelectedIndex = 1;
+                    }
+                    if (Cb_WorkType.SelectedIndex > 0)
+                        Cb_WorkType.SelectedIndex = 0;
+                }
+                else
+                {
+                    S_SpecializationWorkTypeName.Enabled = false;
+                    S_SpecializationWorkTypeName.BackColor = System.Drawing.SystemColors.ControlLight;
+                    S_SpecializationWorkTypeName.Text = "";
+
+                    S_SpecializationWorkTypeYear.Enabled = false;
+                    S_SpecializationWorkTypeYear.BackColor = System.Drawing.SystemColors.ControlLight;
+                    S_SpecializationWorkTypeYear.Text = "";
+
+                    Cb_Pathogeny.Enabled = false;
+                    Cb_Pathogeny.BackColor = System.Drawing.SystemColors.ControlLight;
+                    Cb_Pathogeny.Text = "";
+
+                    S_WorkAbilityJudgeNumber.Enabled = false;
+                    S_WorkAbilityJudgeNumber.BackColor = System.Drawing.SystemColors.ControlLight;
+                    S_WorkAbilityJudgeNumber.Text = "";
+                    
+                    Cb_WorkType.Enabled = false;
+
+                    if (Cb_Pathogeny.SelectedIndex > 0)
+                        Cb_Pathogeny.SelectedIndex = 0;
+                    if (Cb_WorkType.SelectedIndex > 0)
+                        Cb_WorkType.SelectedIndex = 0;
+                    if (Cb_RetireType.Text == "破产企业提前退休")
+                    {
+                        S_IllnessRetireReduceProportion.Enabled = true;
+                        S_IllnessRetireReduceMoeny.Enabled = true;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+        }
+
+        /// <summary>
+        /// 通过投保编号取个人信息
+        /// </summary>
+        /// <param name="pensonelId">投保编号</param>
+        public void GetPensonelInfoById(string pensonelId)
+        {
+            string iPensonelId = "";
+            PersonnelBaseInfoBO personInfoBO = null;
+            NewCalculateMeasureBO newCalMeasure = null;
+            OldCalculateMeasureBO oldCalMeasure = null;
+
+            try
+            {
+                iPensonelId = pensonelId;
+                personInfoBO = new PersonnelBaseInfoBO();
+                DataSet resultSet = personInfoBO.QueryById(iPensonelId);
+                newCalMeasure = new NewCalculateMeasureBO();
+                DataSet resultNew = newCalMeasure.QueryByPensonId(iPensonelId);
+                oldCalMeasure = new OldCalculateMeasureBO();
+                DataSet resultOld = oldCalMeasure.QueryByPensonId(iPensonelId);
+                FormBind(resultSet, resultNew, resultOld);
+                // Only the exact value "否" marks the record as not calculated. Any other value
+                // counts as calculated. When no record exists, Rows[0] throws and the exception is
+                // rethrown.
+                if (resultSet.Tables["PersonnelBaseInfo"].Rows[0]["IsNumeration"].ToString().Trim() == "否")
+                {
+                    isAccount = false;
+                }
+                else
+                {
+                    isAccount = true;
+                }
+            }
+            catch (Exception eee)
+            {
+                throw (eee);
+            }
+        }
+
+        /// <summary>
+        /// 绑定表单控件值
+        /// </summary>
+        /// <param name="personDs">个人信息基表</param>
+        /// <param name="newDs">新办法计发表</param>
+        /// <param name="oldDs">原办法计发表</param>
+        private void FormBind(DataSet personDs, DataSet newDs, DataSet oldDs)
+        {
+            string retireflag = "";
+
+            try
+            {
+                string[] char_prefix;
+                DataRow row;
+                if (personDs.Tables["PersonnelBaseInfo"].Rows.Count > 0)
+                {
+                    personSet = personDs;
+                    char_prefix = new string[2] { "S_", "Cb_" };
+                    row = personDs.Tables["PersonnelBaseInfo"].Rows[0];
+                    // The person row binds to controls with either prefix. The new-scheme and
+                    // old-scheme rows bind to S_ controls only, and they are bound after it.
+                    formInfo.BindFormInfo(row, char_prefix);
+                    retireflag = personDs.Tables["PersonnelBaseInfo"].Rows[0]["RetireFlag"].ToString().Trim();
+                    //当读取到的应发年度为0时，重新计算一次
+                    string iShouldPayYear = personDs.Tables["PersonnelBaseInfo"].Rows[0]["ShouldPayYear"].ToString().Trim();
+                    // An empty value or the literal text "null" counts as 0, which triggers a
+                    // recalculation. Other non-numeric text makes double.Parse throw.
+                    if (iShouldPayYear == "" || iShouldPayYear == "null")
+                    {
+                        iShouldPayYear = "0";
+                    }
+                    double payYear = double.Parse(iShouldPayYear);
+                    if (payYear <= 0)
+                    {
+                        this.accountShouldPayYear();
+                    }
+                    string iRetireType = personDs.Tables["PersonnelBaseInfo"].Rows[0]["RetireType"].ToString().Trim();                    
+                    if (iRetireType.Trim() == "破产企业提前退休")
+                    {
+                        S_SpecializationWorkTypeName.Enabled = true;
+                        S_SpecializationWorkTypeName.BackColor = System.Drawing.SystemColors.Window;
+
+                        S_SpecializationWorkTypeYear.Enabled = true;
+                        S_SpecializationWorkTypeYear.BackColor = System.Drawing.SystemColors.Window;
+                    }
+                    //对船津的赋值
+                    if ("".Equals(this.S_HasAllowance.Text.Trim()))
+                    {
+                        if (!this.checkZY.Checked)
+                        {
+                            this.S_HasAllowance.Text = "0";
+                        }
+                        else
+                        {
+                            this.S_HasAllowance.Text = "1";
+                        }
+                    }
+                    else
+                    {
+                        string allowance = this.S_HasAllowance.Text.Trim();
+                        if ("1".Equals(allowance))
+                        {
+                            checkZY.Checked = true;
+                        }
+                        else
+                        {
+                            checkZY.Checked = false;
+                        }
+                    }
+                }
+
+                
+
+                if (newDs.Tables["NewCalculateMeasure"].Rows.Count > 0)
+                {
+                    char_prefix = new string[1] { "S_" };
+                    row = newDs.Tables["NewCalculateMeasure"].Rows[0];
+                    formInfo.BindFormInfo(row, char_prefix);
+                }
+
+                if (oldDs.Tables["OldCalculateMeasure"].Rows.Count > 0)
+                {
+                    char_prefix = new string[1] { "S_" };
+                    row = oldDs.Tables["OldCalculateMeasure"].Rows[0];
+                    // formInfo is replaced here. Later GetFormValue and TruncationDb calls use the
+                    // new instance, which is built with the flag for retirement years from 2011
+                    // on.
+                    formInfo = new FormInfoManage(this);
+                    bool flag = false;
+                    if (this.S_Retire.Value.Year >= 2011)
+                    {
+                        flag = true;
+                        formInfo = new FormInfoManage(this, flag);
+                    }
+                    formInfo.BindFormInfo(row, char_prefix);
+                    oldSet = oldDs;
+                }
+                this.Detect();
+
+                // Age is computed only when the bound record left it empty, so a stored age is
+                // kept.
+                if ("".Equals(this.S_Age.Text.Trim()))
+                {
+                    AccountAge();
+                }
+                
+            }
+            catch (Exception eee)
+            {
+                throw (eee);
+            }
+        }
+
+        /// <summary>
+        /// 养老金分配
+        /// </summary>
+        /// <param name="sender">事件发送者</param>
+        /// <param name="e">EventArgs</param>
+        private void Bt_Account_Click(object sender, EventArgs e)
+        {
+            // Nothing is checked or calculated without permission.
+            if(!this.checkPurView())//权限验证
+                return;
+            double iAnnuitiesSum = 0;
+            string sAnnuitiesSum = "";
+            string retireflag = "";
+            bool machk = true;
+            ValidBO validBO = null;
+            try
+            {
+                retireflag = Cb_RetireFlag.SelectedItem.ToString().Trim();
+                validBO = new ValidBO();
+                if (retireflag == "已退休")
+                {
+                    sAnnuitiesSum = S_AnnuitiesSum.Text.Trim();
+                    // For already retired people, the old-scheme total is required, must fall
+                    // between 0 and 1000000, and cannot be "---". Other flags pass 0.
+                    validBO.IsValidNumber(sAnnuitiesSum, "原2号令办法-养老金合计", 1000000, 0, true);
+                    if (sAnnuitiesSum != "")
+                    {
+                        if (validBO.GetValid() && sAnnuitiesSum != "---")
+                        {
+                            iAnnuitiesSum = double.Parse(sAnnuitiesSum);
+                        }
+                        else
+                        {
+                            machk = false;
+                            MessageBox.Show("请正确填写'原2号令办法-养老金合计'项!");
+                            S_AnnuitiesSum.Focus();
+                            S_AnnuitiesSum.SelectAll();
+                            return;
+                        }
+                    }
+                    else
+                    {
+                        machk = false;
+                        MessageBox.Show("该人员'退休类型'选择的'已退休',请填写'原2号令办法-养老金合计'项!");
+                        S_AnnuitiesSum.Focus();
+                        S_AnnuitiesSum.SelectAll();
+                        return;
+                    }
+                }
+                if (machk)
+                {
+                    StartAccount(iAnnuitiesSum);
+                }
+            }
+            catch (Exception eee)
+            {
+
+                throw (eee);
+            }
+        }
+
+
+        /// <summary>
+        ///  特殊职工身份类型检测
+        /// </summary>
+        private void Detect()
+        {
+        }
 
         #region initialize
         /// <summary>

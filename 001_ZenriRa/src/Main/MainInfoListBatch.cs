@@ -992,9 +992,8 @@ namespace ZenriRa.Main
 
         private void MainInfoList_Load(object sender, EventArgs e)
         {
-            // The skin path from config is appended directly to the startup path, so it must begin
-            // with a separator.
-            this.skinEngine1.SkinFile = Application.StartupPath + ReadConfing.GetAppSetting("skinPath");
+            // GetAppSetting already puts the startup folder before the configured path.
+            this.skinEngine1.SkinFile = ReadConfing.GetAppSetting("skinPath");
             this.AllInfoGrid.AutoGenerateColumns = false;
             // System base parameters are reloaded into the shared singleton each time this form
             // loads.

@@ -14,9 +14,7 @@ using TorneRia.Main;
 using System.Data.OleDb;
 using TorneRia.BoCom;
 using System.Configuration;
-using TorneRia.MainPage;
 using System.Data.OracleClient;
-using TorneRia.popedom;
 
 #endregion
 
@@ -85,9 +83,8 @@ namespace ZenriRa.Main
         {
             UICom.ClsIme.SetIme(this);
 
-            // StartupPath has no trailing separator, so the skinPath setting is expected to start
-            // with one.
-            skinEngine1.SkinFile = System.Windows.Forms.Application.StartupPath + ReadConfing.GetAppSetting("skinPath");
+            // GetAppSetting already puts the startup folder before the configured path.
+            skinEngine1.SkinFile = ReadConfing.GetAppSetting("skinPath");
             AllInfoGrid.AutoGenerateColumns = false;
 
 
@@ -413,7 +410,7 @@ namespace ZenriRa.Main
 
                             else if (CCperson.iRetireType == 4)//合同制
                             {
-                                MainInfohetong moip = new MainInfohetong(InsuranceNumber);
+                                MainInfohetongL moip = new MainInfohetongL(InsuranceNumber);
                                 moip.Owner = new MainInfoListlocal();
                                 moip.ShowDialog();
                             }
@@ -431,7 +428,7 @@ namespace ZenriRa.Main
                                     return;
                                 }
 
-                                MainInfoIndusty moip = new MainInfoIndusty(InsuranceNumber);
+                                MainInfoIndustyForZY moip = new MainInfoIndustyForZY(InsuranceNumber);
                                 moip.Owner = new MainInfoListlocal();
                                 moip.ShowDialog();
                             }

@@ -68,7 +68,7 @@ namespace ZenriRa.Main
         public void MainInfoList_Load(object sender, EventArgs e)
         {
             ZenriRa.UICom.ClsIme.SetIme(this);
-            this.skinEngine1.SkinFile = Application.StartupPath + TorneRia.BoCom.ReadConfing.GetAppSetting("skinPath");
+            this.skinEngine1.SkinFile = TorneRia.BoCom.ReadConfing.GetAppSetting("skinPath");
             this.AllInfoGrid.AutoGenerateColumns = false;
             TorneRia.BoCom.CSystemData instance = TorneRia.BoCom.CSystemData.Instance;
             TorneRia.Main.SysBaseParaBO bo2 = new TorneRia.Main.SysBaseParaBO();
@@ -296,7 +296,7 @@ namespace ZenriRa.Main
                         }
                         else if (instance.iRetireType == 4)
                         {
-                            MainInfohetong hetong = new MainInfohetong(str);
+                            MainInfohetongL hetong = new MainInfohetongL(str);
                             hetong.Owner = new MainInfoListlocal();
                             hetong.ShowDialog();
                         }
@@ -309,7 +309,7 @@ namespace ZenriRa.Main
                             {
                                 return;
                             }
-                            MainInfoIndusty industy = new MainInfoIndusty(str);
+                            MainInfoIndustyForZY industy = new MainInfoIndustyForZY(str);
                             industy.Owner = new MainInfoListlocal();
                             industy.ShowDialog();
                         }

@@ -7,15 +7,10 @@ using System.Data.OleDb;
 using System.Data.OracleClient;
 using System.Xml.Serialization;
 using System.Configuration;
-using Excel = Microsoft.Office.Interop.Excel;
 
-using FenneVik.DBUtility;
-using TorneRia.CommonBO;
 using TorneRia.BoCom;
 using TorneRia.Main;
 
-using ZenriRa.Report;
-using TorneRia.Report;
 
 namespace ZenriRa.Main
 {
@@ -618,9 +613,8 @@ namespace ZenriRa.Main
 		{
 			//初始化皮肤
 			UICom.ClsIme.SetIme(this);
-            // The configured skinPath is appended straight onto the startup folder, so it is
-            // expected to carry its own leading separator.
-            skinEngine1.SkinFile = Application.StartupPath + ReadConfing.GetAppSetting("skinPath");
+            // GetAppSetting already puts the startup folder before the configured path.
+            skinEngine1.SkinFile = ReadConfing.GetAppSetting("skinPath");
 
 			//初始化系统参数
 			AllInfoGrid.AutoGenerateColumns = false;
@@ -1245,7 +1239,7 @@ namespace ZenriRa.Main
                     }
                     else if (ccpdtl.iRetireType == 4)
                     {//合同制
-                        MainInfohetong retirehetong = new MainInfohetong(pid);
+                        MainInfohetongL retirehetong = new MainInfohetongL(pid);
                         retirehetong.Owner = this;
                         retirehetong.ShowDialog();
 
@@ -1259,7 +1253,7 @@ namespace ZenriRa.Main
                         if (ccpdtl.strIndustry == "")
                             return;                    
                     
-                        MainInfoIndusty Retireindustybase = new MainInfoIndusty(pid);
+                        MainInfoIndustyForZY Retireindustybase = new MainInfoIndustyForZY(pid);
                         Retireindustybase.Owner = this;
                         Retireindustybase.ShowDialog();
                     }
@@ -1456,7 +1450,7 @@ namespace ZenriRa.Main
 					retire311.ShowDialog();
 					break;
 				case 6 :
-					MainInfoIndusty retireindusty = new MainInfoIndusty("");					
+					MainInfoIndustyForZY retireindusty = new MainInfoIndustyForZY("");					
 					retireindusty.ShowDialog();
 					break;
 			}

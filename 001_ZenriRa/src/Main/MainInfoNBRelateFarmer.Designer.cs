@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using System.Collections.Generic;
 
-using TorneRia.Settle;
 
 namespace ZenriRa.Main
 {
@@ -262,7 +261,7 @@ namespace ZenriRa.Main
             // 
             // SaveToolStripMenuItem
             // 
-            this.SaveToolStripMenuItem.Image = global::Imgs.filesave;
+            this.SaveToolStripMenuItem.Image = global::ZenriRa.Imgs.filesave;
             this.SaveToolStripMenuItem.Name = "SaveToolStripMenuItem";
             this.SaveToolStripMenuItem.Size = new System.Drawing.Size(75, 20);
             this.SaveToolStripMenuItem.Text = "保存(&S)";
@@ -270,7 +269,7 @@ namespace ZenriRa.Main
             // 
             // PrintToolStripMenuItem
             // 
-            this.PrintToolStripMenuItem.Image = global::Imgs.file;
+            this.PrintToolStripMenuItem.Image = global::ZenriRa.Imgs.file;
             this.PrintToolStripMenuItem.Name = "PrintToolStripMenuItem";
             this.PrintToolStripMenuItem.Size = new System.Drawing.Size(75, 20);
             this.PrintToolStripMenuItem.Text = "打印(&P)";
@@ -278,7 +277,7 @@ namespace ZenriRa.Main
             // 
             // CloseToolStripMenuItem
             // 
-            this.CloseToolStripMenuItem.Image = global::Imgs.close;
+            this.CloseToolStripMenuItem.Image = global::ZenriRa.Imgs.close;
             this.CloseToolStripMenuItem.Name = "CloseToolStripMenuItem";
             this.CloseToolStripMenuItem.Size = new System.Drawing.Size(75, 20);
             this.CloseToolStripMenuItem.Text = "关闭(&Q)";
@@ -691,7 +690,7 @@ namespace ZenriRa.Main
             // 
             // button1
             // 
-            this.button1.Image = global::Imgs.search;
+            this.button1.Image = global::ZenriRa.Imgs.search;
             this.button1.Location = new System.Drawing.Point(261, 5);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(24, 23);
@@ -979,8 +978,8 @@ namespace ZenriRa.Main
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::Imgs.Sum;
-            this.pictureBox1.InitialImage = global::Imgs.Sum;
+            this.pictureBox1.Image = global::ZenriRa.Imgs.Sum;
+            this.pictureBox1.InitialImage = global::ZenriRa.Imgs.Sum;
             this.pictureBox1.Location = new System.Drawing.Point(229, 179);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(16, 16);
@@ -2314,5 +2313,202 @@ namespace ZenriRa.Main
             this.PerformLayout();
 
         }
+
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label S_EnterpriseName;
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem gfgToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem SaveToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem PrintToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem CloseToolStripMenuItem;
+        private System.Windows.Forms.Label S_EnterpriseCode;
+        private System.Windows.Forms.TextBox S_BillNumber;
+        private System.Windows.Forms.Label hidPersonIntermitMonths;
+        private System.Windows.Forms.Label hidNValue;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.TextBox S_ConvertYear;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.DateTimePicker S_MigrateDate;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.TextBox S_BaseSendProportion;
+        private System.Windows.Forms.ComboBox Cb_FileFlag;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label S_areaName;
+        private System.Windows.Forms.Label S_areaNameCode;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.TextBox S_OtherCityMonths;
+        private System.Windows.Forms.ComboBox Cb_WorkType;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.TextBox S_NAlilke;
+        private System.Windows.Forms.TextBox S_Annuities;
+        private System.Windows.Forms.TextBox S_NewAnnuities;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.ComboBox Cb_Pathogeny;
+        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.DateTimePicker S_should_pay_start_date;
+        private System.Windows.Forms.TextBox S_Name;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.TextBox S_InsuranceNumber;
+        private System.Windows.Forms.Label label129;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.TextBox S_OtherRemark;
+        private System.Windows.Forms.ComboBox Cb_ConsortNation;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.TextBox S_Remark;
+        private System.Windows.Forms.Label label140;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.ComboBox Cb_AddReason;
+        private System.Windows.Forms.Label label131;
+        private System.Windows.Forms.TextBox S_ExponentPay;
+        private System.Windows.Forms.DateTimePicker S_StartPaymentDate;
+        private System.Windows.Forms.DateTimePicker S_Retire;
+        private System.Windows.Forms.DateTimePicker S_JoinWorkTime;
+        private System.Windows.Forms.DateTimePicker S_AddYear;
+        private System.Windows.Forms.DateTimePicker S_Birthday;
+        private System.Windows.Forms.Button Bt_Account;
+        private System.Windows.Forms.ComboBox Cb_Sex;
+        private System.Windows.Forms.ComboBox Cb_EmployModality;
+        private System.Windows.Forms.ComboBox Cb_TechniqueGrade;
+        private System.Windows.Forms.ComboBox Cb_RegisteredCharacter;
+        private System.Windows.Forms.ComboBox Cb_Duty;
+        private System.Windows.Forms.ComboBox Cb_SpecialityDuty;
+        private System.Windows.Forms.ComboBox Cb_EmployeeDegree;
+        private System.Windows.Forms.ComboBox Cb_Nation;
+        private System.Windows.Forms.Label label139;
+        private System.Windows.Forms.TextBox S_TransitionProportion;
+        private System.Windows.Forms.ComboBox Cb_RetireType;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.TextBox S_PaymentMoney;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.TextBox S_AnnuitiesSum;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.TextBox S_NewAnnuitiesSum;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.Label label81;
+        private System.Windows.Forms.Label label82;
+        private System.Windows.Forms.TextBox S_IntermitReduceMoeny;
+        private System.Windows.Forms.Label label83;
+        private System.Windows.Forms.TextBox S_IntermitMonths;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.TextBox S_IllnessRetireReduceMoeny;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.TextBox S_NewTransitionSendMoney;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.TextBox S_IllnessRetireReduceProportion;
+        private System.Windows.Forms.Label label87;
+        private System.Windows.Forms.TextBox S_NewTransitionGFact;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.TextBox S_ColligateAllowanceSendMoney;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.TextBox S_NewTransitionGAlike;
+        private System.Windows.Forms.Label label91;
+        private System.Windows.Forms.TextBox S_TransitionMoney;
+        private System.Windows.Forms.Label label92;
+        private System.Windows.Forms.TextBox S_NewIndividualAccountMoney;
+        private System.Windows.Forms.Label label93;
+        private System.Windows.Forms.TextBox S_IndividualAccountSendMoney;
+        private System.Windows.Forms.Label label94;
+        private System.Windows.Forms.TextBox S_NewIndividualAccountMoths;
+        private System.Windows.Forms.TextBox S_BaseSendMoney;
+        private System.Windows.Forms.Label label95;
+        private System.Windows.Forms.TextBox S_NewBaseSendMoney;
+        private System.Windows.Forms.Label label96;
+        private System.Windows.Forms.TextBox S_NewBaseSendProportion;
+        private System.Windows.Forms.Label label97;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.TextBox S_NewBaseSendBase;
+        private System.Windows.Forms.Label label99;
+        private System.Windows.Forms.Label label100;
+        private System.Windows.Forms.Label label101;
+        private System.Windows.Forms.TextBox S_NValue;
+        private System.Windows.Forms.Label label102;
+        private System.Windows.Forms.TextBox S_AllPayYear;
+        private System.Windows.Forms.Label label103;
+        private System.Windows.Forms.Label label104;
+        private System.Windows.Forms.TextBox S_AccountDepositedMoney;
+        private System.Windows.Forms.Label label105;
+        private System.Windows.Forms.TextBox S_WantPayYear;
+        private System.Windows.Forms.Label label106;
+        private System.Windows.Forms.Label label107;
+        private System.Windows.Forms.TextBox S_ZExponent;
+        private System.Windows.Forms.Label label108;
+        private System.Windows.Forms.TextBox S_FactPayYear;
+        private System.Windows.Forms.Label label109;
+        private System.Windows.Forms.Label label110;
+        private System.Windows.Forms.TextBox S_N98Value;
+        private System.Windows.Forms.Label label111;
+        private System.Windows.Forms.TextBox S_AlikePayYear;
+        private System.Windows.Forms.Label label112;
+        private System.Windows.Forms.Label label113;
+        private System.Windows.Forms.TextBox S_LastYearAverageLaborage;
+        private System.Windows.Forms.Label label114;
+        private System.Windows.Forms.TextBox S_ShouldPayYear;
+        private System.Windows.Forms.Label label115;
+        private System.Windows.Forms.Label label116;
+        private System.Windows.Forms.TextBox S_WorkAbilityJudgeNumber;
+        private System.Windows.Forms.Label label117;
+        private System.Windows.Forms.Label label118;
+        private System.Windows.Forms.TextBox S_Age;
+        private System.Windows.Forms.Label label119;
+        private System.Windows.Forms.Label label120;
+        private System.Windows.Forms.Label label121;
+        private System.Windows.Forms.Label label122;
+        private System.Windows.Forms.TextBox S_SpecializationWorkTypeYear;
+        private System.Windows.Forms.Label label123;
+        private System.Windows.Forms.Label label124;
+        private System.Windows.Forms.Label label126;
+        private System.Windows.Forms.Label label127;
+        private System.Windows.Forms.Label label128;
+        private System.Windows.Forms.Label label130;
+        private System.Windows.Forms.Label label125;
+        private System.Windows.Forms.TextBox S_SpecializationWorkTypeName;
+        private System.Windows.Forms.Label label_AnnuitiesSub;
+        private System.Windows.Forms.TextBox S_AnnuitiesSub;
+        private System.Windows.Forms.Label label_AnnuitiesShouldPay;
+        private System.Windows.Forms.TextBox S_AnnuitiesShouldPay;
+        private System.Windows.Forms.TextBox S_PersonIntermitMonths;
+        private System.Windows.Forms.Label label132;
+        private System.Windows.Forms.Label label138;
+        private System.Windows.Forms.ComboBox Cb_RetireFlag;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label S_OperationType;
+        private System.Windows.Forms.Label lbl_ModifyReason;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.ComboBox Cb_ModifyBatch;
+        private System.Windows.Forms.Label S_LastChangeTime;
+        private System.Windows.Forms.Label S_LastChangeOwner;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label S_LastChangeTime2;
     }
 }

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using TorneRia.Main;
 using TorneRia.BoCom;
-using FenneVik.ModifyReport;
 using FenneVik.ModifyEntity; 
 
 namespace ZenriRa.Main

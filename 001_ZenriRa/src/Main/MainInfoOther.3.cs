@@ -14,17 +14,16 @@ namespace ZenriRa.Main
     public partial class MainInfoOther : Form
     {
         /// <summary>
-        /// These fields are static, so every open instance of this form shares them, and they keep
-        /// their values after a form closes and a new one opens.
+        /// These fields belong to each open instance of this form.
         /// </summary>
-        private static StringCollection idColl = null;
-        private static string personNumber = "";
-        private static bool type = false;
-        private static bool isAccount = false;
-        private static bool isSave = false;
-        private static string personType = "";
-        private static FormInfoManage formInfo = null;
-        private static DataSet oldSet = null;
+        private StringCollection idColl = null;
+        private string personNumber = "";
+        private bool type = false;
+        private bool isAccount = false;
+        private bool isSave = false;
+        private string personType = "";
+        private FormInfoManage formInfo = null;
+        private DataSet oldSet = null;
 
         /// <summary>
         /// Does the same lookup as button1_Click. An empty number is rejected, and only records
@@ -198,7 +197,7 @@ namespace ZenriRa.Main
             mnat.Refresh();
             try
             {
-                personNumber = MainInfoOther.personNumber;
+                personNumber = this.personNumber;
                 // The selected item must be a ListItem whose Value parses as Int64. Anything else
                 // throws and is reported by the catch below.
                 nMaxBatch = Int64.Parse(((System.Web.UI.WebControls.ListItem)(this.Cb_ModifyBatch.SelectedItem)).Value.ToString());

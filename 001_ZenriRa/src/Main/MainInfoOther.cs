@@ -9,17 +9,16 @@ using TorneRia.Main;
 using System.Data;
 using System.Collections;
 using System.Collections.Specialized;
-using ZenriRa.Report;
 
 namespace ZenriRa.Main
 {
     public partial class MainInfoOther : Form
     {
-        private IContainer components = null;
         private DataSet personSet = null;
         private CSystemData sysData = null;
         private bool showSpecialDate = false;
         private bool is74 = false;
+        private DateTime transDate;
         private long modifyNum = 0L;
         public MainInfoOther()
         {

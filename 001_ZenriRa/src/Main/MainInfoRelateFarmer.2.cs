@@ -6,7 +6,6 @@ using ZenriRa.UICom;
 using TorneRia.BoCom;
 using FenneVik;
 using System.Web.UI.WebControls;
-using ZenriRa.UICom.Measure;
 using System.Collections;
 
 namespace ZenriRa.Main

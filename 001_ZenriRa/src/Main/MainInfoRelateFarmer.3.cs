@@ -4,9 +4,7 @@ using System.Data;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using ZenriRa;
-using ZenriRa.Tree;
 using TorneRia.BoCom;
-using FenneVik.DaoCom;
 using FenneVik.ModifyEntity;
 using TorneRia.Main;
 

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using ZenriRa.UICom;
 using TorneRia.Main;
-using TorneRia.UICom;
 using System.Text.RegularExpressions;
 using System.Data.OleDb;
 
@@ -16,22 +15,15 @@ namespace ZenriRa.Main
 	public partial class MainInfohetongL : System.Windows.Forms.Form
 	{
 
-		/// <summary>
-		/// Static state is shared by every instance of this form, so opening a second copy
-		/// overwrites the person number and flags seen by the first.
-		/// </summary>
-		private static StringCollection idColl = null;  // 特殊退休的Id
-		private static string personNumber = "";        // 个人编号
-		private static bool type = false;               // True : 浏览正常职工  false : 特殊退休
-		private static bool isAccount = false;          // true : 计算试算   false : 初始计算
-		private static bool isSave = false;             // true : 保存     false: 不保存
-		private static string personType = "";			// 人员类型R{正常职工}
+		private StringCollection idColl = null;  // 特殊退休的Id
+		private string personNumber = "";        // 个人编号
+		private bool type = false;               // True : 浏览正常职工  false : 特殊退休
+		private bool isAccount = false;          // true : 计算试算   false : 初始计算
+		private bool isSave = false;             // true : 保存     false: 不保存
+		private string personType = "";			// 人员类型R{正常职工}
 
-		private static FormInfoManage formInfo = null;  // 绑定的界面信息管理
-        /// <summary>
-        /// Static like the fields above, so its value outlives any single open form.
-        /// </summary>
-        private static DataSet oldSet = null;
+		private FormInfoManage formInfo = null;  // 绑定的界面信息管理
+        private DataSet oldSet = null;
 
 
 
@@ -270,6 +262,11 @@ namespace ZenriRa.Main
 		private void Cb_PersonType_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			string personType ="" ;
+			// As for Cb_FileFlag: Mono raises the event with no item selected while the list is bound.
+			if (this.Cb_PersonType.SelectedItem == null)
+			{
+				return;
+			}
 			try
 			{
 				personType = this.Cb_PersonType.SelectedItem.ToString().Trim();
@@ -344,7 +341,7 @@ namespace ZenriRa.Main
             mn.Refresh();
 			try
 			{
-				personNumber = MainInfohetongL.personNumber;
+				personNumber = this.personNumber;
 				// Items must be System.Web.UI.WebControls.ListItem whose Value parses as a long,
 				// otherwise the catch shows a load error.
 				modifyNum = long.Parse((((System.Web.UI.WebControls.ListItem)this.Cb_ModifyBatch.SelectedItem).Value).ToString() );  //获得变更批次号
@@ -681,6 +678,12 @@ namespace ZenriRa.Main
 
         private void Cb_FileFlag_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // Under Mono the event is also raised while BindDictionary removes the selected blank
+            // entry, with no item selected; there is nothing to follow then.
+            if (Cb_FileFlag.SelectedItem == null)
+            {
+                return;
+            }
             // A non-blank file flag forces chkIsZd on. The two handlers keep each other in step.
             if (Cb_FileFlag.SelectedItem.ToString().Trim() != "")
             {
@@ -694,8 +697,6 @@ namespace ZenriRa.Main
 
         private void button2_Click(object sender, EventArgs e)
         {
-            // Uses the static person number, which comes from the most recently loaded person on
-            // any instance.
             MainGsdw mgd = new MainGsdw(personNumber);
             mgd.ShowDialog();
         }

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using FenneVik.TableLists;
 using TorneRia.Main;
 using TorneRia.BoCom;
-using TorneRia.Report;
 using ZenriRa.UICom;
 using ListItem = System.Web.UI.WebControls.ListItem;
 

@@ -138,9 +138,7 @@ namespace ZenriRa.Main
             saveDialog.FileName = fileName;
             DialogResult dr = saveDialog.ShowDialog();
             saveFileName = saveDialog.FileName;
-            // A cancelled dialog leaves no drive colon in FileName, so this is how cancel is
-            // detected. DialogResult is not checked.
-            if (saveFileName.IndexOf(":") < 0) return; //被点了取消
+            if (dr != DialogResult.OK) return; //被点了取消
             Excel.Application xlApp = new Excel.ApplicationClass();
             if (xlApp == null)
             {

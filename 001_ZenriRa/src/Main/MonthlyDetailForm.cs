@@ -2,9 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using TorneRia.Main;
-using TorneRia.UICom;
-using TorneRia.Query;
-using ZenriRa.InForcceManageControl;
 using ZenriRa.Main;
 using System.Text;
 

@@ -785,9 +785,9 @@ namespace ZenriRa.Main
 
             if (dataGridView1.RowCount > 0)
             {
-                if (e.ColumnIndex == 13)
+                if (e.ColumnIndex == 14 && e.RowIndex >= 0)
                 {
-                    Mesage ms = new Mesage(dataGridView1.Rows[e.RowIndex].Cells[13].Value.ToString());
+                    Mesage ms = new Mesage(dataGridView1.Rows[e.RowIndex].Cells[14].Value.ToString());
                     ms.ShowDialog();
                 }
             }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using TorneRia.Main;
 using System.Data;
-using TorneRia.Global;
 using System.Data.OleDb;
 using ZenriRa.WebReference1;
 using System.Xml;

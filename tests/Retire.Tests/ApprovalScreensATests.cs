@@ -1,0 +1,343 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Data.OracleClient;
+using System.Reflection;
+using System.Windows.Forms;
+using TorneRia.BoCom;
+using TorneRia.Main;
+using Xunit;
+using ZenriRa.Main;
+
+namespace Retire.Tests
+{
+    /// <summary>
+    /// Approval screens of job 5 (MainInfoOther, MainInfo24, MainInfohetongL, MainInfoRelateFarmer,
+    /// MainInfoNBRelateFarmer, MainInfoIndustyForZY), driven through their own handlers on the MariaDB
+    /// stand-in. Each test inserts its person under a random ID number.
+    /// </summary>
+    public class ApprovalScreensATests
+    {
+        private static readonly Random random = new Random();
+
+        /// <summary>An 18-digit ID number of a man born 1952-06-15, as the screens check it.</summary>
+        private static string NewId()
+        {
+            lock (random)
+            {
+                return "11" + random.Next(1000, 9999).ToString() + "19520615" + random.Next(100, 999).ToString() + "1";
+            }
+        }
+
+        private static long NewNumber()
+        {
+            lock (random)
+            {
+                return random.Next(100000000, 999999999) * 100L + random.Next(100);
+            }
+        }
+
+        private static void Exec(string sql, params object[] values)
+        {
+            using (OracleConnection conn = new OracleConnection(ConfigurationManager.AppSettings["OracleConnection"]))
+            {
+                conn.Open();
+                OracleCommand cmd = new OracleCommand(sql, conn);
+                for (int i = 0; i < values.Length; i++)
+                {
+                    cmd.Parameters.AddWithValue("p" + i, values[i]);
+                }
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        private static DataTable Query(string sql, params object[] values)
+        {
+            OracleDataAdapter adapter = new OracleDataAdapter(sql, ConfigurationManager.AppSettings["OracleConnection"]);
+            for (int i = 0; i < values.Length; i++)
+            {
+                adapter.SelectCommand.Parameters.AddWithValue("p" + i, values[i]);
+            }
+            DataTable dt = new DataTable();
+            adapter.Fill(dt);
+            return dt;
+        }
+
+        /// <summary>
+        /// An approved person of the given category (PERSON_ACCOUNT_TYPE), with empty new- and old-method
+        /// rows, as the lists hand it to the approval screens. Retired 2012-06 at 60, 35 years paid.
+        /// </summary>
+        private static void InsertPerson(string id, string operationType)
+        {
+            long personId = NewNumber();
+            Exec("insert into t_personal_baseinfo(personal_baseinfo_id, personal_id_card_number, personal_name, personal_sex, "
+                + "retire_type_code, retire_type, add_year, birthday, join_work_time, retire_date, should_pay_start_date, age, "
+                + "should_pay_year, fact_pay_year, a_like_pay_year, want_pay_year, all_pay_year, n98_value, nalilke, n_value, "
+                + "zexponent, account_deposited_money, last_year_average_laborage, s_exponent_pay, other_city_months, "
+                + "person_account_type, retire_flag_code, retire_flag, nation_code, nation, consort_nation_code, consort_nation, "
+                + "employee_degree_code, employee_degree, technique_grade_code, technique_grade, is_numeration, start_payment_date) "
+                + "values(:p0, :p1, '测试', '男', '1', '正常', to_date('1992-10-01','yyyy-MM-dd'), to_date('1952-06-15','yyyy-MM-dd'), "
+                + "to_date('1975-01-01','yyyy-MM-dd'), to_date('2012-06-01','yyyy-MM-dd'), to_date('1992-10-01','yyyy-MM-dd'), 60, "
+                + "35, 35, 23.06, 0, 35, 14, 23.06, 14, 1.2, 27800, 60000, 0, 0, :p2, '2', '新退休', '1', '汉族', '1', '汉族', "
+                + "'1', '工人', '2', '高级工', '是', to_date('2012-07-01','yyyy-MM-dd'))",
+                personId, id, operationType);
+            Exec("insert into t_new_calculate_measure(new_calculate_measure_id, t_p_personal_baseinfo_id, personal_id_card_number) values(:p0, :p1, :p2)",
+                NewNumber(), personId, id);
+            Exec("insert into t_old_calculate_measure(old_calculate_id, t_p_personal_baseinfo_id, personal_id_card_number) values(:p0, :p1, :p2)",
+                NewNumber(), personId, id);
+        }
+
+        private static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        /// <summary>
+        /// Runs the action while every message box that opens is answered as <paramref name="answer"/>
+        /// says for its text, and every other dialog that opens (the report) is closed; returns the texts
+        /// of the message boxes.
+        /// </summary>
+        private static List<string> Answering(Func<string, DialogResult> answer, Action action)
+        {
+            List<string> texts = new List<string>();
+            List<Form> before = new List<Form>(OpenForms());
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                foreach (Form open in new List<Form>(OpenForms()))
+                {
+                    if (open.InvokeRequired)
+                    {
+                        // a window of another test's thread
+                        continue;
+                    }
+                    if (open.GetType().Name == "MessageBoxForm")
+                    {
+                        FieldInfo field = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        string text = field != null ? (string)field.GetValue(open) : open.Text;
+                        texts.Add(text);
+                        open.DialogResult = answer(text);
+                    }
+                    else if (open.Modal && !before.Contains(open))
+                    {
+                        open.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return texts;
+        }
+
+        private static IEnumerable<Form> OpenForms()
+        {
+            foreach (Form form in Application.OpenForms)
+            {
+                yield return form;
+            }
+        }
+
+        /// <summary>
+        /// What MainInfoListlocal does on its Load and before it opens a person: the system parameters
+        /// are read, and the current person is the one found, with its category. Returns the list the
+        /// screen is owned by, so that it runs in change mode.
+        /// </summary>
+        private static Form ListLocal(string id, int operationType)
+        {
+            CSystemData.Instance.dsSysBasePara = new SysBaseParaBO().QueryAll();
+            CCurrentPerson person = CCurrentPerson.Instance;
+            person.ClearData();
+            person.PersonIDCard = id;
+            person.strIndustry = "";
+            person.iRetireType = operationType;
+            Form list = new Form();
+            list.Name = "MainInfoListlocal";
+            return list;
+        }
+
+        /// <summary>
+        /// Opens the person in the screen from the approved list, as the list does (change mode), and runs
+        /// the calculation button; returns the messages it showed.
+        /// </summary>
+        private static List<string> OpenAndCalculate(Form screen, Form list)
+        {
+            screen.Owner = list;
+            screen.Show();
+            return Answering(text => DialogResult.No, delegate
+            {
+                Field<Button>(screen, "Bt_Account").PerformClick();
+            });
+        }
+
+        /// <summary>Runs the screen's save, answering its questions; closes the screen; returns the messages.</summary>
+        private static List<string> Save(Form screen, Form list, Func<string, DialogResult> answer)
+        {
+            List<string> shown = Answering(answer, delegate
+            {
+                Field<ToolStripMenuItem>(screen, "SaveToolStripMenuItem").PerformClick();
+            });
+            screen.Close();
+            list.Dispose();
+            return shown;
+        }
+
+        private static DataRow Saved(string sql, string id)
+        {
+            return Query(sql + " where personal_id_card_number = :p0", id).Rows[0];
+        }
+
+        /// <summary>The change batch a save from the approved list opens, with its person detail rows.</summary>
+        private static void AssertChangeBatch(string id)
+        {
+            DataTable batch = Query("select modifynum, reasonname from modifymain where insurancenumber = :p0", id);
+            Assert.Equal("重新审批", batch.Rows[0]["reasonname"]);
+            Assert.NotEqual(0, Convert.ToInt32(Query("select count(*) from t_baseinfomodify where mod_modifynum = :p0", batch.Rows[0]["modifynum"]).Rows[0][0]));
+        }
+
+        // The person of InsertPerson, with the 2012 average wage of the schema (20351) that the screens
+        // take for the retirement year: base 20351/12 x (1 + 1.2)/2 x 35% = 652.93, account 27800/139 =
+        // 200.00, transition 1695.92 x 23.5% + 1695.92 x 1.2 x 14% = 683.45; 183号令 total 1536.38.
+        private const double NewMethodTotal = 1536.38;
+
+        // 5a 正常退休 (type 1): the calculation shows its total, and saving writes it with a change batch.
+        [Fact]
+        public void NormalScreenCalculatesAndSavesWithAChangeBatch()
+        {
+            string id = NewId();
+            InsertPerson(id, "1");
+            Form list = ListLocal(id, 1);
+            MainInfoOther screen = new MainInfoOther(id);
+
+            List<string> shown = OpenAndCalculate(screen, list);
+            Assert.True(shown.Count == 0, string.Join("|", shown));
+            Assert.Equal(NewMethodTotal, double.Parse(Field<TextBox>(screen, "S_PaymentMoney").Text), 2);
+
+            shown = Save(screen, list, text => DialogResult.No);
+            Assert.Equal(new[] { "数据保存成功,是否打印?" }, shown.ToArray());
+            Assert.Equal(NewMethodTotal, Convert.ToDouble(Saved("select payment_money from t_personal_baseinfo", id)[0]), 2);
+            Assert.Equal(NewMethodTotal, Convert.ToDouble(Saved("select new_annuities_sum from t_new_calculate_measure", id)[0]), 2);
+            AssertChangeBatch(id);
+        }
+
+        // 5h 原行业(中远) (type 10): the screen the lists open as MainInfoIndustyForZY(pid).
+        [Fact]
+        public void CoscoIndustryScreenCalculatesAndSavesAsType10()
+        {
+            string id = NewId();
+            InsertPerson(id, "10");
+            Form list = ListLocal(id, 10);
+            MainInfoIndustyForZY screen = new MainInfoIndustyForZY(id);
+
+            List<string> shown = OpenAndCalculate(screen, list);
+            Assert.True(shown.Count == 0, string.Join("|", shown));
+            Assert.Equal(NewMethodTotal, double.Parse(Field<TextBox>(screen, "S_PaymentMoney").Text), 2);
+
+            shown = Save(screen, list, text => DialogResult.No);
+            Assert.Equal(new[] { "数据保存成功,是否打印?" }, shown.ToArray());
+            DataRow person = Saved("select payment_money, person_account_type from t_personal_baseinfo", id);
+            Assert.Equal(NewMethodTotal, Convert.ToDouble(person["payment_money"]), 2);
+            Assert.Equal("10", person["person_account_type"]);
+            AssertChangeBatch(id);
+        }
+
+        // 5g 涉农人员 (type 9): besides the 183号令 total the screen shows the rural method's total.
+        [Fact]
+        public void RuralScreenCalculatesBothMethodsAndSaves()
+        {
+            string id = NewId();
+            InsertPerson(id, "9");
+            Form list = ListLocal(id, 9);
+            MainInfoRelateFarmer screen = new MainInfoRelateFarmer(id);
+
+            List<string> shown = OpenAndCalculate(screen, list);
+            Assert.True(shown.Count == 0, string.Join("|", shown));
+            Assert.Equal(NewMethodTotal, double.Parse(Field<TextBox>(screen, "S_PaymentMoney").Text), 2);
+            double ruralTotal = double.Parse(Field<TextBox>(screen, "S_AnnuitiesSum").Text);
+            Assert.True(ruralTotal > 0);
+
+            shown = Save(screen, list, text => DialogResult.No);
+            Assert.Equal(new[] { "数据保存成功,是否打印?" }, shown.ToArray());
+            Assert.Equal(NewMethodTotal, Convert.ToDouble(Saved("select payment_money from t_personal_baseinfo", id)[0]), 2);
+            Assert.Equal(ruralTotal, Convert.ToDouble(Saved("select annuities_sum from t_old_calculate_measure", id)[0]), 2);
+            AssertChangeBatch(id);
+        }
+
+        // 5k 居民转基本(涉农人员) (type 13): the screen the lists open as MainInfoNBRelateFarmer(pid).
+        [Fact]
+        public void ResidentRuralScreenCalculatesAndSavesAsType13()
+        {
+            string id = NewId();
+            InsertPerson(id, "13");
+            Form list = ListLocal(id, 13);
+            MainInfoNBRelateFarmer screen = new MainInfoNBRelateFarmer(id);
+
+            List<string> shown = OpenAndCalculate(screen, list);
+            Assert.True(shown.Count == 0, string.Join("|", shown));
+            Assert.Equal(NewMethodTotal, double.Parse(Field<TextBox>(screen, "S_PaymentMoney").Text), 2);
+
+            shown = Save(screen, list, text => DialogResult.No);
+            Assert.Equal(new[] { "数据保存成功,是否打印?" }, shown.ToArray());
+            DataRow person = Saved("select payment_money, person_account_type from t_personal_baseinfo", id);
+            Assert.Equal(NewMethodTotal, Convert.ToDouble(person["payment_money"]), 2);
+            Assert.Equal("13", person["person_account_type"]);
+            AssertChangeBatch(id);
+        }
+
+        // 5n 单位自收自支及破产企业 (type 24). No list opens this screen and CSystemData.CodeRetireType
+        // has no list for 24, so it is opened with the retire types of 正常退休 (current category 1).
+        [Fact]
+        public void Type24ScreenCalculatesAndSaves()
+        {
+            string id = NewId();
+            InsertPerson(id, "24");
+            Form list = ListLocal(id, 1);
+            MainInfo24 screen = new MainInfo24(id);
+
+            List<string> shown = OpenAndCalculate(screen, list);
+            Assert.True(shown.Count == 0, string.Join("|", shown));
+            Assert.Equal(NewMethodTotal, double.Parse(Field<TextBox>(screen, "S_PaymentMoney").Text), 2);
+
+            shown = Save(screen, list, text => text.EndsWith("是否打印?") ? DialogResult.No : DialogResult.OK);
+            DataRow person = Saved("select payment_money, person_account_type from t_personal_baseinfo", id);
+            Assert.True(NewMethodTotal == Convert.ToDouble(person["payment_money"]), string.Join("|", shown));
+            Assert.Equal("24", person["person_account_type"]);
+            AssertChangeBatch(id);
+        }
+
+        // 5d 合同制工人 (type 4), the screen the lists open as MainInfohetong: an approved contract worker
+        // (standard wage 1000, post allowance 200, 90%, paid 1500) gets the 2008 living subsidy of 90
+        // entered and saved as a change.
+        [Fact]
+        public void ContractWorkerScreenSavesAnEnteredAmountAsAChange()
+        {
+            string id = NewId();
+            InsertPerson(id, "4");
+            Exec("update t_personal_baseinfo set transition_proportion = 90, payment_money = 1500, double1 = 0 where personal_id_card_number = :p0", id);
+            Exec("update t_new_calculate_measure set new_annuities_sum = 200 where personal_id_card_number = :p0", id);
+            Exec("update t_old_calculate_measure set annuities_sum = 1000 where personal_id_card_number = :p0", id);
+            Form list = ListLocal(id, 4);
+            MainInfohetongL screen = new MainInfohetongL(id);
+            screen.Owner = list;
+            screen.Show();
+
+            Field<TextBox>(screen, "S_Double1").Text = "90";
+            List<string> shown = Save(screen, list, text => text.EndsWith("是否打印?") ? DialogResult.No : DialogResult.OK);
+
+            DataRow person = Saved("select double1, payment_money, person_account_type from t_personal_baseinfo", id);
+            Assert.True(90 == Convert.ToDouble(person["double1"]), string.Join("|", shown));
+            Assert.Equal(1500, Convert.ToDouble(person["payment_money"]));
+            Assert.Equal("4", person["person_account_type"]);
+            AssertChangeBatch(id);
+        }
+    }
+}
