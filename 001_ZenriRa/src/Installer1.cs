@@ -52,9 +52,8 @@ namespace ZenriRa
                     if (assemblypath.Length > 15)
                     {
                         MessageBox.Show(assemblypath);
-                        // Drops the last 15 characters, e.g. a 40-character path keeps its first
-                        // 25, and the remainder is used as the folder to delete.
-                        deletepath = assemblypath.Substring(0, assemblypath.Length - 15);
+                        // The folder that holds the program is the one to delete.
+                        deletepath = Path.GetDirectoryName(assemblypath);
                         DeleteFile(deletepath);
                     }
                 }
@@ -122,6 +121,13 @@ namespace ZenriRa
             try
             {
                 base.OnBeforeUninstall(savedState);
+                // Mono's installutil hands the installer no context: the program's own path
+                // stands in for the assemblypath parameter the host would pass.
+                if (Context == null)
+                {
+                    Context = new InstallContext();
+                    Context.Parameters["assemblypath"] = GetType().Assembly.Location;
+                }
                 UnInstallerAction();
             }
             catch
