@@ -10,6 +10,10 @@ namespace ZenriRa.Main
     public class FrmMain : Form
     {
         private MenuStrip menuStrip1;
+        private ToolStripMenuItem menuListlocal;
+        private ToolStripMenuItem menuListBatch;
+        private ToolStripMenuItem menuListForZY;
+        private ToolStripMenuItem menuListForSZX;
         private ToolStripMenuItem menuImproData;
         private ToolStripMenuItem menuStatistic;
         private ToolStripMenuItem menuYqtxdj;
@@ -34,6 +38,26 @@ namespace ZenriRa.Main
             }
         }
 
+        private void menuListlocal_Click(object sender, EventArgs e)
+        {
+            OpenForm(delegate { return new MainInfoListlocal(); });
+        }
+
+        private void menuListBatch_Click(object sender, EventArgs e)
+        {
+            OpenForm(delegate { return new MainInfoListBatch(); });
+        }
+
+        private void menuListForZY_Click(object sender, EventArgs e)
+        {
+            OpenForm(delegate { return new MainInfoListForZY(); });
+        }
+
+        private void menuListForSZX_Click(object sender, EventArgs e)
+        {
+            OpenForm(delegate { return new MainInfoListForSZX(); });
+        }
+
         private void menuImproData_Click(object sender, EventArgs e)
         {
             OpenForm(delegate { return new ImproData(); });
@@ -52,6 +76,10 @@ namespace ZenriRa.Main
         private void InitializeComponent()
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.menuListlocal = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuListBatch = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuListForZY = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuListForSZX = new System.Windows.Forms.ToolStripMenuItem();
             this.menuImproData = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStatistic = new System.Windows.Forms.ToolStripMenuItem();
             this.menuYqtxdj = new System.Windows.Forms.ToolStripMenuItem();
@@ -61,13 +89,41 @@ namespace ZenriRa.Main
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menuListlocal,
+            this.menuListBatch,
+            this.menuListForZY,
+            this.menuListForSZX,
             this.menuImproData,
             this.menuStatistic,
             this.menuYqtxdj});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
-            this.menuStrip1.Size = new System.Drawing.Size(800, 24);
+            this.menuStrip1.Size = new System.Drawing.Size(1000, 24);
             this.menuStrip1.TabIndex = 0;
+            // 
+            // menuListlocal
+            // 
+            this.menuListlocal.Name = "menuListlocal";
+            this.menuListlocal.Text = "退休审批系统行政版";
+            this.menuListlocal.Click += new System.EventHandler(this.menuListlocal_Click);
+            // 
+            // menuListBatch
+            // 
+            this.menuListBatch.Name = "menuListBatch";
+            this.menuListBatch.Text = "退休审批系统批量审批";
+            this.menuListBatch.Click += new System.EventHandler(this.menuListBatch_Click);
+            // 
+            // menuListForZY
+            // 
+            this.menuListForZY.Name = "menuListForZY";
+            this.menuListForZY.Text = "中远导入和上传";
+            this.menuListForZY.Click += new System.EventHandler(this.menuListForZY_Click);
+            // 
+            // menuListForSZX
+            // 
+            this.menuListForSZX.Name = "menuListForSZX";
+            this.menuListForSZX.Text = "中远上传审核";
+            this.menuListForSZX.Click += new System.EventHandler(this.menuListForSZX_Click);
             // 
             // menuImproData
             // 
@@ -89,7 +145,7 @@ namespace ZenriRa.Main
             // 
             // FrmMain
             // 
-            this.ClientSize = new System.Drawing.Size(800, 500);
+            this.ClientSize = new System.Drawing.Size(1000, 600);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "FrmMain";
