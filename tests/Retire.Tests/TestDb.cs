@@ -5,6 +5,10 @@ using System.Data;
 using System.Data.OracleClient;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
+
+// The program keeps the current person and operator in singletons, so tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Retire.Tests
 {

@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Threading;
+using System.Windows.Forms;
+using TorneRia.BoCom;
+using Xunit;
+using ZenriRa.Main;
+
+namespace Retire.Tests
+{
+    /// <summary>
+    /// The 31-type approval screens of job 5 (MainInfo31, MainInfo31AllPay, MainInfo31ForSN,
+    /// MainInfo31ForZY, MainInfo31ForZZ), opened as MainInfoListlocal opens them (change mode) for a
+    /// person the test inserts under a random ID number, then calculated and saved through their own
+    /// handlers.
+    /// </summary>
+    public class ApprovalScreensBTests
+    {
+        /// <summary>
+        /// A man born 1952-06-15, retired 2012-06 with 35 years paid and his Z index figures, of the
+        /// given category (PERSON_ACCOUNT_TYPE), with empty new- and old-method rows and no transition
+        /// row; the current person is set as MainInfoListlocal sets it before it opens the screen.
+        /// </summary>
+        private static string InsertPerson(int operationType)
+        {
+            string id = TestDb.NewId();
+            // the screens read the person id back as an int
+            long personId = TestDb.NewNumber() % 2000000000;
+            TestDb.Exec("insert into t_personal_baseinfo(personal_baseinfo_id, personal_id_card_number, personal_name, personal_sex, "
+                + "retire_type_code, retire_type, add_year, birthday, join_work_time, retire_date, should_pay_start_date, age, "
+                + "should_pay_year, fact_pay_year, a_like_pay_year, want_pay_year, all_pay_year, n98_value, nalilke, n_value, "
+                + "zexponent, z_average, g_aaverage, t_factor, account_deposited_money, last_year_average_laborage, s_exponent_pay, "
+                + "other_city_months, person_account_type, retire_flag_code, retire_flag, nation_code, nation, consort_nation_code, "
+                + "consort_nation, employee_degree_code, employee_degree, technique_grade_code, technique_grade, is_numeration, "
+                + "start_payment_date) values(:p0, :p1, '测试', '男', '1', '正常', to_date('1992-10-01','yyyy-MM-dd'), "
+                + "to_date('1952-06-15','yyyy-MM-dd'), to_date('1975-01-01','yyyy-MM-dd'), to_date('2012-06-01','yyyy-MM-dd'), "
+                + "to_date('1992-10-01','yyyy-MM-dd'), 60, 35, 35, 23.06, 0, 35, 14, 23.06, 14, 1.2, 1.2, 0.5, 1, 27800, 60000, 0, 0, "
+                + ":p2, '2', '新退休', '1', '汉族', '1', '汉族', '1', '工人', '2', '高级工', '是', to_date('2012-07-01','yyyy-MM-dd'))",
+                personId, id, operationType.ToString());
+            TestDb.Exec("insert into t_new_calculate_measure(new_calculate_measure_id, t_p_personal_baseinfo_id, personal_id_card_number) values(:p0, :p1, :p2)",
+                personId, personId, id);
+            TestDb.Exec("insert into t_old_calculate_measure(old_calculate_id, t_p_personal_baseinfo_id, personal_id_card_number) values(:p0, :p1, :p2)",
+                personId, personId, id);
+            CCurrentPerson person = CCurrentPerson.Instance;
+            person.ClearData();
+            person.PersonIDCard = id;
+            person.iRetireType = operationType;
+            return id;
+        }
+
+        /// <summary>
+        /// Opens the screen owned by a list named MainInfoListlocal, calculates and saves; checks that
+        /// the payment shown is the one written, with the calculation rows and a change batch.
+        /// </summary>
+        private static double CalculateAndSave(Form screen, string id)
+        {
+            // the program runs in the Chinese culture its start script sets; the data layer writes
+            // dates in that culture's format
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("zh-CN");
+            Form list = new Form();
+            list.Name = "MainInfoListlocal";
+            try
+            {
+                screen.Owner = list;
+                screen.Show();
+                List<string> shown = TestDb.Answering(text => DialogResult.No, delegate
+                {
+                    TestDb.Field<Button>(screen, "Bt_Account").PerformClick();
+                });
+                Assert.True(shown.Count == 0, string.Join("|", shown));
+                double payment = double.Parse(TestDb.Field<TextBox>(screen, "S_PaymentMoney").Text);
+
+                shown = TestDb.Answering(text => DialogResult.No, delegate
+                {
+                    TestDb.Field<ToolStripMenuItem>(screen, "SaveToolStripMenuItem").PerformClick();
+                });
+                Assert.Equal(new[] { "数据保存成功,是否打印?" }, shown.ToArray());
+
+                Assert.Equal(payment, Convert.ToDouble(TestDb.Query("select payment_money from t_personal_baseinfo where personal_id_card_number = :p0", id).Rows[0][0]), 2);
+                Assert.Equal(payment, Convert.ToDouble(TestDb.Query("select new_annuities_sum from t_new_calculate_measure where personal_id_card_number = :p0", id).Rows[0][0]), 2);
+                Assert.Equal(1, Convert.ToInt32(TestDb.Query("select count(*) from t_transition_cal where personal_id_card_number = :p0", id).Rows[0][0]));
+                DataTable batch = TestDb.Query("select modifynum, reasonname from modifymain where insurancenumber = :p0", id);
+                Assert.Equal("重新审批", batch.Rows[0]["reasonname"]);
+                Assert.NotEqual(0, Convert.ToInt32(TestDb.Query("select count(*) from t_baseinfomodify where mod_modifynum = :p0", batch.Rows[0]["modifynum"]).Rows[0][0]));
+                return payment;
+            }
+            finally
+            {
+                screen.Close();
+                list.Dispose();
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        // 31号文 (types 3/5/7/22): 1536.38 as for the normal screen (see BusinessTests), as no
+        // transition row pays more
+        [Fact]
+        public void Screen31CalculatesAndSaves()
+        {
+            string id = InsertPerson(7);
+            Assert.Equal(1536.38, CalculateAndSave(new MainInfo31(id), id), 2);
+        }
+
+        [Fact]
+        public void Screen31AllPayCalculatesAndSaves()
+        {
+            string id = InsertPerson(12);
+            Assert.Equal(1536.38, CalculateAndSave(new MainInfo31AllPay(id), id), 2);
+        }
+
+        [Fact]
+        public void Screen31ForSNCalculatesAndSaves()
+        {
+            string id = InsertPerson(14);
+            Assert.Equal(1536.38, CalculateAndSave(new MainInfo31ForSN(id), id), 2);
+        }
+
+        [Fact]
+        public void Screen31ForZYCalculatesAndSaves()
+        {
+            string id = InsertPerson(11);
+            Assert.Equal(1536.38, CalculateAndSave(new MainInfo31ForZY(id), id), 2);
+        }
+
+        // 转制单位: the payment is the new-method amount plus the transition allowance, none here
+        [Fact]
+        public void Screen31ForZZCalculatesAndSaves()
+        {
+            string id = InsertPerson(15);
+            Assert.Equal(1536.38, CalculateAndSave(new MainInfo31ForZZ(id), id), 2);
+        }
+    }
+}
