@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
-using System.Data.OracleClient;
 using System.Reflection;
 using System.Windows.Forms;
 using TorneRia.BoCom;
@@ -19,59 +17,14 @@ namespace Retire.Tests
     /// </summary>
     public class ApprovalScreensATests
     {
-        private static readonly Random random = new Random();
-
-        /// <summary>An 18-digit ID number of a man born 1952-06-15, as the screens check it.</summary>
-        private static string NewId()
-        {
-            lock (random)
-            {
-                return "11" + random.Next(1000, 9999).ToString() + "19520615" + random.Next(100, 999).ToString() + "1";
-            }
-        }
-
-        private static long NewNumber()
-        {
-            lock (random)
-            {
-                return random.Next(100000000, 999999999) * 100L + random.Next(100);
-            }
-        }
-
-        private static void Exec(string sql, params object[] values)
-        {
-            using (OracleConnection conn = new OracleConnection(ConfigurationManager.AppSettings["OracleConnection"]))
-            {
-                conn.Open();
-                OracleCommand cmd = new OracleCommand(sql, conn);
-                for (int i = 0; i < values.Length; i++)
-                {
-                    cmd.Parameters.AddWithValue("p" + i, values[i]);
-                }
-                cmd.ExecuteNonQuery();
-            }
-        }
-
-        private static DataTable Query(string sql, params object[] values)
-        {
-            OracleDataAdapter adapter = new OracleDataAdapter(sql, ConfigurationManager.AppSettings["OracleConnection"]);
-            for (int i = 0; i < values.Length; i++)
-            {
-                adapter.SelectCommand.Parameters.AddWithValue("p" + i, values[i]);
-            }
-            DataTable dt = new DataTable();
-            adapter.Fill(dt);
-            return dt;
-        }
-
         /// <summary>
         /// An approved person of the given category (PERSON_ACCOUNT_TYPE), with empty new- and old-method
         /// rows, as the lists hand it to the approval screens. Retired 2012-06 at 60, 35 years paid.
         /// </summary>
         private static void InsertPerson(string id, string operationType)
         {
-            long personId = NewNumber();
-            Exec("insert into t_personal_baseinfo(personal_baseinfo_id, personal_id_card_number, personal_name, personal_sex, "
+            long personId = TestDb.NewNumber();
+            TestDb.Exec("insert into t_personal_baseinfo(personal_baseinfo_id, personal_id_card_number, personal_name, personal_sex, "
                 + "retire_type_code, retire_type, add_year, birthday, join_work_time, retire_date, should_pay_start_date, age, "
                 + "should_pay_year, fact_pay_year, a_like_pay_year, want_pay_year, all_pay_year, n98_value, nalilke, n_value, "
                 + "zexponent, account_deposited_money, last_year_average_laborage, s_exponent_pay, other_city_months, "
@@ -82,69 +35,10 @@ namespace Retire.Tests
                 + "35, 35, 23.06, 0, 35, 14, 23.06, 14, 1.2, 27800, 60000, 0, 0, :p2, '2', '新退休', '1', '汉族', '1', '汉族', "
                 + "'1', '工人', '2', '高级工', '是', to_date('2012-07-01','yyyy-MM-dd'))",
                 personId, id, operationType);
-            Exec("insert into t_new_calculate_measure(new_calculate_measure_id, t_p_personal_baseinfo_id, personal_id_card_number) values(:p0, :p1, :p2)",
-                NewNumber(), personId, id);
-            Exec("insert into t_old_calculate_measure(old_calculate_id, t_p_personal_baseinfo_id, personal_id_card_number) values(:p0, :p1, :p2)",
-                NewNumber(), personId, id);
-        }
-
-        private static T Field<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
-        /// <summary>
-        /// Runs the action while every message box that opens is answered as <paramref name="answer"/>
-        /// says for its text, and every other dialog that opens (the report) is closed; returns the texts
-        /// of the message boxes.
-        /// </summary>
-        private static List<string> Answering(Func<string, DialogResult> answer, Action action)
-        {
-            List<string> texts = new List<string>();
-            List<Form> before = new List<Form>(OpenForms());
-            Timer timer = new Timer();
-            timer.Interval = 50;
-            timer.Tick += delegate
-            {
-                foreach (Form open in new List<Form>(OpenForms()))
-                {
-                    if (open.InvokeRequired)
-                    {
-                        // a window of another test's thread
-                        continue;
-                    }
-                    if (open.GetType().Name == "MessageBoxForm")
-                    {
-                        FieldInfo field = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        string text = field != null ? (string)field.GetValue(open) : open.Text;
-                        texts.Add(text);
-                        open.DialogResult = answer(text);
-                    }
-                    else if (open.Modal && !before.Contains(open))
-                    {
-                        open.Close();
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-            return texts;
-        }
-
-        private static IEnumerable<Form> OpenForms()
-        {
-            foreach (Form form in Application.OpenForms)
-            {
-                yield return form;
-            }
+            TestDb.Exec("insert into t_new_calculate_measure(new_calculate_measure_id, t_p_personal_baseinfo_id, personal_id_card_number) values(:p0, :p1, :p2)",
+                TestDb.NewNumber(), personId, id);
+            TestDb.Exec("insert into t_old_calculate_measure(old_calculate_id, t_p_personal_baseinfo_id, personal_id_card_number) values(:p0, :p1, :p2)",
+                TestDb.NewNumber(), personId, id);
         }
 
         /// <summary>
@@ -173,18 +67,18 @@ namespace Retire.Tests
         {
             screen.Owner = list;
             screen.Show();
-            return Answering(text => DialogResult.No, delegate
+            return TestDb.Answering(text => DialogResult.No, delegate
             {
-                Field<Button>(screen, "Bt_Account").PerformClick();
+                TestDb.Field<Button>(screen, "Bt_Account").PerformClick();
             });
         }
 
         /// <summary>Runs the screen's save, answering its questions; closes the screen; returns the messages.</summary>
         private static List<string> Save(Form screen, Form list, Func<string, DialogResult> answer)
         {
-            List<string> shown = Answering(answer, delegate
+            List<string> shown = TestDb.Answering(answer, delegate
             {
-                Field<ToolStripMenuItem>(screen, "SaveToolStripMenuItem").PerformClick();
+                TestDb.Field<ToolStripMenuItem>(screen, "SaveToolStripMenuItem").PerformClick();
             });
             screen.Close();
             list.Dispose();
@@ -193,15 +87,15 @@ namespace Retire.Tests
 
         private static DataRow Saved(string sql, string id)
         {
-            return Query(sql + " where personal_id_card_number = :p0", id).Rows[0];
+            return TestDb.Query(sql + " where personal_id_card_number = :p0", id).Rows[0];
         }
 
         /// <summary>The change batch a save from the approved list opens, with its person detail rows.</summary>
         private static void AssertChangeBatch(string id)
         {
-            DataTable batch = Query("select modifynum, reasonname from modifymain where insurancenumber = :p0", id);
+            DataTable batch = TestDb.Query("select modifynum, reasonname from modifymain where insurancenumber = :p0", id);
             Assert.Equal("重新审批", batch.Rows[0]["reasonname"]);
-            Assert.NotEqual(0, Convert.ToInt32(Query("select count(*) from t_baseinfomodify where mod_modifynum = :p0", batch.Rows[0]["modifynum"]).Rows[0][0]));
+            Assert.NotEqual(0, Convert.ToInt32(TestDb.Query("select count(*) from t_baseinfomodify where mod_modifynum = :p0", batch.Rows[0]["modifynum"]).Rows[0][0]));
         }
 
         // The person of InsertPerson, with the 2012 average wage of the schema (20351) that the screens
@@ -213,14 +107,14 @@ namespace Retire.Tests
         [Fact]
         public void NormalScreenCalculatesAndSavesWithAChangeBatch()
         {
-            string id = NewId();
+            string id = TestDb.NewId();
             InsertPerson(id, "1");
             Form list = ListLocal(id, 1);
             MainInfoOther screen = new MainInfoOther(id);
 
             List<string> shown = OpenAndCalculate(screen, list);
             Assert.True(shown.Count == 0, string.Join("|", shown));
-            Assert.Equal(NewMethodTotal, double.Parse(Field<TextBox>(screen, "S_PaymentMoney").Text), 2);
+            Assert.Equal(NewMethodTotal, double.Parse(TestDb.Field<TextBox>(screen, "S_PaymentMoney").Text), 2);
 
             shown = Save(screen, list, text => DialogResult.No);
             Assert.Equal(new[] { "数据保存成功,是否打印?" }, shown.ToArray());
@@ -233,14 +127,14 @@ namespace Retire.Tests
         [Fact]
         public void CoscoIndustryScreenCalculatesAndSavesAsType10()
         {
-            string id = NewId();
+            string id = TestDb.NewId();
             InsertPerson(id, "10");
             Form list = ListLocal(id, 10);
             MainInfoIndustyForZY screen = new MainInfoIndustyForZY(id);
 
             List<string> shown = OpenAndCalculate(screen, list);
             Assert.True(shown.Count == 0, string.Join("|", shown));
-            Assert.Equal(NewMethodTotal, double.Parse(Field<TextBox>(screen, "S_PaymentMoney").Text), 2);
+            Assert.Equal(NewMethodTotal, double.Parse(TestDb.Field<TextBox>(screen, "S_PaymentMoney").Text), 2);
 
             shown = Save(screen, list, text => DialogResult.No);
             Assert.Equal(new[] { "数据保存成功,是否打印?" }, shown.ToArray());
@@ -254,15 +148,15 @@ namespace Retire.Tests
         [Fact]
         public void RuralScreenCalculatesBothMethodsAndSaves()
         {
-            string id = NewId();
+            string id = TestDb.NewId();
             InsertPerson(id, "9");
             Form list = ListLocal(id, 9);
             MainInfoRelateFarmer screen = new MainInfoRelateFarmer(id);
 
             List<string> shown = OpenAndCalculate(screen, list);
             Assert.True(shown.Count == 0, string.Join("|", shown));
-            Assert.Equal(NewMethodTotal, double.Parse(Field<TextBox>(screen, "S_PaymentMoney").Text), 2);
-            double ruralTotal = double.Parse(Field<TextBox>(screen, "S_AnnuitiesSum").Text);
+            Assert.Equal(NewMethodTotal, double.Parse(TestDb.Field<TextBox>(screen, "S_PaymentMoney").Text), 2);
+            double ruralTotal = double.Parse(TestDb.Field<TextBox>(screen, "S_AnnuitiesSum").Text);
             Assert.True(ruralTotal > 0);
 
             shown = Save(screen, list, text => DialogResult.No);
@@ -276,14 +170,14 @@ namespace Retire.Tests
         [Fact]
         public void ResidentRuralScreenCalculatesAndSavesAsType13()
         {
-            string id = NewId();
+            string id = TestDb.NewId();
             InsertPerson(id, "13");
             Form list = ListLocal(id, 13);
             MainInfoNBRelateFarmer screen = new MainInfoNBRelateFarmer(id);
 
             List<string> shown = OpenAndCalculate(screen, list);
             Assert.True(shown.Count == 0, string.Join("|", shown));
-            Assert.Equal(NewMethodTotal, double.Parse(Field<TextBox>(screen, "S_PaymentMoney").Text), 2);
+            Assert.Equal(NewMethodTotal, double.Parse(TestDb.Field<TextBox>(screen, "S_PaymentMoney").Text), 2);
 
             shown = Save(screen, list, text => DialogResult.No);
             Assert.Equal(new[] { "数据保存成功,是否打印?" }, shown.ToArray());
@@ -298,14 +192,14 @@ namespace Retire.Tests
         [Fact]
         public void Type24ScreenCalculatesAndSaves()
         {
-            string id = NewId();
+            string id = TestDb.NewId();
             InsertPerson(id, "24");
             Form list = ListLocal(id, 1);
             MainInfo24 screen = new MainInfo24(id);
 
             List<string> shown = OpenAndCalculate(screen, list);
             Assert.True(shown.Count == 0, string.Join("|", shown));
-            Assert.Equal(NewMethodTotal, double.Parse(Field<TextBox>(screen, "S_PaymentMoney").Text), 2);
+            Assert.Equal(NewMethodTotal, double.Parse(TestDb.Field<TextBox>(screen, "S_PaymentMoney").Text), 2);
 
             shown = Save(screen, list, text => text.EndsWith("是否打印?") ? DialogResult.No : DialogResult.OK);
             DataRow person = Saved("select payment_money, person_account_type from t_personal_baseinfo", id);
@@ -320,17 +214,17 @@ namespace Retire.Tests
         [Fact]
         public void ContractWorkerScreenSavesAnEnteredAmountAsAChange()
         {
-            string id = NewId();
+            string id = TestDb.NewId();
             InsertPerson(id, "4");
-            Exec("update t_personal_baseinfo set transition_proportion = 90, payment_money = 1500, double1 = 0 where personal_id_card_number = :p0", id);
-            Exec("update t_new_calculate_measure set new_annuities_sum = 200 where personal_id_card_number = :p0", id);
-            Exec("update t_old_calculate_measure set annuities_sum = 1000 where personal_id_card_number = :p0", id);
+            TestDb.Exec("update t_personal_baseinfo set transition_proportion = 90, payment_money = 1500, double1 = 0 where personal_id_card_number = :p0", id);
+            TestDb.Exec("update t_new_calculate_measure set new_annuities_sum = 200 where personal_id_card_number = :p0", id);
+            TestDb.Exec("update t_old_calculate_measure set annuities_sum = 1000 where personal_id_card_number = :p0", id);
             Form list = ListLocal(id, 4);
             MainInfohetongL screen = new MainInfohetongL(id);
             screen.Owner = list;
             screen.Show();
 
-            Field<TextBox>(screen, "S_Double1").Text = "90";
+            TestDb.Field<TextBox>(screen, "S_Double1").Text = "90";
             List<string> shown = Save(screen, list, text => text.EndsWith("是否打印?") ? DialogResult.No : DialogResult.OK);
 
             DataRow person = Saved("select double1, payment_money, person_account_type from t_personal_baseinfo", id);

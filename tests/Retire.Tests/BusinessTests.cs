@@ -1,7 +1,5 @@
 using System;
-using System.Configuration;
 using System.Data;
-using System.Data.OracleClient;
 using FenneVik.TableLists;
 using TorneRia.BoCom;
 using TorneRia.Main;
@@ -15,51 +13,18 @@ namespace Retire.Tests
     /// </summary>
     public class BusinessTests
     {
-        private static readonly Random random = new Random();
-
-        private static string NewId()
-        {
-            lock (random)
-            {
-                return "9" + random.Next(10000000, 99999999).ToString() + random.Next(100000000, 999999999).ToString();
-            }
-        }
-
-        private static long NewNumber()
-        {
-            lock (random)
-            {
-                return random.Next(100000000, 999999999) * 100L + random.Next(100);
-            }
-        }
-
-        /// <summary>Runs SQL with :p0, :p1 ... bound to the values.</summary>
-        private static void Exec(string sql, params object[] values)
-        {
-            using (OracleConnection conn = new OracleConnection(ConfigurationManager.AppSettings["OracleConnection"]))
-            {
-                conn.Open();
-                OracleCommand cmd = new OracleCommand(sql, conn);
-                for (int i = 0; i < values.Length; i++)
-                {
-                    cmd.Parameters.AddWithValue("p" + i, values[i]);
-                }
-                cmd.ExecuteNonQuery();
-            }
-        }
-
         /// <summary>A retiree as the approval screens store him, with the values the calculators read.</summary>
         private static void InsertPerson(string id, string accountType, string birthday, string retire, string join,
             double allPayYear, double nAlike, double n98, double zExponent, double account, double zAllowance,
             double lastYearAverage, string retireFlagCode)
         {
-            Exec("insert into t_personal_baseinfo(personal_baseinfo_id, personal_id_card_number, personal_name, personal_sex, "
+            TestDb.Exec("insert into t_personal_baseinfo(personal_baseinfo_id, personal_id_card_number, personal_name, personal_sex, "
                 + "retire_type_code, retire_type, birthday, retire_date, join_work_time, fact_pay_year, a_like_pay_year, n98_value, "
                 + "nalilke, all_pay_year, zexponent, account_deposited_money, zallowance, last_year_average_laborage, "
                 + "person_account_type, retire_flag_code, nation_code, nation) "
                 + "values(:p0, :p1, '测试', '男', '1', '正常', to_date(:p2,'yyyy-MM-dd'), to_date(:p3,'yyyy-MM-dd'), to_date(:p4,'yyyy-MM-dd'), "
                 + ":p5, :p6, :p7, :p6, :p5, :p8, :p9, :p10, :p11, :p12, :p13, '1', '汉族')",
-                NewNumber(), id, birthday, retire, join, allPayYear, nAlike, n98, zExponent, account, zAllowance, lastYearAverage,
+                TestDb.NewNumber(), id, birthday, retire, join, allPayYear, nAlike, n98, zExponent, account, zAllowance, lastYearAverage,
                 accountType, retireFlagCode);
         }
 
@@ -77,7 +42,7 @@ namespace Retire.Tests
         [Fact]
         public void NormalRetireeAfter2011IsPaidTheNewMethodAmount()
         {
-            string id = NewId();
+            string id = TestDb.NewId();
             InsertPerson(id, "1", "1952-06-15", "2012-06-01", "1975-01-01", 35, 23.06, 14, 1.2, 27800, 0, 60000, "2");
 
             PersonnelBaseInfoTable person;
@@ -100,10 +65,10 @@ namespace Retire.Tests
         [Fact]
         public void Document31RetireeIsCappedAtTheOldAmountPlusTheTransitionShare()
         {
-            string id = NewId();
+            string id = TestDb.NewId();
             InsertPerson(id, "7", "1949-03-10", "2009-03-01", "1970-05-01", 30, 20, 10, 1.0, 13900, 4170, 36000, "3");
-            Exec("insert into t_old_calculate_measure(old_calculate_id, t_p_personal_baseinfo_id, personal_id_card_number, annuities_sum) "
-                + "values(:p0, 0, :p1, 1000)", NewNumber(), id);
+            TestDb.Exec("insert into t_old_calculate_measure(old_calculate_id, t_p_personal_baseinfo_id, personal_id_card_number, annuities_sum) "
+                + "values(:p0, 0, :p1, 1000)", TestDb.NewNumber(), id);
 
             PersonnelBaseInfoTable person;
             NewCalculateMeasureTable newCal;
@@ -120,7 +85,7 @@ namespace Retire.Tests
         [Fact]
         public void OneOffPaymentIsTheAccountPlusTwiceTheIndexedWageOfEachYear()
         {
-            string id = NewId();
+            string id = TestDb.NewId();
             InsertPerson(id, "2", "1955-01-01", "2010-01-01", "1990-01-01", 14.06, 4, 0, 0.8, 5000, 0, 36000, "2");
 
             PersonnelBaseInfoTable person;
@@ -134,17 +99,17 @@ namespace Retire.Tests
 
         private static long InsertInsured(string id, string xb, string csrq)
         {
-            long grid = NewNumber();
-            long dwid = NewNumber();
-            Exec("insert into sy_dw_xx(dwid, dwdm, dwmc) values(:p0, :p1, '测试单位')", dwid, "D" + id.Substring(10));
-            Exec("insert into sy_gr_xx(grid, bzhm, dwid, xm, xb, csrq) values(:p0, :p1, :p2, '测试', :p3, to_date(:p4,'yyyy-MM-dd'))",
+            long grid = TestDb.NewNumber();
+            long dwid = TestDb.NewNumber();
+            TestDb.Exec("insert into sy_dw_xx(dwid, dwdm, dwmc) values(:p0, :p1, '测试单位')", dwid, "D" + id.Substring(10));
+            TestDb.Exec("insert into sy_gr_xx(grid, bzhm, dwid, xm, xb, csrq) values(:p0, :p1, :p2, '测试', :p3, to_date(:p4,'yyyy-MM-dd'))",
                 grid, id, dwid, xb, csrq);
             return grid;
         }
 
         private static void InsertContribution(long grid, string from, string to, int months, double baseTotal)
         {
-            Exec("insert into sy_lnjfjl(grid, nian, qrq, zrq, njfjs, ys) values(:p0, :p1, to_date(:p2,'yyyy-MM-dd'), to_date(:p3,'yyyy-MM-dd'), :p4, :p5)",
+            TestDb.Exec("insert into sy_lnjfjl(grid, nian, qrq, zrq, njfjs, ys) values(:p0, :p1, to_date(:p2,'yyyy-MM-dd'), to_date(:p3,'yyyy-MM-dd'), :p4, :p5)",
                 grid, from.Substring(0, 4), from, to, baseTotal, months);
         }
 
@@ -152,7 +117,7 @@ namespace Retire.Tests
         [Fact]
         public void IntermittentMonthsAreRecordedForTheYearsWithMissingMonths()
         {
-            string id = NewId();
+            string id = TestDb.NewId();
             long grid = InsertInsured(id, "1", "2033-01-01");
             InsertContribution(grid, "2091-01-01", "2091-12-31", 12, 36000);
             InsertContribution(grid, "2092-01-01", "2092-06-30", 6, 24000);
@@ -173,17 +138,17 @@ namespace Retire.Tests
         [Fact]
         public void ZIndexCountsRecordedGapMonthsAsMonthsOfTheYear()
         {
-            string id = NewId();
+            string id = TestDb.NewId();
             long grid = InsertInsured(id, "1", "2033-01-01");
             InsertContribution(grid, "2091-01-01", "2091-12-31", 12, 36000);
             InsertContribution(grid, "2092-01-01", "2092-06-30", 6, 24000);
             InsertContribution(grid, "2093-01-01", "2093-03-31", 3, 15000);
-            Exec("insert into t_intermit_months(intermit_months_id, personal_id_card_number, intermit_year, intermit_months) values(:p0, :p1, 2092, 6)",
-                NewNumber(), id);
-            Exec("delete from t_sys_caverage where enddate >= to_date('2091-01-01','yyyy-MM-dd')");
+            TestDb.Exec("insert into t_intermit_months(intermit_months_id, personal_id_card_number, intermit_year, intermit_months) values(:p0, :p1, 2092, 6)",
+                TestDb.NewNumber(), id);
+            TestDb.Exec("delete from t_sys_caverage where enddate >= to_date('2091-01-01','yyyy-MM-dd')");
             foreach (int year in new int[] { 2091, 2092, 2093 })
             {
-                Exec("insert into t_sys_caverage(startdate, enddate, averagesalary, cyear) values(to_date(:p0,'yyyy-MM-dd'), to_date(:p1,'yyyy-MM-dd'), :p2, :p3)",
+                TestDb.Exec("insert into t_sys_caverage(startdate, enddate, averagesalary, cyear) values(to_date(:p0,'yyyy-MM-dd'), to_date(:p1,'yyyy-MM-dd'), :p2, :p3)",
                     year + "-01-01", year + "-12-31", year == 2091 ? 30000 : year == 2092 ? 48000 : 60000, year.ToString());
             }
 
@@ -198,7 +163,7 @@ namespace Retire.Tests
         [Fact]
         public void ZAllowanceMonthsAreSplitAtTheTransferMonthAnd199806()
         {
-            string id = NewId();
+            string id = TestDb.NewId();
             long grid = InsertInsured(id, "1", "1950-01-01");
             InsertContribution(grid, "1998-01-01", "1998-03-31", 3, 3000);
             InsertContribution(grid, "1998-04-01", "1998-06-30", 3, 3000);
@@ -217,9 +182,9 @@ namespace Retire.Tests
         [Fact]
         public void PublicizedUnitsAreInsertedUpdatedAndDeleted()
         {
-            string id = NewId();
-            long dwid = NewNumber();
-            Exec("insert into sy_dw_xx(dwid, dwdm, dwmc, flag) values(:p0, :p1, '公示单位甲', '1')", dwid, "G" + id.Substring(10));
+            string id = TestDb.NewId();
+            long dwid = TestDb.NewNumber();
+            TestDb.Exec("insert into sy_dw_xx(dwid, dwdm, dwmc, flag) values(:p0, :p1, '公示单位甲', '1')", dwid, "G" + id.Substring(10));
             ModifyBO bo = new ModifyBO();
             DataTable dt = new DataTable();
             foreach (string column in new string[] { "bzhm", "dwdm", "dwmc", "pch" })
@@ -245,7 +210,7 @@ namespace Retire.Tests
         [Fact]
         public void DeferredRetirementIsRegisteredWithOrWithoutADeferredMonth()
         {
-            string id = NewId();
+            string id = TestDb.NewId();
             ModifyBO bo = new ModifyBO();
             T_Yqtxdj ds = new T_Yqtxdj();
             DataRow dr = ds.Tables["T_Yqtxdj"].NewRow();
@@ -274,10 +239,10 @@ namespace Retire.Tests
         public void NonLocalRetireeNeedsARegularAccountAndTenYearsPaidHere()
         {
             PersonnelBaseInfoBO bo = new PersonnelBaseInfoBO();
-            string late = NewId();
+            string late = TestDb.NewId();
             long lateGrid = InsertInsured(late, "1", "1950-03-01");
             InsertContribution(lateGrid, "2000-03-01", "2011-02-28", 132, 0);
-            string young = NewId();
+            string young = TestDb.NewId();
             long youngGrid = InsertInsured(young, "1", "1960-03-01");
             InsertContribution(youngGrid, "2000-03-01", "2009-12-31", 118, 0);
 
@@ -304,7 +269,7 @@ namespace Retire.Tests
         [Fact]
         public void RegistrationRowsCarryTheApprovalAndItsChange()
         {
-            string id = NewId();
+            string id = TestDb.NewId();
             ModifyBO bo = new ModifyBO();
             DataSet ds = new PersonnelBaseInfoBO().GetDs();
             DataRow row = ds.Tables["PersonnelBaseInfo"].NewRow();
@@ -341,7 +306,7 @@ namespace Retire.Tests
         [Fact]
         public void PreReviewImportChecksThePersonAndReplacesTheRecord()
         {
-            string id = NewId();
+            string id = TestDb.NewId();
             InsertInsured(id, "1", "1960-01-01");
             ModifyBO bo = new ModifyBO();
             ZyYsDaxx ds = new ZyYsDaxx();
@@ -361,7 +326,7 @@ namespace Retire.Tests
             ds.Tables["T_ZYYSXXZT"].Rows.Add(zt);
 
             Assert.True(bo.IsHaveXxZyys(id));
-            Assert.False(bo.IsHaveXxZyys(NewId()));
+            Assert.False(bo.IsHaveXxZyys(TestDb.NewId()));
             Assert.False(bo.IsHavedataTxhz(id));
             Assert.Equal(0, bo.IsHaveXxZyysTxsh(id).Rows.Count);
             bo.InsertZyysxx(xx, zt);

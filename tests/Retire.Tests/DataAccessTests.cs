@@ -1,7 +1,5 @@
 using System;
-using System.Configuration;
 using System.Data;
-using System.Data.OracleClient;
 using FenneVik.Main;
 using Xunit;
 
@@ -14,19 +12,6 @@ namespace Retire.Tests
         private static string NewIdCard()
         {
             return "T" + Guid.NewGuid().ToString("N").Substring(0, 17).ToUpper();
-        }
-
-        private static void Execute(string sql, params object[] values)
-        {
-            using (OracleConnection connection = new OracleConnection(ConfigurationManager.AppSettings["OracleConnection"]))
-            {
-                connection.Open();
-                OracleCommand command = connection.CreateCommand();
-                command.CommandText = sql;
-                for (int i = 0; i < values.Length; i++)
-                    command.Parameters.Add(new OracleParameter("p" + i, values[i]));
-                command.ExecuteNonQuery();
-            }
         }
 
         [Fact]
@@ -91,10 +76,10 @@ namespace Retire.Tests
         {
             string idCard = NewIdCard();
             long grid = DateTime.Now.Ticks % 100000000000L;
-            Execute("insert into sy_gr_xx (grid, bzhm) values (:p0, :p1)", grid, idCard);
-            Execute("insert into sy_dw_xx (dwid, dwdm, dwmc) values (:p0, :p1, :p2)", grid, "D" + grid, "甲单位");
-            Execute("insert into sy_gr_yljf_yzh (grid, dwid, jsrq) values (:p0, :p1, :p2)", grid, grid, new DateTime(1995, 3, 1));
-            Execute("insert into sy_gr_yljf_yzh (grid, dwid, jsrq) values (:p0, :p1, :p2)", grid, grid + 1, new DateTime(1997, 6, 1));
+            TestDb.Exec("insert into sy_gr_xx (grid, bzhm) values (:p0, :p1)", grid, idCard);
+            TestDb.Exec("insert into sy_dw_xx (dwid, dwdm, dwmc) values (:p0, :p1, :p2)", grid, "D" + grid, "甲单位");
+            TestDb.Exec("insert into sy_gr_yljf_yzh (grid, dwid, jsrq) values (:p0, :p1, :p2)", grid, grid, new DateTime(1995, 3, 1));
+            TestDb.Exec("insert into sy_gr_yljf_yzh (grid, dwid, jsrq) values (:p0, :p1, :p2)", grid, grid + 1, new DateTime(1997, 6, 1));
 
             DataTable special = new ModifyDAO().getSpecialData(idCard, "1993-01", "2000-01");
 
