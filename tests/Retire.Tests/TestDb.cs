@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Data;
 using System.Data.OracleClient;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -18,7 +19,23 @@ namespace Retire.Tests
     /// </summary>
     internal static class TestDb
     {
+        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
         private static readonly Random random = new Random();
+
+        static TestDb()
+        {
+            // In the test host (not in the program), Mono's web-service proxy swaps the process's
+            // configuration for System.Web's, which has no appSettings; it swaps only once, so it is
+            // made to swap here and the host's own configuration is put back.
+            Type manager = typeof(ConfigurationManager);
+            object own = manager.GetProperty("ConfigurationSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null, null);
+            if (own.GetType().Name != "ClientConfigurationSystem")
+            {
+                own = Activator.CreateInstance(manager.Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true);
+            }
+            new ZenriRa.WebReference.TsCsWebService();
+            manager.GetMethod("ChangeConfigurationSystem", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { own });
+        }
 
         /// <summary>An 18-digit ID number of a man born 1952-06-15, as the screens check it.</summary>
         public static string NewId()
@@ -64,53 +81,89 @@ namespace Retire.Tests
             return dt;
         }
 
-        /// <summary>A private field of a form (its controls).</summary>
+        /// <summary>A private field of a form (its controls), declared by its class or a base.</summary>
         public static T Field<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            Type type = form.GetType();
+            while (type.GetField(name, Private) == null)
+            {
+                type = type.BaseType;
+            }
+            return (T)type.GetField(name, Private).GetValue(form);
         }
 
         /// <summary>
-        /// Runs the action while every message box that opens is answered as <paramref name="answer"/>
-        /// says for its text, and every other dialog that opens is closed; returns the texts of the
-        /// message boxes.
+        /// Runs the action; every message box it opens is answered as <paramref name="answer"/> says for
+        /// its text, and every other dialog it opens is handed to <paramref name="opened"/>, then closed
+        /// (a progress window closes itself when its work is done). Returns the texts of the message boxes.
         /// </summary>
-        public static List<string> Answering(Func<string, DialogResult> answer, Action action)
+        public static List<string> Answering(Func<string, DialogResult> answer, Action action, Action<Form> opened = null)
         {
             List<string> texts = new List<string>();
-            List<Form> before = new List<Form>(OpenForms());
-            Timer timer = new Timer();
-            timer.Interval = 50;
-            timer.Tick += delegate
+            Thread testThread = Thread.CurrentThread;
+            List<Form> handled = new List<Form>(OpenForms());
+            // A thread-pool timer looks for the windows the action opens and hands each one to its
+            // own UI thread, where the modal loop of the action runs it.
+            System.Threading.Timer timer = new System.Threading.Timer(delegate
             {
-                foreach (Form open in new List<Form>(OpenForms()))
+                Form[] open;
+                lock (handled)
                 {
-                    if (open.InvokeRequired)
+                    try
                     {
-                        // a window of another test's thread
-                        continue;
+                        open = new List<Form>(OpenForms()).ToArray();
                     }
-                    if (open.GetType().Name == "MessageBoxForm")
+                    catch (Exception)
                     {
-                        FieldInfo field = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        string text = field != null ? (string)field.GetValue(open) : open.Text;
-                        texts.Add(text);
-                        open.DialogResult = answer(text);
-                    }
-                    else if (open.Modal && !before.Contains(open))
-                    {
-                        open.Close();
+                        return;
                     }
                 }
-            };
-            timer.Start();
+                foreach (Form form in open)
+                {
+                    lock (handled)
+                    {
+                        if (form == null || handled.Contains(form) || !form.IsHandleCreated || !form.Visible)
+                        {
+                            continue;
+                        }
+                        handled.Add(form);
+                    }
+                    form.BeginInvoke(new MethodInvoker(delegate
+                    {
+                        // Only the windows of this test's thread are answered.
+                        if (Thread.CurrentThread != testThread)
+                        {
+                            return;
+                        }
+                        if (form.GetType().Name == "MessageBoxForm")
+                        {
+                            FieldInfo text = form.GetType().GetField("msgbox_text", Private);
+                            lock (texts)
+                            {
+                                texts.Add(text != null ? (string)text.GetValue(form) : form.Text);
+                            }
+                            form.DialogResult = answer(texts[texts.Count - 1]);
+                        }
+                        else if (form.Modal)
+                        {
+                            if (opened != null)
+                            {
+                                opened(form);
+                            }
+                            if (!form.GetType().Name.Contains("Progress"))
+                            {
+                                form.Close();
+                            }
+                        }
+                    }));
+                }
+            }, null, 50, 50);
             try
             {
                 action();
             }
             finally
             {
-                timer.Stop();
                 timer.Dispose();
             }
             return texts;

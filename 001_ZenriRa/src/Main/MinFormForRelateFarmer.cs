@@ -64,6 +64,11 @@ namespace ZenriRa.Main
                 MessageBox.Show("请先进行查询!");
                 return;
             }
+            if (PrinterSettings.InstalledPrinters.Count == 0)
+            {
+                MessageBox.Show("没有安装打印机，不能打印！");
+                return;
+            }
             printIndex = 0;
             printPreviewDialog1.ShowDialog();
         }
