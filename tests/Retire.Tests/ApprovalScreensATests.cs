@@ -18,30 +18,6 @@ namespace Retire.Tests
     public class ApprovalScreensATests
     {
         /// <summary>
-        /// An approved person of the given category (PERSON_ACCOUNT_TYPE), with empty new- and old-method
-        /// rows, as the lists hand it to the approval screens. Retired 2012-06 at 60, 35 years paid.
-        /// </summary>
-        private static void InsertPerson(string id, string operationType)
-        {
-            long personId = TestDb.NewNumber();
-            TestDb.Exec("insert into t_personal_baseinfo(personal_baseinfo_id, personal_id_card_number, personal_name, personal_sex, "
-                + "retire_type_code, retire_type, add_year, birthday, join_work_time, retire_date, should_pay_start_date, age, "
-                + "should_pay_year, fact_pay_year, a_like_pay_year, want_pay_year, all_pay_year, n98_value, nalilke, n_value, "
-                + "zexponent, account_deposited_money, last_year_average_laborage, s_exponent_pay, other_city_months, "
-                + "person_account_type, retire_flag_code, retire_flag, nation_code, nation, consort_nation_code, consort_nation, "
-                + "employee_degree_code, employee_degree, technique_grade_code, technique_grade, is_numeration, start_payment_date) "
-                + "values(:p0, :p1, '测试', '男', '1', '正常', to_date('1992-10-01','yyyy-MM-dd'), to_date('1952-06-15','yyyy-MM-dd'), "
-                + "to_date('1975-01-01','yyyy-MM-dd'), to_date('2012-06-01','yyyy-MM-dd'), to_date('1992-10-01','yyyy-MM-dd'), 60, "
-                + "35, 35, 23.06, 0, 35, 14, 23.06, 14, 1.2, 27800, 60000, 0, 0, :p2, '2', '新退休', '1', '汉族', '1', '汉族', "
-                + "'1', '工人', '2', '高级工', '是', to_date('2012-07-01','yyyy-MM-dd'))",
-                personId, id, operationType);
-            TestDb.Exec("insert into t_new_calculate_measure(new_calculate_measure_id, t_p_personal_baseinfo_id, personal_id_card_number) values(:p0, :p1, :p2)",
-                TestDb.NewNumber(), personId, id);
-            TestDb.Exec("insert into t_old_calculate_measure(old_calculate_id, t_p_personal_baseinfo_id, personal_id_card_number) values(:p0, :p1, :p2)",
-                TestDb.NewNumber(), personId, id);
-        }
-
-        /// <summary>
         /// What MainInfoListlocal does on its Load and before it opens a person: the system parameters
         /// are read, and the current person is the one found, with its category. Returns the list the
         /// screen is owned by, so that it runs in change mode.
@@ -98,7 +74,7 @@ namespace Retire.Tests
             Assert.NotEqual(0, Convert.ToInt32(TestDb.Query("select count(*) from t_baseinfomodify where mod_modifynum = :p0", batch.Rows[0]["modifynum"]).Rows[0][0]));
         }
 
-        // The person of InsertPerson, with the 2012 average wage of the schema (20351) that the screens
+        // The person of TestDb.InsertApprovalPerson, with the 2012 average wage of the schema (20351) that the screens
         // take for the retirement year: base 20351/12 x (1 + 1.2)/2 x 35% = 652.93, account 27800/139 =
         // 200.00, transition 1695.92 x 23.5% + 1695.92 x 1.2 x 14% = 683.45; 183号令 total 1536.38.
         private const double NewMethodTotal = 1536.38;
@@ -108,7 +84,7 @@ namespace Retire.Tests
         public void NormalScreenCalculatesAndSavesWithAChangeBatch()
         {
             string id = TestDb.NewId();
-            InsertPerson(id, "1");
+            TestDb.InsertApprovalPerson(id, "1");
             Form list = ListLocal(id, 1);
             MainInfoOther screen = new MainInfoOther(id);
 
@@ -128,7 +104,7 @@ namespace Retire.Tests
         public void CoscoIndustryScreenCalculatesAndSavesAsType10()
         {
             string id = TestDb.NewId();
-            InsertPerson(id, "10");
+            TestDb.InsertApprovalPerson(id, "10");
             Form list = ListLocal(id, 10);
             MainInfoIndustyForZY screen = new MainInfoIndustyForZY(id);
 
@@ -149,7 +125,7 @@ namespace Retire.Tests
         public void RuralScreenCalculatesBothMethodsAndSaves()
         {
             string id = TestDb.NewId();
-            InsertPerson(id, "9");
+            TestDb.InsertApprovalPerson(id, "9");
             Form list = ListLocal(id, 9);
             MainInfoRelateFarmer screen = new MainInfoRelateFarmer(id);
 
@@ -171,7 +147,7 @@ namespace Retire.Tests
         public void ResidentRuralScreenCalculatesAndSavesAsType13()
         {
             string id = TestDb.NewId();
-            InsertPerson(id, "13");
+            TestDb.InsertApprovalPerson(id, "13");
             Form list = ListLocal(id, 13);
             MainInfoNBRelateFarmer screen = new MainInfoNBRelateFarmer(id);
 
@@ -193,7 +169,7 @@ namespace Retire.Tests
         public void Type24ScreenCalculatesAndSaves()
         {
             string id = TestDb.NewId();
-            InsertPerson(id, "24");
+            TestDb.InsertApprovalPerson(id, "24");
             Form list = ListLocal(id, 1);
             MainInfo24 screen = new MainInfo24(id);
 
@@ -215,7 +191,7 @@ namespace Retire.Tests
         public void ContractWorkerScreenSavesAnEnteredAmountAsAChange()
         {
             string id = TestDb.NewId();
-            InsertPerson(id, "4");
+            TestDb.InsertApprovalPerson(id, "4");
             TestDb.Exec("update t_personal_baseinfo set transition_proportion = 90, payment_money = 1500, double1 = 0 where personal_id_card_number = :p0", id);
             TestDb.Exec("update t_new_calculate_measure set new_annuities_sum = 200 where personal_id_card_number = :p0", id);
             TestDb.Exec("update t_old_calculate_measure set annuities_sum = 1000 where personal_id_card_number = :p0", id);

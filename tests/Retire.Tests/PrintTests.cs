@@ -1,11 +1,7 @@
 using System;
 using System.Configuration;
-using System.Data.OracleClient;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using Xunit;
 using ZenriRa.Main;
 
@@ -17,20 +13,6 @@ namespace Retire.Tests
     /// </summary>
     public class PrintTests
     {
-        private static void Exec(string sql, params object[] values)
-        {
-            using (OracleConnection conn = new OracleConnection(ConfigurationManager.AppSettings["OracleConnection"]))
-            {
-                conn.Open();
-                OracleCommand cmd = new OracleCommand(sql, conn);
-                for (int i = 0; i < values.Length; i++)
-                {
-                    cmd.Parameters.AddWithValue("p" + i, values[i]);
-                }
-                cmd.ExecuteNonQuery();
-            }
-        }
-
         // Saving for the 四险 registration: the form is shown, written as a PDF under savePath/saveName
         // and uploaded to the same folder of the FTP server.
         [Fact]
@@ -39,12 +21,12 @@ namespace Retire.Tests
             Random random = new Random();
             string id = "9" + random.Next(10000000, 99999999) + random.Next(100000000, 999999999);
             long key = random.Next(100000000, 999999999) * 100L;
-            Exec("insert into t_personal_baseinfo(personal_baseinfo_id, personal_id_card_number, personal_name, personal_sex, "
+            TestDb.Exec("insert into t_personal_baseinfo(personal_baseinfo_id, personal_id_card_number, personal_name, personal_sex, "
                 + "retire_type, retire_date, enterprise_name, payment_money) "
                 + "values(:p0, :p1, '核准测试', '男', '正常', to_date('2024-05-01','yyyy-MM-dd'), '测试单位', 3456.78)", key, id);
-            Exec("insert into t_new_calculate_measure(new_calculate_measure_id, t_p_personal_baseinfo_id, personal_id_card_number, new_annuities) "
+            TestDb.Exec("insert into t_new_calculate_measure(new_calculate_measure_id, t_p_personal_baseinfo_id, personal_id_card_number, new_annuities) "
                 + "values(:p0, :p0, :p1, 2345.67)", key, id);
-            Exec("insert into t_old_calculate_measure(old_calculate_id, t_p_personal_baseinfo_id, personal_id_card_number, annuities) "
+            TestDb.Exec("insert into t_old_calculate_measure(old_calculate_id, t_p_personal_baseinfo_id, personal_id_card_number, annuities) "
                 + "values(:p0, :p0, :p1, 1234.56)", key, id);
 
             string root = Path.Combine(Path.GetTempPath(), "ftp" + key);
@@ -56,11 +38,7 @@ namespace Retire.Tests
                 { UseShellExecute = false });
             try
             {
-                for (int i = 0; i < 50; i++)
-                {
-                    try { new TcpClient("127.0.0.1", int.Parse(port)).Close(); break; }
-                    catch (SocketException) { Thread.Sleep(100); }
-                }
+                TestDb.WaitForPort(int.Parse(port));
                 PrintMainInfo print = new PrintMainInfo(id, "MainInfo", "hzb/1000/test", id + ".pdf");
                 print.Shown += delegate { print.Close(); };
                 print.ShowDialog();

@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Configuration.Install;
 using System.Diagnostics;
 using System.IO;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Threading;
 using Xunit;
 using ZenriRa;
 using ZenriRa.Main.service;
@@ -32,7 +30,7 @@ namespace Retire.Tests
                 "\"" + Path.Combine(root, "stubs/NewsxServer/newsx_server.py") + "\" --port 8089 --record \"" + record + "\"") { UseShellExecute = false });
             try
             {
-                WaitForPort(8089);
+                TestDb.WaitForPort(8089);
                 Dictionary<string, string> result = new TxhzService().SubmitRetirementRegistration(bzhm);
 
                 Assert.Contains(bzhm + "\t1", File.ReadAllText(record));
@@ -59,22 +57,6 @@ namespace Retire.Tests
             TestDb.Answering(text => System.Windows.Forms.DialogResult.OK, () => before.Invoke(installer, new object[] { new Hashtable() }));
 
             Assert.False(Directory.Exists(dir));
-        }
-
-        private static void WaitForPort(int port)
-        {
-            for (int i = 0; i < 100; i++)
-            {
-                try
-                {
-                    using (new TcpClient("127.0.0.1", port))
-                        return;
-                }
-                catch (SocketException)
-                {
-                    Thread.Sleep(100);
-                }
-            }
         }
     }
 }

@@ -81,6 +81,49 @@ namespace Retire.Tests
             return dt;
         }
 
+        /// <summary>
+        /// A man born 1952-06-15, retired 2012-06 with 35 years paid and his Z index figures, of the
+        /// given category (PERSON_ACCOUNT_TYPE), with empty new- and old-method rows and no transition
+        /// row, as the lists hand it to the approval screens.
+        /// </summary>
+        public static void InsertApprovalPerson(string id, string operationType)
+        {
+            // the screens read the person id back as an int
+            long personId = TestDb.NewNumber() % 2000000000;
+            TestDb.Exec("insert into t_personal_baseinfo(personal_baseinfo_id, personal_id_card_number, personal_name, personal_sex, "
+                + "retire_type_code, retire_type, add_year, birthday, join_work_time, retire_date, should_pay_start_date, age, "
+                + "should_pay_year, fact_pay_year, a_like_pay_year, want_pay_year, all_pay_year, n98_value, nalilke, n_value, "
+                + "zexponent, z_average, g_aaverage, t_factor, account_deposited_money, last_year_average_laborage, s_exponent_pay, "
+                + "other_city_months, person_account_type, retire_flag_code, retire_flag, nation_code, nation, consort_nation_code, "
+                + "consort_nation, employee_degree_code, employee_degree, technique_grade_code, technique_grade, is_numeration, "
+                + "start_payment_date) values(:p0, :p1, '测试', '男', '1', '正常', to_date('1992-10-01','yyyy-MM-dd'), "
+                + "to_date('1952-06-15','yyyy-MM-dd'), to_date('1975-01-01','yyyy-MM-dd'), to_date('2012-06-01','yyyy-MM-dd'), "
+                + "to_date('1992-10-01','yyyy-MM-dd'), 60, 35, 35, 23.06, 0, 35, 14, 23.06, 14, 1.2, 1.2, 0.5, 1, 27800, 60000, 0, 0, "
+                + ":p2, '2', '新退休', '1', '汉族', '1', '汉族', '1', '工人', '2', '高级工', '是', to_date('2012-07-01','yyyy-MM-dd'))",
+                personId, id, operationType);
+            TestDb.Exec("insert into t_new_calculate_measure(new_calculate_measure_id, t_p_personal_baseinfo_id, personal_id_card_number) values(:p0, :p1, :p2)",
+                personId, personId, id);
+            TestDb.Exec("insert into t_old_calculate_measure(old_calculate_id, t_p_personal_baseinfo_id, personal_id_card_number) values(:p0, :p1, :p2)",
+                personId, personId, id);
+        }
+
+        /// <summary>Waits until a server the test started listens on the port.</summary>
+        public static void WaitForPort(int port)
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                try
+                {
+                    using (new System.Net.Sockets.TcpClient("127.0.0.1", port))
+                        return;
+                }
+                catch (System.Net.Sockets.SocketException)
+                {
+                    Thread.Sleep(100);
+                }
+            }
+        }
+
         /// <summary>A private field of a form (its controls), declared by its class or a base.</summary>
         public static T Field<T>(object form, string name)
         {
