@@ -12,4 +12,14 @@ fi
 scripts/db.sh load
 dotnet build Retire.sln -nologo -v:q
 export MONO_REGISTRY_PATH="$ROOT/.run/registry" MONO_IOMAP=all LANG=zh_CN.UTF-8
-xvfb-run -a dotnet test Retire.sln --no-build -nologo
+# Mono's own test host can die of a native fault (seen once, in its finalizer thread); a run
+# that ends so is made once more, a run with failing tests is not.
+out=$(mktemp)
+for try in 1 2; do
+  xvfb-run -a dotnet test Retire.sln --no-build -nologo 2>&1 | tee "$out"
+  rc=${PIPESTATUS[0]}
+  if [ $rc -ne 0 ] && [ $try = 1 ] && grep -q "测试主机进程崩溃\|Test host process crashed" "$out"; then
+    continue
+  fi
+  exit $rc
+done

@@ -192,38 +192,18 @@ namespace Retire.Tests
             Assert.Equal("是", person.Rows[0]["is_numeration"]);
         }
 
-        // 中远导入和上传 (COSCO, area 7023, in an application domain of its own with that setting):
+        // 中远导入和上传 (COSCO, with the areaCode setting 7023 in the host's live configuration):
         // 导入 reads the text file through the import dialog and lists the imported person; 上传
         // marks the ticked ones uploaded.
         [Fact]
         public void CoscoListImportsAndUploads()
         {
-            string config = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
-            string cosco = Path.Combine(Path.GetTempPath(), "cosco" + NewKey() + ".config");
-            File.WriteAllText(cosco, File.ReadAllText(config).Replace("key=\"areaCode\" value=\"1000\"", "key=\"areaCode\" value=\"7023\""));
-            AppDomain domain = AppDomain.CreateDomain("cosco", null, new AppDomainSetup()
-            {
-                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
-                ConfigurationFile = cosco
-            });
+            string id = TestDb.NewId();
+            object system = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null, null);
+            KeyValueConfigurationElement areaCode = ((Configuration)system.GetType().GetProperty("Configuration", Private).GetValue(system, null)).AppSettings.Settings["areaCode"];
+            areaCode.Value = "7023";
             try
             {
-                domain.DoCallBack(CoscoListImportsAndUploadsIn7023);
-                Assert.Equal("", domain.GetData("failure"));
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
-        }
-
-        private static void CoscoListImportsAndUploadsIn7023()
-        {
-            string failure = "";
-            try
-            {
-                new ListScreensTests();
-                string id = TestDb.NewId();
                 long unitId = NewKey();
                 InsertInsured(id, "Z" + unitId, unitId);
                 TestDb.Exec("insert into sy_gr_yljf_qsd(grid, qsrq, jfnx, zhhj) values(:p0, to_date('2025-03-01','yyyy-MM-dd'), 32.5, 50000)", unitId);
@@ -251,15 +231,14 @@ namespace Retire.Tests
                 screen.Close();
 
                 Assert.Equal(new[] { "导入完成,关闭导入进度窗口?", "上传成功！" }, shown.ToArray());
-                DataTable person = TestDb.Query("select areanamecode, iszyzxdr, iszysc from t_personal_baseinfo where personal_id_card_number = :p0", id);
-                Assert.Equal("7023", person.Rows[0]["areanamecode"]);
-                Assert.Equal("1", person.Rows[0]["iszysc"]);
             }
-            catch (Exception e)
+            finally
             {
-                failure = e.ToString();
+                areaCode.Value = "1000";
             }
-            AppDomain.CurrentDomain.SetData("failure", failure);
+            DataTable person = TestDb.Query("select areanamecode, iszyzxdr, iszysc from t_personal_baseinfo where personal_id_card_number = :p0", id);
+            Assert.Equal("7023", person.Rows[0]["areanamecode"]);
+            Assert.Equal("1", person.Rows[0]["iszysc"]);
         }
 
         // 中远导入和上传 as seen by the city centre (area 1000): the uploaded COSCO people are listed

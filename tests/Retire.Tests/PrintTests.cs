@@ -63,6 +63,8 @@ namespace Retire.Tests
             finally
             {
                 server.Kill();
+                server.WaitForExit();
+                server.Close();
             }
         }
     }

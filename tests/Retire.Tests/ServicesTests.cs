@@ -39,6 +39,8 @@ namespace Retire.Tests
             finally
             {
                 server.Kill();
+                server.WaitForExit();
+                server.Close();
             }
         }
 

@@ -21,6 +21,8 @@ namespace Retire.Tests
     {
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
         private static readonly Random random = new Random();
+        // The windows answered so far, by any call of Answering (they nest).
+        private static readonly HashSet<Form> answered = new HashSet<Form>();
 
         static TestDb()
         {
@@ -173,8 +175,8 @@ namespace Retire.Tests
                     }
                     form.BeginInvoke(new MethodInvoker(delegate
                     {
-                        // Only the windows of this test's thread are answered.
-                        if (Thread.CurrentThread != testThread)
+                        // Only the windows of this test's thread are answered, each once.
+                        if (Thread.CurrentThread != testThread || !answered.Add(form))
                         {
                             return;
                         }
