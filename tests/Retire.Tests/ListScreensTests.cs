@@ -267,9 +267,9 @@ namespace Retire.Tests
         }
 
         // 延期退休登记: the unit and the person are found by their numbers, the registration is
-        // saved, and the search finds it.
+        // saved, the search finds it, and its row, double-clicked, is changed to a new date.
         [Fact]
-        public void DeferredRetirementIsSavedAndFound()
+        public void DeferredRetirementIsSavedFoundAndChanged()
         {
             string id = TestDb.NewId();
             long unitId = NewKey();
@@ -290,6 +290,9 @@ namespace Retire.Tests
             TestDb.Field<TextBox>(screen, "bzhmcx").Text = id;
             TestDb.Field<Button>(screen, "cxbt").PerformClick();
             DataTable found = (DataTable)TestDb.Field<DataGridView>(screen, "dataGridView1").DataSource;
+            Call(screen, "dataGridView1_CellDoubleClick", null, new DataGridViewCellEventArgs(1, 0));
+            TestDb.Field<DateTimePicker>(screen, "dateTimePicker2").Value = new DateTime(2028, 6, 1);
+            List<string> changed = TestDb.Answering(text => DialogResult.OK, delegate { TestDb.Field<Button>(screen, "Qrbt").PerformClick(); });
             screen.Close();
 
             Assert.Equal("确认成功！", shown[shown.Count - 1]);
@@ -297,6 +300,27 @@ namespace Retire.Tests
             Assert.Equal("列表测试单位", found.Rows[0]["dwmc"]);
             Assert.Equal("本市", found.Rows[0]["hksd"]);
             Assert.Equal(new DateTime(2027, 3, 1), Convert.ToDateTime(found.Rows[0]["yqtxsj"]));
+            Assert.Equal(new[] { "修改成功！" }, changed.ToArray());
+            Assert.Equal(new DateTime(2028, 6, 1), Convert.ToDateTime(TestDb.Query("select yqtxsj from t_yqtxdj where bzhm = :p0", id).Rows[0][0]));
+        }
+
+        // 重置 in add mode leaves one lookup on the ID number box: an approved person is asked about once.
+        [Fact]
+        public void DeferredRetirementAsksOnceAfterReset()
+        {
+            string id = TestDb.NewId();
+            long unitId = NewKey();
+            InsertInsured(id, "Y" + unitId, unitId);
+            InsertApproved(id, "Y" + unitId, 1000, "2025-03-01");
+            YqtxdjWinForm screen = new YqtxdjWinForm();
+            screen.Show();
+            TestDb.Field<Button>(screen, "resetBt").PerformClick();
+            TestDb.Field<TextBox>(screen, "dwdmlr").Text = "Y" + unitId;
+            TestDb.Field<TextBox>(screen, "bzhmlr").Text = id;
+            List<string> shown = TestDb.Answering(text => DialogResult.OK, delegate { Call(TestDb.Field<TextBox>(screen, "bzhmlr"), "OnLeave", EventArgs.Empty); });
+            screen.Close();
+
+            Assert.Single(shown);
         }
 
         /// <summary>An approved person of the configured area (1000) in the given unit.</summary>

@@ -894,13 +894,13 @@ namespace ZenriRa.Main
             this.sjjfnxlr.Text = sjnx_n;
             this.qbjfnxlr.Text = qbnx_n;
             this.jljf15ylr.Text = jl15y_n;
-            this.dateTimePicker1.Text = ytxsj_n;
+            this.dateTimePicker1.Value = DateTime.Parse(ytxsj_n);
             this.jfqxlr.Text = jfqx_n;
             // An empty deferred date means the record has none. The box is ticked and updateYqtsrq
             // is set to "", which the update and Check both read as "match null".
             if (yqtxsj_n != null && !yqtxsj_n.Equals(""))
             {
-                dateTimePicker2.Text = yqtxsj_n;
+                dateTimePicker2.Value = DateTime.Parse(yqtxsj_n);
                 IscheckYq.Checked = false;
                 updateYqtsrq = yqtxsj_n;
             }
@@ -958,6 +958,10 @@ namespace ZenriRa.Main
             updateBzhm = "";
             updateYqtsrq = "";
 
+            bzhmlr.Leave -= new System.EventHandler(this.bzhmlr_Leave);
+            bzhmlr.KeyPress -= new System.Windows.Forms.KeyPressEventHandler(this.bzhmlr_KeyPress);
+            dwdmlr.Leave -= new System.EventHandler(this.dwdmlr_Leave);
+            dwdmlr.KeyPress -= new System.Windows.Forms.KeyPressEventHandler(this.dwdmlr_KeyPress);
             bzhmlr.Leave += new System.EventHandler(this.bzhmlr_Leave);
             bzhmlr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.bzhmlr_KeyPress);
             dwdmlr.Leave += new System.EventHandler(this.dwdmlr_Leave);
