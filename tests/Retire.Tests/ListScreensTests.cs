@@ -703,6 +703,39 @@ namespace Retire.Tests
             Assert.Equal("10", TestDb.Query("select person_account_type from t_personal_baseinfo where personal_id_card_number = :p0", id).Rows[0][0].ToString());
         }
 
+        // 原行业 (category 6) opens the same screen as 中远 (10), from the approved list: it is titled
+        // 原行业 and its save keeps category 6.
+        [Fact]
+        public void FormerIndustryScreenKeepsCategory6()
+        {
+            string id = TestDb.NewId();
+            TestDb.InsertApprovalPerson(id, "6");
+            // what the list and the industry choice leave on the current person
+            TorneRia.BoCom.CSystemData.Instance.dsSysBasePara = new TorneRia.Main.SysBaseParaBO().QueryAll();
+            TorneRia.BoCom.CCurrentPerson person = TorneRia.BoCom.CCurrentPerson.Instance;
+            person.ClearData();
+            person.PersonIDCard = id;
+            person.iRetireType = 6;
+            person.strIndustry = "铁路系统";
+            Form list = new Form();
+            list.Name = "MainInfoListlocal";
+            MainInfoIndustyForZY screen = new MainInfoIndustyForZY(id);
+            screen.Owner = list;
+            screen.Show();
+            string title = screen.Text;
+            List<string> shown = TestDb.Answering(text => DialogResult.No, delegate
+            {
+                TestDb.Field<Button>(screen, "Bt_Account").PerformClick();
+                TestDb.Field<ToolStripMenuItem>(screen, "SaveToolStripMenuItem").PerformClick();
+            });
+            screen.Close();
+            list.Dispose();
+
+            Assert.Equal("北京市基本养老保险待遇核准表(原行业)", title);
+            Assert.Equal(new[] { "数据保存成功,是否打印?" }, shown.ToArray());
+            Assert.Equal("6", TestDb.Query("select person_account_type from t_personal_baseinfo where personal_id_card_number = :p0", id).Rows[0][0].ToString());
+        }
+
         // The check before a new approval is saved: a person already paid a pension by 四险
         // (bjsx.gr_ylzf) is found.
         [Fact]
@@ -739,8 +772,27 @@ namespace Retire.Tests
             return key;
         }
 
-        // 一次性支付 (category 2): the payment is worked out from the person's years, Z and account
-        // (5000.00 × 1.2 × 10 × 2 = 120000.00, plus the account 27800 = 147800.00) and saved.
+        /// <summary>
+        /// Opens the screen from the approved list (change mode), as the list does, and runs its 计算
+        /// and 保存; returns the messages. The list goes with the screen when it is closed.
+        /// </summary>
+        private static List<string> CalculateAndSaveFromList(Form screen)
+        {
+            Form list = new Form();
+            list.Name = "MainInfoListlocal";
+            screen.Owner = list;
+            screen.FormClosed += delegate { list.Dispose(); };
+            screen.Show();
+            return TestDb.Answering(text => DialogResult.OK, delegate
+            {
+                TestDb.Field<Button>(screen, "Bt_Account").PerformClick();
+                TestDb.Field<Button>(screen, "Bt_Save").PerformClick();
+            });
+        }
+
+        // 一次性支付 (category 2): the payment is worked out from the person's years, Z and account with
+        // the 2012 average wage of T_SYS_CAVERAGE, not the stored one (20351 / 12 = 1695.92 × 1.2 × 10 × 2
+        // = 40702.08, plus the account 27800 = 68502.08) and saved.
         [Fact]
         public void OneOffPaymentIsCalculatedAndSaved()
         {
@@ -759,14 +811,35 @@ namespace Retire.Tests
 
             Assert.Equal("审批测试", name);
             Assert.Equal(new[] { "数据保存成功!" }, shown.ToArray());
-            Assert.Equal(147800, double.Parse(payment));
+            Assert.Equal(68502.08, double.Parse(payment));
             DataTable person = TestDb.Query("select payment_money, person_account_type, is_numeration from t_personal_baseinfo where personal_id_card_number = :p0", id);
-            Assert.Equal(147800, Convert.ToDouble(person.Rows[0]["payment_money"]));
+            Assert.Equal(68502.08, Convert.ToDouble(person.Rows[0]["payment_money"]));
             Assert.Equal("2", person.Rows[0]["person_account_type"].ToString());
             Assert.Equal("是", person.Rows[0]["is_numeration"]);
             DataTable once = TestDb.Query("select oneoff_annuities_sum, self_exponent_month_pay from t_oneoff_calculate_measure where personal_id_card_number = :p0", id);
-            Assert.Equal(120000, Convert.ToDouble(once.Rows[0]["oneoff_annuities_sum"]));
-            Assert.Equal(6000, Convert.ToDouble(once.Rows[0]["self_exponent_month_pay"]));
+            Assert.Equal(40702.08, Convert.ToDouble(once.Rows[0]["oneoff_annuities_sum"]));
+            Assert.Equal(2035.1, Convert.ToDouble(once.Rows[0]["self_exponent_month_pay"]));
+        }
+
+        // 一次性支付 changed from the approved list: the save records a change batch with the changed
+        // one-off amounts.
+        [Fact]
+        public void OneOffChangeIsSavedWithAChangeBatch()
+        {
+            string id = TestDb.NewId();
+            long key = InsertToApprove(id, "2");
+            TestDb.Exec("insert into t_oneoff_calculate_measure(oneoff_calculate_id, t_p_personal_baseinfo_id, oneoff_annuities_sum, "
+                + "self_exponent_month_pay, personal_id_card_number) values(:p0, :p0, 120000, 6000, :p1)", key, id);
+            MainInfoOnce screen = new MainInfoOnce(id);
+            List<string> shown = CalculateAndSaveFromList(screen);
+            screen.Close();
+
+            Assert.Equal(new[] { "数据保存成功!" }, shown.ToArray());
+            DataTable batch = TestDb.Query("select modifynum, reasonname from modifymain where insurancenumber = :p0", id);
+            Assert.Equal("重新审批", batch.Rows[0]["reasonname"]);
+            DataTable changed = TestDb.Query("select column_old, column_new from t_oncemodify where mod_modifynum = :p0 and column_code = '0160'", batch.Rows[0]["modifynum"]);
+            Assert.Equal(120000, Convert.ToDouble(changed.Rows[0]["column_old"]));
+            Assert.Equal(40702.08, Convert.ToDouble(changed.Rows[0]["column_new"]));
         }
 
         // 居民转基本 (category 8), opened from the approved list: the pension is calculated and
@@ -776,25 +849,17 @@ namespace Retire.Tests
         {
             string id = TestDb.NewId();
             InsertToApprove(id, "8");
-            Form list = new Form();
-            list.Name = "MainInfoListlocal";
             MainInfoOtherForFarmer screen = new MainInfoOtherForFarmer(id);
-            screen.Owner = list;
-            screen.Show();
-            List<string> shown = TestDb.Answering(text => DialogResult.OK, delegate
-            {
-                TestDb.Field<Button>(screen, "Bt_Account").PerformClick();
-                TestDb.Field<Button>(screen, "Bt_Save").PerformClick();
-            });
+            List<string> shown = CalculateAndSaveFromList(screen);
             double payment = double.Parse(screen.Controls.Find("S_PaymentMoney", true)[0].Text);
             screen.Close();
-            list.Dispose();
 
             Assert.Equal(new[] { "数据保存成功!" }, shown.ToArray());
             Assert.True(payment > 0);
-            DataTable person = TestDb.Query("select payment_money, person_account_type from t_personal_baseinfo where personal_id_card_number = :p0", id);
+            DataTable person = TestDb.Query("select payment_money, person_account_type, last_year_average_laborage from t_personal_baseinfo where personal_id_card_number = :p0", id);
             Assert.Equal(payment, Convert.ToDouble(person.Rows[0]["payment_money"]), 2);
             Assert.Equal("8", person.Rows[0]["person_account_type"].ToString());
+            Assert.Equal(20351, Convert.ToDouble(person.Rows[0]["last_year_average_laborage"]));
             Assert.True(Convert.ToDouble(TestDb.Query("select new_annuities_sum from t_new_calculate_measure where personal_id_card_number = :p0", id).Rows[0][0]) > 0);
             Assert.Equal("重新审批", TestDb.Query("select reasonname from modifymain where insurancenumber = :p0", id).Rows[0][0]);
         }

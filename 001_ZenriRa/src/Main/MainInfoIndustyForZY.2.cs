@@ -55,7 +55,7 @@ namespace ZenriRa.Main
                             String[] nameParArr = new String[] { "S_", "Cb_" };
                             personnelBaseInfoRow = formInfo.GetFormValue(personnelBaseInfoRow, nameParArr);
                             personnelBaseInfoRow["Sex"] = Cb_Sex.SelectedItem.ToString().Trim();
-                            personnelBaseInfoRow["OperationType"] = 10;
+                            personnelBaseInfoRow["OperationType"] = CCurrentPerson.Instance.iRetireType;
                             personnelBaseInfoRow["ImportDate"] = " ";
                             if (isAccount)
                             {
@@ -112,7 +112,7 @@ namespace ZenriRa.Main
                             String[] nameParArr = new String[] { "S_", "Cb_" };
                             personnelBaseInfoRow = formInfo.GetFormValue(personnelBaseInfoRow, nameParArr);
                             personnelBaseInfoRow["IsNumeration"] = "是";
-                            personnelBaseInfoRow["OperationType"] = 10;
+                            personnelBaseInfoRow["OperationType"] = CCurrentPerson.Instance.iRetireType;
                             personnelBaseInfoRow["Sex"] = Cb_Sex.SelectedItem.ToString().Trim();
 
                             if (isAccount)

@@ -181,7 +181,12 @@ namespace ZenriRa.Main
         {
             try
             {
-                this.S_OperationType.Text = "10";
+                //原行业(6)与中远原行业(10)共用本表，保持打开时的退休类别
+                this.S_OperationType.Text = CCurrentPerson.Instance.iRetireType.ToString();
+                if (CCurrentPerson.Instance.iRetireType == 6)
+                {
+                    this.Text = "北京市基本养老保险待遇核准表(原行业)";
+                }
                 this.Cb_Duty.Items.Clear();
                 // BindDictionary returns the control, and it is assigned back to the field. Each
                 // list is cleared first so that reloading does not duplicate entries.

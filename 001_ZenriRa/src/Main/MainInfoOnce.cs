@@ -57,6 +57,12 @@ namespace ZenriRa.Main
                 return;
             }
             formInfo.BindFormInfo(personSet.Tables["PersonnelBaseInfo"].Rows[0], prefix);
+            //退休当年的社会平均工资
+            DataSet ds = new SysBaseParaBO().QueryByYear(((DateTimePicker)this.Controls.Find("S_Retire", true)[0]).Value.Year);
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+            {
+                this.Controls.Find("S_LastYearAverageLaborage", true)[0].Text = ds.Tables[0].Rows[ds.Tables[0].Rows.Count - 1]["AverageSalary"].ToString();
+            }
             DataSet saved = new OnceCalculateMeasureBO().QueryByIdCardNumber(personNumber);
             if (saved != null && saved.Tables["T_ONEOFF_CALCULATE_MEASURE"].Rows.Count > 0)
             {
@@ -122,11 +128,22 @@ namespace ZenriRa.Main
             }
             try
             {
+                ModifyBO modifyBO = new ModifyBO();
                 DataRow mainRow = formInfo.GetFormValue(personSet.Tables["PersonnelBaseInfo"].Rows[0], prefix);
                 mainRow["IsNumeration"] = "是";
                 mainRow["OperationType"] = 2;
                 mainRow["LastChangeOwner"] = FenneVik.ModifyEntity.COperator.Instance.UserName;
                 mainRow["LastChangeTime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+
+                //从已审批列表打开时记录变更
+                bool isCityOwner = this.Owner != null && this.Owner.Name.ToLower() == "maininfolistlocal";
+                long modifyNum = 0L;
+                if (isCityOwner)
+                {
+                    modifyNum = modifyBO.getModifyNumber("S_MODIFYMAIN");
+                    modifyBO.modifyMain(mainRow["OraclePersonnelId"].ToString(), personNumber, modifyNum, "重新审批", ((DateTimePicker)this.Controls.Find("S_Retire", true)[0]).Value.AddMonths(1));
+                    modifyBO.modifyDetail(mainRow, modifyNum, "personnel");
+                }
                 new PersonnelBaseInfoBO().ModifyPersonInfo(mainRow);
 
                 OnceCalculateMeasureBO onceBO = new OnceCalculateMeasureBO();
@@ -137,13 +154,17 @@ namespace ZenriRa.Main
                     DataRow savedRow = onceBO.QueryByIdCardNumber(personNumber).Tables["T_ONEOFF_CALCULATE_MEASURE"].Rows[0];
                     savedRow["ONEOFF_ANNUITIES_SUM"] = onceRow["ONEOFF_ANNUITIES_SUM"];
                     savedRow["SELF_EXPONENT_MONTH_PAY"] = onceRow["SELF_EXPONENT_MONTH_PAY"];
+                    if (isCityOwner)
+                    {
+                        modifyBO.modifyDetail(savedRow, modifyNum, "once");
+                    }
                     onceBO.ModifyOnceCal(savedRow);
                 }
                 else
                 {
                     onceBO.UpdateOnceCalculateMeasure(onceSet, int.Parse(mainRow["OraclePersonnelId"].ToString()));
                 }
-                new ModifyBO().deprecateUselessNum(personNumber);
+                modifyBO.deprecateUselessNum(personNumber);
                 MessageBox.Show("数据保存成功!");
             }
             catch (Exception ex)
@@ -176,6 +197,8 @@ namespace ZenriRa.Main
             // 
             // panelInfo：每项一个标签和名为 S_列名 的文本框
             // 
+            this.panelInfo.AutoSize = true;
+            this.panelInfo.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.panelInfo.ColumnCount = 4;
             this.panelInfo.Location = new System.Drawing.Point(12, 12);
             this.panelInfo.Name = "panelInfo";
@@ -183,9 +206,13 @@ namespace ZenriRa.Main
             this.panelInfo.TabIndex = 0;
             for (int i = 0; i < fields.GetLength(0); i++)
             {
-                TextBox box = new TextBox();
+                Control box = new TextBox() { ReadOnly = (bool)fields[i, 2] };
+                if (fields[i, 0].Equals("Birthday") || fields[i, 0].Equals("Retire"))
+                {
+                    //日期与其他审批表一样只显示年月
+                    box = new DateTimePicker() { CustomFormat = "yyyy-MM", Format = DateTimePickerFormat.Custom, Enabled = false };
+                }
                 box.Name = "S_" + fields[i, 0];
-                box.ReadOnly = (bool)fields[i, 2];
                 box.Width = 160;
                 this.panelInfo.Controls.Add(new Label() { Text = fields[i, 1] + "：", AutoSize = true, Anchor = AnchorStyles.Right });
                 this.panelInfo.Controls.Add(box);

@@ -65,6 +65,12 @@ namespace ZenriRa.Main
                 return;
             }
             FormBind();
+            //退休当年的社会平均工资
+            DataSet ds = new SysBaseParaBO().QueryByYear(((DateTimePicker)this.Controls.Find("S_Retire", true)[0]).Value.Year);
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+            {
+                this.Controls.Find("S_LastYearAverageLaborage", true)[0].Text = ds.Tables[0].Rows[ds.Tables[0].Rows.Count - 1]["AverageSalary"].ToString();
+            }
         }
 
         /// <summary>
@@ -217,9 +223,13 @@ namespace ZenriRa.Main
         /// </summary>
         private void AddField(string column, string title, bool readOnly)
         {
-            TextBox box = new TextBox();
+            Control box = new TextBox() { ReadOnly = readOnly };
+            if (column == "Birthday" || column == "Retire")
+            {
+                //日期与其他审批表一样只显示年月
+                box = new DateTimePicker() { CustomFormat = "yyyy-MM", Format = DateTimePickerFormat.Custom, Enabled = false };
+            }
             box.Name = "S_" + column;
-            box.ReadOnly = readOnly;
             box.Width = 160;
             this.panelInfo.Controls.Add(new Label() { Text = title + "：", AutoSize = true, Anchor = AnchorStyles.Right });
             this.panelInfo.Controls.Add(box);
@@ -236,6 +246,8 @@ namespace ZenriRa.Main
             // 
             // panelInfo
             // 
+            this.panelInfo.AutoSize = true;
+            this.panelInfo.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.panelInfo.ColumnCount = 4;
             this.panelInfo.Location = new System.Drawing.Point(12, 12);
             this.panelInfo.Name = "panelInfo";
