@@ -185,14 +185,15 @@ namespace Retire.Tests
         }
 
         // 5d 合同制工人 (type 4), the screen the lists open as MainInfohetong: an approved contract worker
-        // (standard wage 1000, post allowance 200, 90%, paid 1500) gets the 2008 living subsidy of 90
-        // entered and saved as a change.
+        // (standard wage 1000, post allowance 200, 90%, paid 1500) of a 事业单位 with the grade 高级工
+        // (structure wage 330) gets the 2008 living subsidy of 90; calculated, then saved as a change (the
+        // save calculates once more): (1000 + 200) x 90% + bonus 50 + 90 + 330 = 1550.
         [Fact]
-        public void ContractWorkerScreenSavesAnEnteredAmountAsAChange()
+        public void ContractWorkerScreenCalculatesAndSavesAsAChange()
         {
             string id = TestDb.NewId();
             TestDb.InsertApprovalPerson(id, "4");
-            TestDb.Exec("update t_personal_baseinfo set transition_proportion = 90, payment_money = 1500, double1 = 0 where personal_id_card_number = :p0", id);
+            TestDb.Exec("update t_personal_baseinfo set transition_proportion = 90, payment_money = 1500, double1 = 0, last_year_average_laborage = 0 where personal_id_card_number = :p0", id);
             TestDb.Exec("update t_new_calculate_measure set new_annuities_sum = 200 where personal_id_card_number = :p0", id);
             TestDb.Exec("update t_old_calculate_measure set annuities_sum = 1000 where personal_id_card_number = :p0", id);
             Form list = ListLocal(id, 4);
@@ -201,11 +202,22 @@ namespace Retire.Tests
             screen.Show();
 
             TestDb.Field<TextBox>(screen, "S_Double1").Text = "90";
-            List<string> shown = Save(screen, list, text => text.EndsWith("是否打印?") ? DialogResult.No : DialogResult.OK);
+            foreach (string[] pick in new[] { new[] { "Cb_UnitType", "事业单位" }, new[] { "Cb_WorkerSkillGrade", "高级工" } })
+            {
+                ComboBox box = TestDb.Field<ComboBox>(screen, pick[0]);
+                box.SelectedIndex = box.FindStringExact(pick[1]);
+            }
+            List<string> shown = TestDb.Answering(text => DialogResult.OK, delegate
+            {
+                TestDb.Field<Button>(screen, "Bt_Account").PerformClick();
+            });
+            Assert.Equal("1550", TestDb.Field<TextBox>(screen, "S_PaymentMoney").Text);
+            shown.AddRange(Save(screen, list, text => text.EndsWith("是否打印?") ? DialogResult.No : DialogResult.OK));
 
             DataRow person = Saved("select double1, payment_money, person_account_type from t_personal_baseinfo", id);
-            Assert.True(90 == Convert.ToDouble(person["double1"]), string.Join("|", shown));
-            Assert.Equal(1500, Convert.ToDouble(person["payment_money"]));
+            Assert.True(shown.TrueForAll(text => !text.StartsWith("计算出错")), string.Join("|", shown));
+            Assert.Equal(90, Convert.ToDouble(person["double1"]));
+            Assert.Equal(1550, Convert.ToDouble(person["payment_money"]));
             Assert.Equal("4", person["person_account_type"]);
             AssertChangeBatch(id);
         }

@@ -1402,6 +1402,48 @@ namespace TorneRia.BoCom
             hash.Add(91, "广发");
             return hash;
         }
+
+        /// <summary>
+        /// 单位类别
+        /// </summary>
+        /// <returns></returns>
+        public Hashtable CodeUnitType()
+        {
+            Hashtable hash = new Hashtable();
+            hash.Add(1, "机关单位");
+            hash.Add(2, "事业单位");
+            return hash;
+        }
+
+        /// <summary>
+        /// 工人技术等级
+        /// </summary>
+        /// <returns></returns>
+        public Hashtable CodeWorkerSkillGrade()
+        {
+            Hashtable hash = new Hashtable();
+            hash.Add(1, "高级技师");
+            hash.Add(2, "技师");
+            hash.Add(3, "高级工");
+            hash.Add(4, "中级工");
+            hash.Add(5, "初级工");
+            hash.Add(6, "普工");
+            return hash;
+        }
+
+        /// <summary>
+        /// 户口所在地
+        /// </summary>
+        /// <returns></returns>
+        public Hashtable CodeHksd()
+        {
+            Hashtable hash = new Hashtable();
+            hash.Add(1, "本市");
+            hash.Add(2, "外埠");
+            hash.Add(3, "外籍");
+            hash.Add(4, "港、澳、台人员");
+            return hash;
+        }
         
         #region 个人账户分类
 

@@ -249,6 +249,15 @@ namespace TorneRia.BoCom
 					case "Cb_NewsTurnningFlag":
 						hcl=dataCode.CodeNewsTurnning();
 						break ;
+					case "Cb_UnitType":		//单位类别
+						hcl=dataCode.CodeUnitType();
+						break ;
+					case "Cb_WorkerSkillGrade":	//工人技术等级
+						hcl=dataCode.CodeWorkerSkillGrade();
+						break ;
+					case "Cb_Hksd":			//户口所在地
+						hcl=dataCode.CodeHksd();
+						break ;
 					
 				}
 				
