@@ -85,6 +85,76 @@ namespace ZenriRa.Main
 			chkTz = new System.Windows.Forms.CheckBox();
 			Cb_FileFlag = new System.Windows.Forms.ComboBox();
 			chkIsZd = new System.Windows.Forms.CheckBox();
+			label26 = new System.Windows.Forms.Label();
+			label23 = new System.Windows.Forms.Label();
+			label45 = new System.Windows.Forms.Label();
+			label46 = new System.Windows.Forms.Label();
+			label32 = new System.Windows.Forms.Label();
+			label138 = new System.Windows.Forms.Label();
+			label8 = new System.Windows.Forms.Label();
+			label4 = new System.Windows.Forms.Label();
+			label129 = new System.Windows.Forms.Label();
+			label10 = new System.Windows.Forms.Label();
+			label130 = new System.Windows.Forms.Label();
+			label9 = new System.Windows.Forms.Label();
+			label128 = new System.Windows.Forms.Label();
+			label11 = new System.Windows.Forms.Label();
+			label115 = new System.Windows.Forms.Label();
+			label21 = new System.Windows.Forms.Label();
+			label127 = new System.Windows.Forms.Label();
+			label13 = new System.Windows.Forms.Label();
+			label12 = new System.Windows.Forms.Label();
+			label126 = new System.Windows.Forms.Label();
+			label139 = new System.Windows.Forms.Label();
+			label22 = new System.Windows.Forms.Label();
+			label103 = new System.Windows.Forms.Label();
+			label123 = new System.Windows.Forms.Label();
+			label119 = new System.Windows.Forms.Label();
+			label109 = new System.Windows.Forms.Label();
+			label18 = new System.Windows.Forms.Label();
+			label15 = new System.Windows.Forms.Label();
+			label121 = new System.Windows.Forms.Label();
+			label120 = new System.Windows.Forms.Label();
+			label116 = new System.Windows.Forms.Label();
+			label20 = new System.Windows.Forms.Label();
+			label118 = new System.Windows.Forms.Label();
+			label16 = new System.Windows.Forms.Label();
+			label117 = new System.Windows.Forms.Label();
+			label34 = new System.Windows.Forms.Label();
+			label52 = new System.Windows.Forms.Label();
+			label124 = new System.Windows.Forms.Label();
+			label25 = new System.Windows.Forms.Label();
+			label19 = new System.Windows.Forms.Label();
+			label6 = new System.Windows.Forms.Label();
+			label5 = new System.Windows.Forms.Label();
+			label110 = new System.Windows.Forms.Label();
+			label107 = new System.Windows.Forms.Label();
+			label114 = new System.Windows.Forms.Label();
+			label111 = new System.Windows.Forms.Label();
+			label108 = new System.Windows.Forms.Label();
+			label105 = new System.Windows.Forms.Label();
+			label102 = new System.Windows.Forms.Label();
+			label131 = new System.Windows.Forms.Label();
+			label101 = new System.Windows.Forms.Label();
+			label104 = new System.Windows.Forms.Label();
+			label1 = new System.Windows.Forms.Label();
+			label98 = new System.Windows.Forms.Label();
+			label95 = new System.Windows.Forms.Label();
+			label80 = new System.Windows.Forms.Label();
+			label79 = new System.Windows.Forms.Label();
+			label78 = new System.Windows.Forms.Label();
+			label76 = new System.Windows.Forms.Label();
+			label27 = new System.Windows.Forms.Label();
+			label7 = new System.Windows.Forms.Label();
+			label3 = new System.Windows.Forms.Label();
+			label71 = new System.Windows.Forms.Label();
+			label70 = new System.Windows.Forms.Label();
+			label14 = new System.Windows.Forms.Label();
+			label69 = new System.Windows.Forms.Label();
+			label68 = new System.Windows.Forms.Label();
+			label67 = new System.Windows.Forms.Label();
+			label24 = new System.Windows.Forms.Label();
+			label38 = new System.Windows.Forms.Label();
 			menuStrip1.SuspendLayout();
 			panel2.SuspendLayout();
 			panelJFJE.SuspendLayout();
@@ -222,6 +292,60 @@ namespace ZenriRa.Main
 			panel2.Controls.Add(S_WorkAbilityJudgeNumber);
 			panel2.Controls.Add(S_Age);
 			panel2.Controls.Add(S_SpecializationWorkTypeYear);
+			panel2.Controls.Add(label4);
+			panel2.Controls.Add(label129);
+			panel2.Controls.Add(label10);
+			panel2.Controls.Add(label130);
+			panel2.Controls.Add(label9);
+			panel2.Controls.Add(label128);
+			panel2.Controls.Add(label11);
+			panel2.Controls.Add(label115);
+			panel2.Controls.Add(label21);
+			panel2.Controls.Add(label127);
+			panel2.Controls.Add(label13);
+			panel2.Controls.Add(label12);
+			panel2.Controls.Add(label126);
+			panel2.Controls.Add(label139);
+			panel2.Controls.Add(label22);
+			panel2.Controls.Add(label103);
+			panel2.Controls.Add(label123);
+			panel2.Controls.Add(label119);
+			panel2.Controls.Add(label109);
+			panel2.Controls.Add(label18);
+			panel2.Controls.Add(label15);
+			panel2.Controls.Add(label121);
+			panel2.Controls.Add(label120);
+			panel2.Controls.Add(label116);
+			panel2.Controls.Add(label20);
+			panel2.Controls.Add(label118);
+			panel2.Controls.Add(label16);
+			panel2.Controls.Add(label117);
+			panel2.Controls.Add(label34);
+			panel2.Controls.Add(label52);
+			panel2.Controls.Add(label124);
+			panel2.Controls.Add(label25);
+			panel2.Controls.Add(label19);
+			panel2.Controls.Add(label6);
+			panel2.Controls.Add(label5);
+			panel2.Controls.Add(label110);
+			panel2.Controls.Add(label107);
+			panel2.Controls.Add(label114);
+			panel2.Controls.Add(label111);
+			panel2.Controls.Add(label108);
+			panel2.Controls.Add(label105);
+			panel2.Controls.Add(label102);
+			panel2.Controls.Add(label131);
+			panel2.Controls.Add(label101);
+			panel2.Controls.Add(label104);
+			panel2.Controls.Add(label1);
+			panel2.Controls.Add(label98);
+			panel2.Controls.Add(label95);
+			panel2.Controls.Add(label80);
+			panel2.Controls.Add(label79);
+			panel2.Controls.Add(label78);
+			panel2.Controls.Add(label76);
+			panel2.Controls.Add(label27);
+			panel2.Controls.Add(label7);
 			panel2.Location = new System.Drawing.Point(6, 58);
 			panel2.Name = "panel2";
 			panel2.Size = new System.Drawing.Size(1024, 677);
@@ -257,6 +381,14 @@ namespace ZenriRa.Main
 			panelJFJE.Controls.Add(Bt_Account);
 			panelJFJE.Controls.Add(S_StartPaymentDate);
 			panelJFJE.Controls.Add(S_Annuities);
+			panelJFJE.Controls.Add(label3);
+			panelJFJE.Controls.Add(label71);
+			panelJFJE.Controls.Add(label70);
+			panelJFJE.Controls.Add(label14);
+			panelJFJE.Controls.Add(label69);
+			panelJFJE.Controls.Add(label68);
+			panelJFJE.Controls.Add(label67);
+			panelJFJE.Controls.Add(label24);
 			panelJFJE.Location = new System.Drawing.Point(3, 473);
 			panelJFJE.Name = "panelJFJE";
 			panelJFJE.Size = new System.Drawing.Size(779, 118);
@@ -329,6 +461,7 @@ namespace ZenriRa.Main
 			//panel1
 			//
 			panel1.Controls.Add(Cb_FileFlag);
+			panel1.Controls.Add(label38);
 			panel1.Location = new System.Drawing.Point(7, 156);
 			panel1.Name = "panel1";
 			panel1.Size = new System.Drawing.Size(938, 23);
@@ -912,22 +1045,694 @@ namespace ZenriRa.Main
 			chkIsZd.UseVisualStyleBackColor = true;
 			chkIsZd.CheckedChanged += new System.EventHandler(this.chkIsZd_CheckedChanged);
 			//
+			//label26
+			//
+			label26.AutoSize = true;
+			label26.Location = new System.Drawing.Point(608, 4);
+			label26.Name = "label26";
+			label26.Size = new System.Drawing.Size(59, 12);
+			label26.TabIndex = 10066;
+			label26.Text = "审批时间:";
+			//
+			//label23
+			//
+			label23.AutoSize = true;
+			label23.Location = new System.Drawing.Point(741, 4);
+			label23.Name = "label23";
+			label23.Size = new System.Drawing.Size(47, 12);
+			label23.TabIndex = 10065;
+			label23.Text = "审批人:";
+			//
+			//label45
+			//
+			label45.AutoSize = true;
+			label45.Location = new System.Drawing.Point(355, 6);
+			label45.Name = "label45";
+			label45.Size = new System.Drawing.Size(59, 12);
+			label45.TabIndex = 10060;
+			label45.Text = "变更批次:";
+			//
+			//label46
+			//
+			label46.AutoSize = true;
+			label46.Location = new System.Drawing.Point(483, 6);
+			label46.Name = "label46";
+			label46.Size = new System.Drawing.Size(59, 12);
+			label46.TabIndex = 10061;
+			label46.Text = "变更原因:";
+			//
+			//label32
+			//
+			label32.AutoSize = true;
+			label32.Location = new System.Drawing.Point(790, 36);
+			label32.Name = "label32";
+			label32.Size = new System.Drawing.Size(29, 12);
+			label32.TabIndex = 10;
+			label32.Text = "编号";
+			//
+			//label138
+			//
+			label138.AutoSize = true;
+			label138.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label138.Location = new System.Drawing.Point(56, 38);
+			label138.Name = "label138";
+			label138.Size = new System.Drawing.Size(57, 12);
+			label138.TabIndex = 177;
+			label138.Text = "操作类型";
+			//
+			//label8
+			//
+			label8.AutoSize = true;
+			label8.ForeColor = System.Drawing.Color.Red;
+			label8.Location = new System.Drawing.Point(235, 38);
+			label8.Name = "label8";
+			label8.Size = new System.Drawing.Size(11, 12);
+			label8.TabIndex = 9999;
+			label8.Tag = "9999";
+			label8.Text = "*";
+			//
+			//label4
+			//
+			label4.AutoSize = true;
+			label4.Location = new System.Drawing.Point(-3, -5);
+			label4.Name = "label4";
+			label4.Size = new System.Drawing.Size(929, 12);
+			label4.TabIndex = 186;
+			label4.Text = "----------------------------------------------------------------------------------------------------------------------------------------------------------";
+			//
+			//label129
+			//
+			label129.AutoSize = true;
+			label129.Location = new System.Drawing.Point(44, 11);
+			label129.Name = "label129";
+			label129.Size = new System.Drawing.Size(65, 12);
+			label129.TabIndex = 5;
+			label129.Text = "社会保障号";
+			//
+			//label10
+			//
+			label10.AutoSize = true;
+			label10.ForeColor = System.Drawing.Color.Red;
+			label10.Location = new System.Drawing.Point(244, 11);
+			label10.Name = "label10";
+			label10.Size = new System.Drawing.Size(11, 12);
+			label10.TabIndex = 191;
+			label10.Tag = "9999";
+			label10.Text = "*";
+			//
+			//label130
+			//
+			label130.AutoSize = true;
+			label130.Location = new System.Drawing.Point(304, 11);
+			label130.Name = "label130";
+			label130.Size = new System.Drawing.Size(29, 12);
+			label130.TabIndex = 3;
+			label130.Text = "姓名";
+			//
+			//label9
+			//
+			label9.AutoSize = true;
+			label9.ForeColor = System.Drawing.Color.Red;
+			label9.Location = new System.Drawing.Point(454, 11);
+			label9.Name = "label9";
+			label9.Size = new System.Drawing.Size(11, 12);
+			label9.TabIndex = 179;
+			label9.Tag = "9999";
+			label9.Text = "*";
+			//
+			//label128
+			//
+			label128.AutoSize = true;
+			label128.Location = new System.Drawing.Point(510, 11);
+			label128.Name = "label128";
+			label128.Size = new System.Drawing.Size(53, 12);
+			label128.TabIndex = 7;
+			label128.Text = "退休类别";
+			//
+			//label11
+			//
+			label11.AutoSize = true;
+			label11.ForeColor = System.Drawing.Color.Red;
+			label11.Location = new System.Drawing.Point(679, 11);
+			label11.Name = "label11";
+			label11.Size = new System.Drawing.Size(11, 12);
+			label11.TabIndex = 192;
+			label11.Tag = "9999";
+			label11.Text = "*";
+			//
+			//label115
+			//
+			label115.AutoSize = true;
+			label115.Location = new System.Drawing.Point(758, 11);
+			label115.Name = "label115";
+			label115.Size = new System.Drawing.Size(53, 12);
+			label115.TabIndex = 33;
+			label115.Text = "职工身份";
+			//
+			//label21
+			//
+			label21.AutoSize = true;
+			label21.ForeColor = System.Drawing.Color.Red;
+			label21.Location = new System.Drawing.Point(929, 11);
+			label21.Name = "label21";
+			label21.Size = new System.Drawing.Size(11, 12);
+			label21.TabIndex = 202;
+			label21.Tag = "9999";
+			label21.Text = "*";
+			//
+			//label127
+			//
+			label127.AutoSize = true;
+			label127.Location = new System.Drawing.Point(78, 35);
+			label127.Name = "label127";
+			label127.Size = new System.Drawing.Size(29, 12);
+			label127.TabIndex = 9;
+			label127.Text = "性别";
+			//
+			//label13
+			//
+			label13.AutoSize = true;
+			label13.ForeColor = System.Drawing.Color.Red;
+			label13.Location = new System.Drawing.Point(454, 36);
+			label13.Name = "label13";
+			label13.Size = new System.Drawing.Size(11, 12);
+			label13.TabIndex = 194;
+			label13.Tag = "9999";
+			label13.Text = "*";
+			//
+			//label12
+			//
+			label12.AutoSize = true;
+			label12.ForeColor = System.Drawing.Color.Red;
+			label12.Location = new System.Drawing.Point(228, 37);
+			label12.Name = "label12";
+			label12.Size = new System.Drawing.Size(11, 12);
+			label12.TabIndex = 193;
+			label12.Tag = "9999";
+			label12.Text = "*";
+			//
+			//label126
+			//
+			label126.AutoSize = true;
+			label126.Location = new System.Drawing.Point(283, 37);
+			label126.Name = "label126";
+			label126.Size = new System.Drawing.Size(53, 12);
+			label126.TabIndex = 11;
+			label126.Text = "参保年月";
+			//
+			//label139
+			//
+			label139.AutoSize = true;
+			label139.Location = new System.Drawing.Point(731, 37);
+			label139.Name = "label139";
+			label139.Size = new System.Drawing.Size(77, 12);
+			label139.TabIndex = 158;
+			label139.Text = "专业技术职务";
+			//
+			//label22
+			//
+			label22.AutoSize = true;
+			label22.Location = new System.Drawing.Point(510, 42);
+			label22.Name = "label22";
+			label22.Size = new System.Drawing.Size(53, 12);
+			label22.TabIndex = 10016;
+			label22.Text = "工种性质";
+			//
+			//label103
+			//
+			label103.AutoSize = true;
+			label103.Location = new System.Drawing.Point(56, 63);
+			label103.Name = "label103";
+			label103.Size = new System.Drawing.Size(53, 12);
+			label103.TabIndex = 57;
+			label103.Text = "户口性质";
+			//
+			//label123
+			//
+			label123.AutoSize = true;
+			label123.Location = new System.Drawing.Point(283, 63);
+			label123.Name = "label123";
+			label123.Size = new System.Drawing.Size(53, 12);
+			label123.TabIndex = 17;
+			label123.Text = "参保原因";
+			//
+			//label119
+			//
+			label119.AutoSize = true;
+			label119.Location = new System.Drawing.Point(462, 73);
+			label119.Name = "label119";
+			label119.Size = new System.Drawing.Size(101, 12);
+			label119.TabIndex = 25;
+			label119.Text = "完全丧失劳动能力";
+			//
+			//label109
+			//
+			label109.AutoSize = true;
+			label109.Location = new System.Drawing.Point(755, 79);
+			label109.Name = "label109";
+			label109.Size = new System.Drawing.Size(53, 12);
+			label109.TabIndex = 45;
+			label109.Text = "高级技师";
+			//
+			//label18
+			//
+			label18.AutoSize = true;
+			label18.ForeColor = System.Drawing.Color.Red;
+			label18.Location = new System.Drawing.Point(229, 85);
+			label18.Name = "label18";
+			label18.Size = new System.Drawing.Size(11, 12);
+			label18.TabIndex = 206;
+			label18.Tag = "9999";
+			label18.Text = "*";
+			//
+			//label15
+			//
+			label15.AutoSize = true;
+			label15.ForeColor = System.Drawing.Color.Red;
+			label15.Location = new System.Drawing.Point(452, 87);
+			label15.Name = "label15";
+			label15.Size = new System.Drawing.Size(11, 12);
+			label15.TabIndex = 196;
+			label15.Tag = "9999";
+			label15.Text = "*";
+			//
+			//label121
+			//
+			label121.AutoSize = true;
+			label121.Location = new System.Drawing.Point(56, 89);
+			label121.Name = "label121";
+			label121.Size = new System.Drawing.Size(53, 12);
+			label121.TabIndex = 21;
+			label121.Text = "出生年月";
+			//
+			//label120
+			//
+			label120.AutoSize = true;
+			label120.Location = new System.Drawing.Point(259, 89);
+			label120.Name = "label120";
+			label120.Size = new System.Drawing.Size(77, 12);
+			label120.TabIndex = 23;
+			label120.Text = "参加工作时间";
+			//
+			//label116
+			//
+			label116.AutoSize = true;
+			label116.Location = new System.Drawing.Point(474, 104);
+			label116.Name = "label116";
+			label116.Size = new System.Drawing.Size(89, 12);
+			label116.TabIndex = 31;
+			label116.Text = "劳动能力鉴定号";
+			//
+			//label20
+			//
+			label20.AutoSize = true;
+			label20.ForeColor = System.Drawing.Color.Red;
+			label20.Location = new System.Drawing.Point(228, 109);
+			label20.Name = "label20";
+			label20.Size = new System.Drawing.Size(11, 12);
+			label20.TabIndex = 201;
+			label20.Tag = "9999";
+			label20.Text = "*";
+			//
+			//label118
+			//
+			label118.AutoSize = true;
+			label118.Location = new System.Drawing.Point(78, 110);
+			label118.Name = "label118";
+			label118.Size = new System.Drawing.Size(29, 12);
+			label118.TabIndex = 27;
+			label118.Text = "年龄";
+			//
+			//label16
+			//
+			label16.AutoSize = true;
+			label16.ForeColor = System.Drawing.Color.Red;
+			label16.Location = new System.Drawing.Point(452, 110);
+			label16.Name = "label16";
+			label16.Size = new System.Drawing.Size(11, 12);
+			label16.TabIndex = 197;
+			label16.Tag = "9999";
+			label16.Text = "*";
+			//
+			//label117
+			//
+			label117.AutoSize = true;
+			label117.Location = new System.Drawing.Point(283, 115);
+			label117.Name = "label117";
+			label117.Size = new System.Drawing.Size(53, 12);
+			label117.TabIndex = 29;
+			label117.Text = "退休时间";
+			//
+			//label34
+			//
+			label34.AutoSize = true;
+			label34.Location = new System.Drawing.Point(754, 133);
+			label34.Name = "label34";
+			label34.Size = new System.Drawing.Size(53, 12);
+			label34.TabIndex = 10178;
+			label34.Text = "户口属地";
+			//
+			//label52
+			//
+			label52.AutoSize = true;
+			label52.ForeColor = System.Drawing.Color.Red;
+			label52.Location = new System.Drawing.Point(929, 133);
+			label52.Name = "label52";
+			label52.Size = new System.Drawing.Size(11, 12);
+			label52.TabIndex = 10179;
+			label52.Tag = "9999";
+			label52.Text = "*";
+			//
+			//label124
+			//
+			label124.AutoSize = true;
+			label124.Location = new System.Drawing.Point(78, 134);
+			label124.Name = "label124";
+			label124.Size = new System.Drawing.Size(29, 12);
+			label124.TabIndex = 15;
+			label124.Text = "民族";
+			//
+			//label25
+			//
+			label25.AutoSize = true;
+			label25.Location = new System.Drawing.Point(474, 135);
+			label25.Name = "label25";
+			label25.Size = new System.Drawing.Size(89, 12);
+			label25.TabIndex = 10003;
+			label25.Text = "应缴费起始时间";
+			//
+			//label19
+			//
+			label19.AutoSize = true;
+			label19.ForeColor = System.Drawing.Color.Red;
+			label19.Location = new System.Drawing.Point(227, 136);
+			label19.Name = "label19";
+			label19.Size = new System.Drawing.Size(11, 12);
+			label19.TabIndex = 200;
+			label19.Tag = "9999";
+			label19.Text = "*";
+			//
+			//label6
+			//
+			label6.AutoSize = true;
+			label6.Location = new System.Drawing.Point(283, 136);
+			label6.Name = "label6";
+			label6.Size = new System.Drawing.Size(53, 12);
+			label6.TabIndex = 188;
+			label6.Text = "配偶民族";
+			//
+			//label5
+			//
+			label5.AutoSize = true;
+			label5.Location = new System.Drawing.Point(4, 177);
+			label5.Name = "label5";
+			label5.Size = new System.Drawing.Size(929, 12);
+			label5.TabIndex = 185;
+			label5.Text = "----------------------------------------------------------------------------------------------------------------------------------------------------------";
+			//
+			//label110
+			//
+			label110.AutoSize = true;
+			label110.Location = new System.Drawing.Point(775, 191);
+			label110.Name = "label110";
+			label110.Size = new System.Drawing.Size(47, 12);
+			label110.TabIndex = 43;
+			label110.Text = "N实98值";
+			//
+			//label107
+			//
+			label107.AutoSize = true;
+			label107.Location = new System.Drawing.Point(62, 193);
+			label107.Name = "label107";
+			label107.Size = new System.Drawing.Size(47, 12);
+			label107.TabIndex = 49;
+			label107.Text = "Z实指数";
+			//
+			//label114
+			//
+			label114.AutoSize = true;
+			label114.Location = new System.Drawing.Point(271, 193);
+			label114.Name = "label114";
+			label114.Size = new System.Drawing.Size(65, 12);
+			label114.TabIndex = 35;
+			label114.Text = "应缴费年度";
+			//
+			//label111
+			//
+			label111.AutoSize = true;
+			label111.Location = new System.Drawing.Point(457, 193);
+			label111.Name = "label111";
+			label111.Size = new System.Drawing.Size(125, 12);
+			label111.TabIndex = 41;
+			label111.Text = "视同缴费年月（军龄）";
+			//
+			//label108
+			//
+			label108.AutoSize = true;
+			label108.Location = new System.Drawing.Point(32, 216);
+			label108.Name = "label108";
+			label108.Size = new System.Drawing.Size(77, 12);
+			label108.TabIndex = 47;
+			label108.Text = "实际缴费年月";
+			//
+			//label105
+			//
+			label105.AutoSize = true;
+			label105.Location = new System.Drawing.Point(283, 216);
+			label105.Name = "label105";
+			label105.Size = new System.Drawing.Size(53, 12);
+			label105.TabIndex = 53;
+			label105.Text = "趸缴年月";
+			//
+			//label102
+			//
+			label102.AutoSize = true;
+			label102.Location = new System.Drawing.Point(497, 216);
+			label102.Name = "label102";
+			label102.Size = new System.Drawing.Size(77, 12);
+			label102.TabIndex = 59;
+			label102.Text = "全部缴费年月";
+			//
+			//label131
+			//
+			label131.AutoSize = true;
+			label131.Location = new System.Drawing.Point(26, 239);
+			label131.Name = "label131";
+			label131.Size = new System.Drawing.Size(83, 12);
+			label131.TabIndex = 175;
+			label131.Text = "S(指数化工资)";
+			//
+			//label101
+			//
+			label101.AutoSize = true;
+			label101.Location = new System.Drawing.Point(259, 239);
+			label101.Name = "label101";
+			label101.Size = new System.Drawing.Size(77, 12);
+			label101.TabIndex = 61;
+			label101.Text = "N值(98年6月)";
+			//
+			//label104
+			//
+			label104.AutoSize = true;
+			label104.Location = new System.Drawing.Point(551, 239);
+			label104.Name = "label104";
+			label104.Size = new System.Drawing.Size(29, 12);
+			label104.TabIndex = 55;
+			label104.Text = "奖金";
+			//
+			//label1
+			//
+			label1.AutoSize = true;
+			label1.Location = new System.Drawing.Point(4, 256);
+			label1.Name = "label1";
+			label1.Size = new System.Drawing.Size(929, 12);
+			label1.TabIndex = 181;
+			label1.Text = "----------------------------------------------------------------------------------------------------------------------------------------------------------";
+			//
+			//label98
+			//
+			label98.AutoSize = true;
+			label98.Location = new System.Drawing.Point(175, 272);
+			label98.Name = "label98";
+			label98.Size = new System.Drawing.Size(53, 12);
+			label98.TabIndex = 68;
+			label98.Text = "职务补贴";
+			//
+			//label95
+			//
+			label95.AutoSize = true;
+			label95.Location = new System.Drawing.Point(175, 327);
+			label95.Name = "label95";
+			label95.Size = new System.Drawing.Size(53, 12);
+			label95.TabIndex = 80;
+			label95.Text = "年龄补贴";
+			//
+			//label80
+			//
+			label80.AutoSize = true;
+			label80.Location = new System.Drawing.Point(615, 272);
+			label80.Name = "label80";
+			label80.Size = new System.Drawing.Size(53, 12);
+			label80.TabIndex = 127;
+			label80.Text = "单位类别";
+			//
+			//label79
+			//
+			label79.AutoSize = true;
+			label79.Location = new System.Drawing.Point(591, 294);
+			label79.Name = "label79";
+			label79.Size = new System.Drawing.Size(77, 12);
+			label79.TabIndex = 128;
+			label79.Text = "工人技术等级";
+			//
+			//label78
+			//
+			label78.AutoSize = true;
+			label78.Location = new System.Drawing.Point(615, 316);
+			label78.Name = "label78";
+			label78.Size = new System.Drawing.Size(53, 12);
+			label78.TabIndex = 129;
+			label78.Text = "结构工资";
+			//
+			//label76
+			//
+			label76.AutoSize = true;
+			label76.Location = new System.Drawing.Point(555, 338);
+			label76.Name = "label76";
+			label76.Size = new System.Drawing.Size(113, 12);
+			label76.TabIndex = 131;
+			label76.Text = "2008年退休生活补贴";
+			//
+			//label27
+			//
+			label27.AutoSize = true;
+			label27.Location = new System.Drawing.Point(755, 106);
+			label27.Name = "label27";
+			label27.Size = new System.Drawing.Size(53, 12);
+			label27.TabIndex = 10023;
+			label27.Text = "人员类型";
+			//
+			//label7
+			//
+			label7.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label7.Location = new System.Drawing.Point(794, 427);
+			label7.Name = "label7";
+			label7.Size = new System.Drawing.Size(17, 61);
+			label7.TabIndex = 190;
+			label7.Text = "其它备注";
+			//
+			//label3
+			//
+			label3.AutoSize = true;
+			label3.Location = new System.Drawing.Point(-1, 72);
+			label3.Name = "label3";
+			label3.Size = new System.Drawing.Size(929, 12);
+			label3.TabIndex = 183;
+			label3.Text = "----------------------------------------------------------------------------------------------------------------------------------------------------------";
+			//
+			//label71
+			//
+			label71.AutoSize = true;
+			label71.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label71.Location = new System.Drawing.Point(147, 6);
+			label71.Name = "label71";
+			label71.Size = new System.Drawing.Size(83, 12);
+			label71.TabIndex = 136;
+			label71.Text = "在职职务补贴";
+			//
+			//label70
+			//
+			label70.AutoSize = true;
+			label70.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label70.Location = new System.Drawing.Point(542, 7);
+			label70.Name = "label70";
+			label70.Size = new System.Drawing.Size(122, 12);
+			label70.TabIndex = 138;
+			label70.Text = "国家规定的标准工资";
+			//
+			//label14
+			//
+			label14.AutoSize = true;
+			label14.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label14.Location = new System.Drawing.Point(607, 30);
+			label14.Name = "label14";
+			label14.Size = new System.Drawing.Size(57, 12);
+			label14.TabIndex = 10011;
+			label14.Text = "计发金额";
+			//
+			//label69
+			//
+			label69.AutoSize = true;
+			label69.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label69.Location = new System.Drawing.Point(133, 93);
+			label69.Name = "label69";
+			label69.Size = new System.Drawing.Size(96, 12);
+			label69.TabIndex = 140;
+			label69.Text = "退休费计发比例";
+			//
+			//label68
+			//
+			label68.AutoSize = true;
+			label68.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label68.Location = new System.Drawing.Point(373, 94);
+			label68.Name = "label68";
+			label68.Size = new System.Drawing.Size(70, 12);
+			label68.TabIndex = 142;
+			label68.Text = "养老金合计";
+			//
+			//label67
+			//
+			label67.AutoSize = true;
+			label67.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(134));
+			label67.Location = new System.Drawing.Point(574, 94);
+			label67.Name = "label67";
+			label67.Size = new System.Drawing.Size(83, 12);
+			label67.TabIndex = 144;
+			label67.Text = "起始支付年月";
+			//
+			//label24
+			//
+			label24.AutoSize = true;
+			label24.ForeColor = System.Drawing.Color.Red;
+			label24.Location = new System.Drawing.Point(766, 93);
+			label24.Name = "label24";
+			label24.Size = new System.Drawing.Size(11, 12);
+			label24.TabIndex = 205;
+			label24.Tag = "9999";
+			label24.Text = "*";
+			//
+			//label38
+			//
+			label38.AutoSize = true;
+			label38.Location = new System.Drawing.Point(47, 5);
+			label38.Name = "label38";
+			label38.Size = new System.Drawing.Size(53, 12);
+			label38.TabIndex = 0;
+			label38.Text = "档案情况";
+			//
 			//MainInfohetongL
 			//
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
 			this.BackColor = System.Drawing.Color.FromArgb(224, 223, 227);
 			this.ClientSize = new System.Drawing.Size(970, 658);
 			this.Controls.Add(S_LastChangeTime2);
+			this.Controls.Add(label26);
+			this.Controls.Add(label23);
 			this.Controls.Add(S_LastChangeOwner);
 			this.Controls.Add(S_LastChangeTime);
 			this.Controls.Add(lbl_ModifyReason);
+			this.Controls.Add(label46);
+			this.Controls.Add(label45);
 			this.Controls.Add(S_OperationType);
 			this.Controls.Add(Cb_ModifyBatch);
+			this.Controls.Add(label8);
 			this.Controls.Add(hidNValue);
 			this.Controls.Add(hidPersonIntermitMonths);
 			this.Controls.Add(Cb_RetireFlag);
 			this.Controls.Add(chkIsZd);
 			this.Controls.Add(S_BillNumber);
+			this.Controls.Add(label138);
+			this.Controls.Add(label32);
 			this.Controls.Add(panel2);
 			this.Controls.Add(menuStrip1);
 			this.Controls.Add(S_PersonIntermitMonths);
@@ -1033,5 +1838,75 @@ namespace ZenriRa.Main
 		private System.Windows.Forms.CheckBox chkTz;
 		private System.Windows.Forms.ComboBox Cb_FileFlag;
 		private System.Windows.Forms.CheckBox chkIsZd;
+		private System.Windows.Forms.Label label26;
+		private System.Windows.Forms.Label label23;
+		private System.Windows.Forms.Label label45;
+		private System.Windows.Forms.Label label46;
+		private System.Windows.Forms.Label label32;
+		private System.Windows.Forms.Label label138;
+		private System.Windows.Forms.Label label8;
+		private System.Windows.Forms.Label label4;
+		private System.Windows.Forms.Label label129;
+		private System.Windows.Forms.Label label10;
+		private System.Windows.Forms.Label label130;
+		private System.Windows.Forms.Label label9;
+		private System.Windows.Forms.Label label128;
+		private System.Windows.Forms.Label label11;
+		private System.Windows.Forms.Label label115;
+		private System.Windows.Forms.Label label21;
+		private System.Windows.Forms.Label label127;
+		private System.Windows.Forms.Label label13;
+		private System.Windows.Forms.Label label12;
+		private System.Windows.Forms.Label label126;
+		private System.Windows.Forms.Label label139;
+		private System.Windows.Forms.Label label22;
+		private System.Windows.Forms.Label label103;
+		private System.Windows.Forms.Label label123;
+		private System.Windows.Forms.Label label119;
+		private System.Windows.Forms.Label label109;
+		private System.Windows.Forms.Label label18;
+		private System.Windows.Forms.Label label15;
+		private System.Windows.Forms.Label label121;
+		private System.Windows.Forms.Label label120;
+		private System.Windows.Forms.Label label116;
+		private System.Windows.Forms.Label label20;
+		private System.Windows.Forms.Label label118;
+		private System.Windows.Forms.Label label16;
+		private System.Windows.Forms.Label label117;
+		private System.Windows.Forms.Label label34;
+		private System.Windows.Forms.Label label52;
+		private System.Windows.Forms.Label label124;
+		private System.Windows.Forms.Label label25;
+		private System.Windows.Forms.Label label19;
+		private System.Windows.Forms.Label label6;
+		private System.Windows.Forms.Label label5;
+		private System.Windows.Forms.Label label110;
+		private System.Windows.Forms.Label label107;
+		private System.Windows.Forms.Label label114;
+		private System.Windows.Forms.Label label111;
+		private System.Windows.Forms.Label label108;
+		private System.Windows.Forms.Label label105;
+		private System.Windows.Forms.Label label102;
+		private System.Windows.Forms.Label label131;
+		private System.Windows.Forms.Label label101;
+		private System.Windows.Forms.Label label104;
+		private System.Windows.Forms.Label label1;
+		private System.Windows.Forms.Label label98;
+		private System.Windows.Forms.Label label95;
+		private System.Windows.Forms.Label label80;
+		private System.Windows.Forms.Label label79;
+		private System.Windows.Forms.Label label78;
+		private System.Windows.Forms.Label label76;
+		private System.Windows.Forms.Label label27;
+		private System.Windows.Forms.Label label7;
+		private System.Windows.Forms.Label label3;
+		private System.Windows.Forms.Label label71;
+		private System.Windows.Forms.Label label70;
+		private System.Windows.Forms.Label label14;
+		private System.Windows.Forms.Label label69;
+		private System.Windows.Forms.Label label68;
+		private System.Windows.Forms.Label label67;
+		private System.Windows.Forms.Label label24;
+		private System.Windows.Forms.Label label38;
 	}
 }
