@@ -265,7 +265,8 @@ namespace Retire.Tests
         }
 
         // MainInfo24/MainInfohetongL: a new approval writes a registration row, the uploaded form's path is recorded
-        // on it, and a later change of the same person writes a change row with the amount before and after.
+        // on it, and a later change of the same person writes a change row with the amount before and after and
+        // gets a form file of its own, named by its batch.
         [Fact]
         public void RegistrationRowsCarryTheApprovalAndItsChange()
         {
@@ -294,6 +295,7 @@ namespace Retire.Tests
 
             row["PaymentMoney"] = 3500;
             Assert.True(bo.addTxzddjTempAndBg(row, true, 77, out path, out name));
+            Assert.EndsWith("_77.pdf", name);
             DataTable changed = bo.getTableForSql("select bgqtcfd, bghtcfd, pch from bjsx.gr_txzddj_temp_bg where bzhm='" + id + "'");
             Assert.Equal("3200.5 3500 77", Convert.ToDouble(changed.Rows[0]["bgqtcfd"]) + " " + Convert.ToDouble(changed.Rows[0]["bghtcfd"]) + " " + changed.Rows[0]["pch"]);
 

@@ -3757,7 +3757,7 @@ namespace FenneVik.Main
             }
             DateTime now = getSysDate();
             savePath = "hzb/" + hzqx + "/" + now.ToString("yyyyMM");
-            saveName = bzhm + "_" + now.ToString("yyyyMMdd") + ".pdf";
+            saveName = bzhm + "_" + now.ToString("yyyyMMdd") + (isBg ? "_" + pch : "") + ".pdf";
 
             try
             {
