@@ -192,6 +192,61 @@ namespace Retire.Tests
             Assert.Equal("是", person.Rows[0]["is_numeration"]);
         }
 
+        /// <summary>
+        /// A woman of 四险's rural contribution category 1006, retired 2007-06 under the category code 2
+        /// (正常), with her 2号令 amounts and two years of pay records.
+        /// </summary>
+        private static void InsertRuralRetiree(string id)
+        {
+            long grid = NewKey();
+            TestDb.Exec("insert into sy_dw_xx(dwid, dwdm, dwmc) values(:p0, :p1, '涉农单位')", grid, "N" + grid);
+            TestDb.Exec("insert into sy_gr_xx(grid, bzhm, bxh, dwid, xm, xb, mz, csrq, gzrq, stnx, grsf, jfrylb, flag) values(:p0, :p1, :p2, :p0, "
+                + "'涉农女工', '2', '01', to_date('1952-06-15','yyyy-MM-dd'), to_date('1975-07-01','yyyy-MM-dd'), 17, '11', '1006', '1006000100')", grid, id, "X" + grid);
+            TestDb.Exec("insert into sy_gr_yljf_qsd(grid, qsrq, jfnx, djnx, zhhj) values(:p0, to_date('2007-06-01','yyyy-MM-dd'), 32, 0, 27800)", grid);
+            TestDb.Exec("insert into sy_gr_ylzf(grid, txrq, txlb, ffbf) values(:p0, to_date('2007-06-01','yyyy-MM-dd'), '2', '7')", grid);
+            TestDb.Exec("insert into sy_gr_ylzf_ylj(grid, yljdm, je) values(:p0, '09', 1200)", grid);
+            TestDb.Exec("insert into sy_gr_ylzf_ylj(grid, yljdm, je) values(:p0, '01', 1000)", grid);
+            foreach (int year in new[] { 1993, 2006 })
+            {
+                TestDb.Exec("insert into sy_lnjfjl(grid, nian, qrq, zrq, njfjs, njfgz, ys) values(:p0, :p1, to_date(:p2,'yyyy-MM-dd'), to_date(:p3,'yyyy-MM-dd'), 30000, 30000, 12)",
+                    grid, year, year + "-01-01", year + "-12-01");
+            }
+        }
+
+        // 批量审批 with 涉农人员 ticked: the rural retiree is listed, and her row opens the rural screen
+        // (type 9, chosen in frmSwitchRetireType) with the category of 四险's code, as the batch
+        // approval maps it: 2 is 正常.
+        [Fact]
+        public void BatchListOpensARuralRetireeWithHerCategory()
+        {
+            string id = TestDb.NewId();
+            InsertRuralRetiree(id);
+            MainInfoListBatch screen = new MainInfoListBatch();
+            screen.Show();
+            TestDb.Field<TextBox>(screen, "Q_InsuranceNumber").Text = id;
+            TestDb.Field<DateTimePicker>(screen, "dateTimePicker1").Value = new DateTime(2007, 1, 1);
+            TestDb.Field<DateTimePicker>(screen, "dateTimePicker2").Value = new DateTime(2007, 12, 1);
+            TestDb.Answering(text => DialogResult.OK, delegate { TestDb.Field<Button>(screen, "BtQuery").PerformClick(); });
+            string category = null;
+            TestDb.Answering(text => DialogResult.OK, delegate
+            {
+                Call(screen, "AllInfoGrid_CellClick_1", TestDb.Field<DataGridView>(screen, "AllInfoGrid"), new DataGridViewCellEventArgs(1, 0));
+            }, delegate (Form opened)
+            {
+                if (opened is frmSwitchRetireType)
+                {
+                    TestDb.Field<Button>(opened, "button1").PerformClick();
+                }
+                else
+                {
+                    category = TestDb.Field<ComboBox>(opened, "Cb_RetireType").Text;
+                }
+            });
+            screen.Close();
+
+            Assert.Equal("正常", category);
+        }
+
         // 中远导入和上传 (COSCO, with the areaCode setting 7023 in the host's live configuration):
         // 导入 reads the text file through the import dialog and lists the imported person; 上传
         // marks the ticked ones uploaded.
@@ -372,7 +427,7 @@ namespace Retire.Tests
 
         /// <summary>
         /// One record of the COSCO data file (119 comma-separated fields, ended by '|'): a normal
-        /// retirement whose 183号令 total 1500 = 1000 + 200 + 300 + 0 and 2号令 total
+        /// retirement with small N 5.25 whose 183号令 total 1500 = 1000 + 200 + 300 + 0 and 2号令 total
         /// 1350 = 800 + 300 + 200 + 100 - 50 + 0, as the import checks.
         /// </summary>
         private static string CoscoRecord(string id, string unitCode)
@@ -387,7 +442,7 @@ namespace Retire.Tests
             f[21] = "2025-03-01"; f[23] = "1"; f[24] = "工人"; f[25] = "1992-10-01"; f[26] = "32"; f[27] = "120000";
             f[33] = "5"; f[34] = "6"; f[37] = "32.5"; f[38] = "1.2"; f[42] = "50000"; f[45] = "37.5"; f[46] = "6";
             f[49] = "1500"; f[50] = "2025-04-01"; f[52] = unitCode; f[53] = "中远测试单位"; f[55] = "1"; f[56] = "新退休";
-            f[57] = "1"; f[74] = "1000"; f[76] = "200"; f[79] = "300"; f[80] = "1500";
+            f[57] = "1"; f[62] = "5.25"; f[74] = "1000"; f[76] = "200"; f[79] = "300"; f[80] = "1500";
             f[88] = "800"; f[89] = "300"; f[90] = "200"; f[91] = "100"; f[93] = "50"; f[96] = "1350";
             return string.Join(",", f) + "|";
         }
@@ -410,8 +465,9 @@ namespace Retire.Tests
 
             Assert.Equal(new[] { "导入完成,关闭导入进度窗口?" }, shown.ToArray());
             Assert.Equal(DialogResult.OK, screen.DialogResult);
-            DataTable person = TestDb.Query("select personal_name, iszyzxdr, areanamecode, payment_money from t_personal_baseinfo where personal_id_card_number = :p0", id);
+            DataTable person = TestDb.Query("select personal_name, iszyzxdr, areanamecode, payment_money, small_nvalue from t_personal_baseinfo where personal_id_card_number = :p0", id);
             Assert.Equal("导入测试", person.Rows[0]["personal_name"]);
+            Assert.Equal(5.25, Convert.ToDouble(person.Rows[0]["small_nvalue"]));
             Assert.Equal("1", person.Rows[0]["iszyzxdr"]);
             Assert.Equal("1000", person.Rows[0]["areanamecode"]);
             Assert.Equal(1500, Convert.ToDouble(person.Rows[0]["payment_money"]));
@@ -833,6 +889,44 @@ namespace Retire.Tests
             Assert.Equal("涉农测试", found.Rows[0]["PersonalName"]);
             Assert.Equal("2007.05", found.Rows[0]["RetireDate"]);
             Assert.False(page.HasMorePages);
+        }
+
+        // 涉农已退休告知书打印 after a re-approval: the rural retiree opened from 批量审批 (not yet in the
+        // approval tables) is calculated and saved in the rural screen, approved in the operator's
+        // area, and the notice list finds her as 女.
+        [Fact]
+        public void RuralReapprovalIsFoundInTheNotice()
+        {
+            string id = TestDb.NewId();
+            InsertRuralRetiree(id);
+            TorneRia.BoCom.CSystemData.Instance.dsSysBasePara = new TorneRia.Main.SysBaseParaBO().QueryAll();
+            Form list = new Form();
+            list.Name = "MainInfoListBatch";
+            MainInfoRelateFarmer screen = new MainInfoRelateFarmer(id, "RelateFarmerOldOne");
+            screen.Owner = list;
+            screen.Show();
+            ComboBox degree = TestDb.Field<ComboBox>(screen, "Cb_EmployeeDegree");
+            degree.SelectedIndex = degree.FindStringExact("工人");
+            List<string> shown = TestDb.Answering(text => DialogResult.No, delegate
+            {
+                Call(screen, "pictureBox1_Click");
+                TestDb.Field<Button>(screen, "Bt_Account").PerformClick();
+                TestDb.Field<ToolStripMenuItem>(screen, "SaveToolStripMenuItem").PerformClick();
+            }, delegate (Form payData) { TestDb.Field<Button>(payData, "btnOK").PerformClick(); });
+            screen.Close();
+            list.Dispose();
+            MinFormForRelateFarmer notice = new MinFormForRelateFarmer();
+            notice.Show();
+            TestDb.Field<TextBox>(notice, "Q_InsuranceNumber").Text = id;
+            TestDb.Field<DateTimePicker>(notice, "dateTimePicker1").Value = DateTime.Today;
+            TestDb.Field<DateTimePicker>(notice, "dateTimePicker2").Value = DateTime.Today;
+            TestDb.Answering(text => DialogResult.OK, delegate { TestDb.Field<Button>(notice, "BtQuery").PerformClick(); });
+            DataTable found = (DataTable)TestDb.Field<DataGridView>(notice, "AllInfoGrid").DataSource;
+            notice.Close();
+
+            Assert.Equal(new[] { "数据保存成功,是否打印?" }, shown.ToArray());
+            Assert.Equal(1, found.Rows.Count);
+            Assert.Equal("女", found.Rows[0]["PersonalSex"]);
         }
 
         // 批量打印: each listed person's approval form is printed in turn, with the report of the

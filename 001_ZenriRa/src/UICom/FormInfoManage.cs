@@ -94,7 +94,13 @@ namespace ZenriRa.UICom
                     {
                         continue;
                     }
-                    row[column] = GetControlValue(control, column.DataType);
+                    object value = GetControlValue(control, column.DataType);
+                    //核准地区：页面上为空（该人员尚未核准过）时为本系统的区县，同批量审批
+                    if ("".Equals(value) && (column.ColumnName == "areaNameCode" || column.ColumnName == "areaName"))
+                    {
+                        value = System.Configuration.ConfigurationManager.AppSettings.Get(column.ColumnName == "areaNameCode" ? "areaCode" : "areaName");
+                    }
+                    row[column] = value;
                     break;
                 }
             }

@@ -46,7 +46,7 @@ namespace FenneVik.TableLists {
                     + "TransitionProportion:f PaymentMoney:f StartPaymentDate IsNumeration "
                     + "EnterpriseCode EnterpriseName IsExport RetireFlagCode RetireFlag Remark "
                     + "ZAverage:f TFactor:f GAaverage:f OperationType:i should_pay_start_date:d "
-                    + "ExponentPay:f SmallNValue:i OraclePersonnelId:n PathogenyCode areaNameCode "
+                    + "ExponentPay:f SmallNValue:f OraclePersonnelId:n PathogenyCode areaNameCode "
                     + "areaName ZAllowance:f NAlilke:f WorkType PersonType PersonTypeCode "
                     + "LastChangeOwner LastChangeTime:d CreateOwner Date1:d MigrateDate:d "
                     + "ConvertYear:f Double1:f OtherCityMonths:f Str1 Str2 FileFlagCode FileFlag "
