@@ -110,6 +110,8 @@ namespace Retire.Tests
 
             List<string> shown = OpenAndCalculate(screen, list);
             Assert.True(shown.Count == 0, string.Join("|", shown));
+            // SetPageByFlag finds the S_ boxes inside the screen's panels and opens N值 for input
+            Assert.True(TestDb.Field<TextBox>(screen, "S_NValue").Enabled);
             Assert.Equal(NewMethodTotal, double.Parse(TestDb.Field<TextBox>(screen, "S_PaymentMoney").Text), 2);
 
             shown = Save(screen, list, text => DialogResult.No);

@@ -529,6 +529,9 @@ namespace ZenriRa.Main
                     dr = oldDs.Tables["OldCalculateMeasure"].Rows[0];
                     this.formInfo.BindFormInfo(dr, controlName);
                     this.oldSet = oldDs;
+                    //未经Σ计算时，隐藏的中断月数、N值取刚显示的值，SetPageByFlag 由此取回
+                    if (hidPersonIntermitMonths.Text == "") hidPersonIntermitMonths.Text = S_PersonIntermitMonths.Text.Trim();
+                    if (hidNValue.Text == "") hidNValue.Text = S_NValue.Text.Trim();
                     // Page layout by retirement flag is applied only when a calculation row
                     // exists.
                     this.SetPageByFlag(RetireFlag, oldDs);

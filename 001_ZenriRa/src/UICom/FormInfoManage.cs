@@ -37,11 +37,11 @@ namespace ZenriRa.UICom
         }
 
         /// <summary>
-        /// 验证窗体本身（不含面板等容器之中）是否有 前缀 + 列名 的控件
+        /// 验证页面上是否有 前缀 + 列名 的控件
         /// </summary>
         public bool ValidateControlExist(string columnName, string prefix)
         {
-            return form.Controls.ContainsKey(prefix + columnName);
+            return FindControl(columnName, prefix) != null;
         }
 
         /// <summary>
