@@ -555,13 +555,13 @@ namespace ZenriRa.Main
 			DataRow perDr=null;
 
 			string idCardNumber="";
-			bool ishave =false;
+			bool ishave =true;
 			try
 			{
 				#region set columnArray  not null
-				// Blank fields become "0" before anything else, so CheckRule's empty-field tests
-				// only catch fields that were already "0"-free; a blank required field now reads
-				// as "0" and passes.
+				// Blank fields become "0" here; CheckRule receives the untouched copy so its
+				// empty-field tests still see blank fields.
+				string[] rawColumns = (string[])columnArray.Clone();
 				for (int count = 0; count < columnArray.Length; count ++)
 				{
 					if (columnArray[count].Trim() == "")
@@ -607,7 +607,7 @@ namespace ZenriRa.Main
 					// A rule failure is logged here and returns false without touching the person
 					// row, so nothing is written for that record; progress is reported as 0
 					// percent for the message.
-					try { ruleRes = this.CheckRule(idCardNumber, columnArray); }
+					try { ruleRes = this.CheckRule(idCardNumber, rawColumns); }
 					catch (Exception ex)
 					{
 						this.DoWork(ex.Message, rowLen, 0);
@@ -756,7 +756,7 @@ namespace ZenriRa.Main
                         if (personwithtemp)
                         {//如果有相同用户正在审批中。
                             // Column 50 (start payment date) must parse as a date here, otherwise
-                            // the exception path removes this person's records.
+                            // the record fails.
                             System.DateTime auditTime = System.DateTime.Parse(columnArray[50].Trim());
                             tempApplyNumber = modbo.getModifyNumber("S_MODIFYMAIN");
                             //修改主表信息
@@ -886,9 +886,10 @@ namespace ZenriRa.Main
 			catch(Exception err)
 			{
 				string str=err.Message;
-				// On any failure after the id is known, the person, old and new calculation rows
-				// for that id are deleted, including rows that existed before this import.
-				if(!"".Equals(idCardNumber))
+				// On any failure after the id is known for a newly added person, the person, old
+				// and new calculation rows for that id are deleted. ishave starts true, so a
+				// failure before the person lookup deletes nothing.
+				if(!"".Equals(idCardNumber) && !ishave)
 				{
 					if(null!=perBO)
 					{
