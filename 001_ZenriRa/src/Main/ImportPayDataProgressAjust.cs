@@ -215,9 +215,11 @@ namespace ZenriRa.Main
             DataRow infoRow = null;
             string insuranceNum = "";
             bool isHaveInfoData = false;
+            bool isNewPerson = false;
             try
             {
-                // Every blank field becomes "0" before anything else runs. Later, "0" in a text
+                string[] rawColumns = (string[])columnArray.Clone();
+                // Every blank field becomes "0" before the row is filled. Later, "0" in a text
                 // field is mapped back to an empty string, while numeric and date fields keep the
                 // "0".
                 for (int i = 0; i < columnArray.Length; i++)
@@ -229,7 +231,7 @@ namespace ZenriRa.Main
                 }
                 infoBo = new PersonnelBaseInfoBO();
                 infoDs = infoBo.GetDs();
-                insuranceNum = columnArray[0].Trim();
+                insuranceNum = rawColumns[0].Trim();
 
                 #region 保存数据
                 if (insuranceNum.Trim() == "")
@@ -250,6 +252,7 @@ namespace ZenriRa.Main
                     bool isExistInTsk = modifyBo.existsInTskWithNewPayMent(insuranceNum);
         
                     isHaveInfoData = infoBo.IsHaveDataById(insuranceNum);
+                    isNewPerson = !isHaveInfoData;
                     if (isHaveInfoData)
                     {
                         infoDs = infoBo.QueryById(insuranceNum);
@@ -265,7 +268,7 @@ namespace ZenriRa.Main
                     // log box, and the record is then counted as failed.
                     try
                     {
-                        if (!CheckRule(insuranceNum,columnArray))
+                        if (!CheckRule(insuranceNum,rawColumns))
                         {
                             return false;
                         }
@@ -522,7 +525,7 @@ namespace ZenriRa.Main
             catch (Exception)
             {
                 //数据保存不成功情况
-                if (!"".Equals(insuranceNum))
+                if (isNewPerson && !"".Equals(insuranceNum))
                 {
                     if(infoBo!=null)
                         infoBo.DeletePersonInfo(insuranceNum);
