@@ -163,13 +163,13 @@ namespace ZenriRa.Main
                     mainDataPath.Text = fileName;
                     // Encoding.Default is the system ANSI code page, so the file must be saved in
                     // that encoding for the Chinese text to read correctly.
-                    odr = new StreamReader(new FileStream(fileName, FileMode.Open), Encoding.Default);
+                    odr = new StreamReader(new FileStream(fileName, FileMode.Open, FileAccess.Read), Encoding.Default);
                     // The whole file is held in mainDataStr until the next file is chosen.
                     mainDataStr = odr.ReadToEnd();
                     odr.Close();
                 }
             }
-            catch (System.FieldAccessException ex)
+            catch (Exception ex)
             {
                 odr = null;
                 MessageBox.Show("数据读取失败,原因:" + ex.Message);
@@ -209,8 +209,16 @@ namespace ZenriRa.Main
                 }
 
 
-                // Imports the text read when the file was chosen in the dialog. The file named in
-                // the text box is not read again here.
+                // Reads and imports the file named in the text box.
+                try
+                {
+                    mainDataStr = File.ReadAllText(mainDataPath.Text.ToString().Trim(), Encoding.Default);
+                }
+                catch (Exception readEx)
+                {
+                    MessageBox.Show("数据读取失败,原因:" + readEx.Message);
+                    return;
+                }
                 bool bl = ImportMainData(mainDataStr);
                 if (bl)
                 {
