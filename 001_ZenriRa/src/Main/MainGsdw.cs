@@ -624,6 +624,8 @@ namespace ZenriRa.Main
 
                                 if (MessageBox.Show("该职工公示单位" + str_pch.Trim() + "在四险系统中不存在，是否继续？", "", MessageBoxButtons.YesNo) == DialogResult.No)
                                 {
+                                    dt.Rows.RemoveAt(i);
+                                    i--;
                                 }
                             }
 
@@ -631,7 +633,10 @@ namespace ZenriRa.Main
 
                         }
 
-                        mbget.insertGsdw(dt);
+                        if (dt.Rows.Count > 0)
+                        {
+                            mbget.insertGsdw(dt);
+                        }
                     }
                     else
                     {
