@@ -360,7 +360,7 @@ namespace ZenriRa.Main
                 // The payment dialog reads these from the shared CCurrentPerson instance, so they
                 // must be set before it opens.
                 currPerson.DateYjfrq = S_should_pay_start_date.Value;
-                if (validObj.GetValid())
+                if (validObj.GetValid() && double.TryParse(S_ShouldPayYear.Text.Trim(), out shouldpayyear))
                 {
                     insuranceNumber = S_InsuranceNumber.Text.Trim();
                     //将计算Z指数时输入的参数放到personSet中
