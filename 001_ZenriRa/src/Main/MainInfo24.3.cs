@@ -116,7 +116,7 @@ namespace ZenriRa.Main
 
                     //视同缴费年限不能大于 参加工作日期到缴费止日期的年限
                     bool isFt = baseInfo.GetFt(verifyNumber.Trim());
-                    double db_AlikePayYear = double.Parse(this.S_AlikePayYear.Text.ToString().Trim());
+                    double db_AlikePayYear = this.S_AlikePayYear.Text.ToString().Trim() == "" ? 0 : double.Parse(this.S_AlikePayYear.Text.ToString().Trim());
                     DateTime jf;
                     double db_AlikePayYearDB = 0;
                     if (isFt)
@@ -272,6 +272,7 @@ namespace ZenriRa.Main
                         else
                         {
                             MessageBox.Show("数据新增失败,该社会保障号已经存在!");
+                            return;
                         }
                     }
                     else//修改
@@ -400,15 +401,33 @@ namespace ZenriRa.Main
                             newInfo.ModifyNewCal(rowNew);
 
                             dsOld = oldInfo.QueryByPensonId(verifyNumber);
-                            DataRow rowOld = dsOld.Tables["OldCalculateMeasure"].Rows[0];
                             string[] columnCol6 = { "S_" };
-                            rowOld = formInfo.GetFormValue(rowOld, columnCol6);
-
-                            if (isTz && modifyNum != 0L)
+                            if (dsOld != null && dsOld.Tables["OldCalculateMeasure"].Rows.Count > 0)
                             {
-                                modifyBO.modifyDetail(rowOld, modifyNum, "old");
+                                DataRow rowOld = dsOld.Tables["OldCalculateMeasure"].Rows[0];
+                                rowOld = formInfo.GetFormValue(rowOld, columnCol6);
+
+                                if (isTz && modifyNum != 0L)
+                                {
+                                    modifyBO.modifyDetail(rowOld, modifyNum, "old");
+                                }
+                                oldInfo.ModifyOldCal(rowOld);
                             }
-                            oldInfo.ModifyOldCal(rowOld);
+                            else
+                            {
+                                int retInt = baseInfo.QueryPersonIDByIdCard(verifyNumber);
+                                dsOld = oldInfo.GetDs();
+                                DataRow rowOld = dsOld.Tables["OldCalculateMeasure"].NewRow();
+                                rowOld["InsuranceNumber"] = verifyNumber;
+                                rowOld = formInfo.GetFormValue(rowOld, columnCol6);
+                                dsOld.Tables["OldCalculateMeasure"].Rows.Add(rowOld);
+
+                                if (isTz && modifyNum != 0L)
+                                {
+                                    modifyBO.modifyDetail(rowOld, modifyNum, "old");
+                                }
+                                oldInfo.UpdateOldCalculateMeasure(dsOld, retInt);
+                            }
 
                             //往‘退休待遇待结’表中添加一条数据
                             string oraclePersonnelId = "";
@@ -587,7 +606,10 @@ namespace ZenriRa.Main
                     }
                     if (S_OtherCityMonths.Text.Trim() != "")
                     {
-                        fact_f = double.Parse(S_OtherCityMonths.Text.Trim());
+                        if (!double.TryParse(S_OtherCityMonths.Text.Trim(), out fact_f))
+                        {
+                            return;
+                        }
                     }
                     allPayYear = GetSysCodeData.AddYearMonth(GetSysCodeData.AddYearMonth(GetSysCodeData.AddYearMonth(fact_a, fact_s), fact_o), fact_f);
                     S_AllPayYear.Text = allPayYear.ToString("#0.00");
