@@ -98,7 +98,7 @@ namespace ZenriRa.Main
             {
                 PrintToolStripMenuItem.Visible = false;
                 SaveToolStripMenuItem.Text = "保存新增信息";
-                type = false;
+                type = true;
                 S_StartPaymentDate.Value = System.DateTime.Now.AddMonths(1);
                 S_should_pay_start_date.Value = new DateTime(1992, 10, 1);
                 S_AddYear.Value = new DateTime(1992, 10, 1);
@@ -903,8 +903,8 @@ namespace ZenriRa.Main
                     newCalBO = new NewCalculateMeasureBO();
                     oldCalBO = new OldCalculateMeasureBO();
 
-                    // StartAccount builds fresh rows only when type is true. Both branches of Load
-                    // leave type false.
+                    // StartAccount builds fresh rows only when type is true, which Load sets for a
+                    // new entry.
                     if (type == true)   //增加计算
                     {
                         personSet = personnelBo.GetDs();
@@ -975,10 +975,17 @@ namespace ZenriRa.Main
                             //指数化月平均工资
                             singleValid(S_ExponentPay.Text.Trim(), "number");
 
+                            oldRow["AnnuitiesSum"] = annuitiesSum;
                         }
-                        // This row is accessed outside the count check above. When no old row
-                        // exists, it throws, and the catch at the end shows the calculation error.
-                        oldCal.Tables["OldCalculateMeasure"].Rows[0]["AnnuitiesSum"] = annuitiesSum;
+                        else
+                        {
+                            if (oldCal == null)
+                                oldCal = oldCalBO.GetDs();
+                            DataRow oldRow = oldCal.Tables["OldCalculateMeasure"].NewRow();
+                            oldRow["InsuranceNumber"] = personNumber;
+                            oldRow["AnnuitiesSum"] = annuitiesSum;
+                            oldCal.Tables["OldCalculateMeasure"].Rows.Add(oldRow);
+                        }
                         
 
                         newCal = newCalBO.QueryByPensonId(personNumber);
