@@ -236,15 +236,33 @@ namespace ZenriRa.Main
                             newCalculateMeasureBO.ModifyNewCal(NewCalculateMeasure_dr);
 
                             OldCalculateMeasure_ds = oldCalculateMeasureBO.QueryByPensonId(insuranceNumber);
-                            DataRow OldCalculateMeasure_dr = OldCalculateMeasure_ds.Tables["OldCalculateMeasure"].Rows[0];
-                            OldCalculateMeasure_dr = formInfo.GetFormValue(OldCalculateMeasure_dr, specialFormat);
-
-                            if (flagForModify && modifyNum != 0)
+                            if (OldCalculateMeasure_ds != null && OldCalculateMeasure_ds.Tables["OldCalculateMeasure"].Rows.Count > 0)
                             {
-                                modifyBO.modifyDetail(OldCalculateMeasure_dr, modifyNum, "old");
+                                DataRow OldCalculateMeasure_dr = OldCalculateMeasure_ds.Tables["OldCalculateMeasure"].Rows[0];
+                                OldCalculateMeasure_dr = formInfo.GetFormValue(OldCalculateMeasure_dr, specialFormat);
 
+                                if (flagForModify && modifyNum != 0)
+                                {
+                                    modifyBO.modifyDetail(OldCalculateMeasure_dr, modifyNum, "old");
+
+                                }
+                                oldCalculateMeasureBO.ModifyOldCal(OldCalculateMeasure_dr);
                             }
-                            oldCalculateMeasureBO.ModifyOldCal(OldCalculateMeasure_dr);
+                            else
+                            {
+                                int persionId = personnelBaseInfoBO.QueryPersonIDByIdCard(insuranceNumber);
+                                OldCalculateMeasure_ds = oldCalculateMeasureBO.GetDs();
+                                DataRow OldCalculateMeasure_dr = OldCalculateMeasure_ds.Tables["OldCalculateMeasure"].NewRow();
+
+                                OldCalculateMeasure_dr["InsuranceNumber"] = insuranceNumber;
+                                OldCalculateMeasure_dr = formInfo.GetFormValue(OldCalculateMeasure_dr, specialFormat);
+                                OldCalculateMeasure_ds.Tables["OldCalculateMeasure"].Rows.Add(OldCalculateMeasure_dr);
+                                if (flagForModify && modifyNum != 0)
+                                {
+                                    modifyBO.modifyDetail(OldCalculateMeasure_dr, modifyNum, "old");
+                                }
+                                oldCalculateMeasureBO.UpdateOldCalculateMeasure(OldCalculateMeasure_ds, persionId);
+                            }
                             TransitionCalculateMeasure_ds = transitionCalculateMeasureBO.QueryByIdCardNumber(insuranceNumber);
 
                             // A person may have no transition row yet. In that case a new one is
@@ -424,9 +442,12 @@ namespace ZenriRa.Main
                     }
                     if (S_OtherCityMonths.Text.Trim() != "")
                     {
-                        // S_OtherCityMonths is not checked by ValidBO. Non-numeric text throws
-                        // from double.Parse and leaves the method.
-                        OtherCityMonths = double.Parse(S_OtherCityMonths.Text.Trim());
+                        // S_OtherCityMonths is not checked by ValidBO. Non-numeric text leaves
+                        // the method without changing the total.
+                        if (!double.TryParse(S_OtherCityMonths.Text.Trim(), out OtherCityMonths))
+                        {
+                            return;
+                        }
                     }
 
                     // The values are combined with three pairwise AddYearMonth calls rather than
@@ -858,7 +879,7 @@ namespace ZenriRa.Main
                 {
                     if (S_TransitionBaseSendMoney.Text.Trim() != "" && S_EachAllowance.Text.Trim() != "")
                     {
-                        S_TempTransitionSum.Text = (int.Parse(S_EachAllowance.Text.Trim()) * int.Parse(S_TransitionBaseSendMoney.Text.Trim())).ToString();
+                        S_TempTransitionSum.Text = (double.Parse(S_EachAllowance.Text.Trim()) + double.Parse(S_TransitionBaseSendMoney.Text.Trim())).ToString();
                     }
                     if (S_AllowanceProportion.Text.Trim() != "" && S_TempTransitionSum.Text.Trim() != "")
                     {
@@ -960,8 +981,7 @@ namespace ZenriRa.Main
                     // amounts go into the row.
                     tmpDr = formInfo.GetFormValue(tmpDr, specialFormat);
                     // While this flag is true, the save leaves OperationType as GetFormValue put
-                    // it. It is set false when validation fails and left unchanged when an
-                    // exception is caught.
+                    // it. It is set false when validation fails or an exception is caught.
                     zhuanZhiIsAccount = true;
 
             }
@@ -972,8 +992,10 @@ namespace ZenriRa.Main
             }
             catch (Exception e)
             {
-                // The message is kept only in a local. The caller always gets the row back.
+                // The message is shown and the flag cleared. The caller always gets the row back.
                 errorString = e.Message;
+                zhuanZhiIsAccount = false;
+                MessageBox.Show(errorString);
             }
             return tmpDr;
         }
