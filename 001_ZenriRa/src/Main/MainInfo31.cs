@@ -51,7 +51,7 @@ namespace ZenriRa.Main
             {
                 PrintToolStripMenuItem.Visible = false;
                 SaveToolStripMenuItem.Text = "保存新增信息(&S)";
-                type = false;
+                type = true;
                 S_StartPaymentDate.Value = DateTime.Now.AddMonths(1);
                 S_should_pay_start_date.Value = new DateTime(1992, 10, 1);
                 S_AddYear.Value = new DateTime(1992, 10, 1);
@@ -474,6 +474,13 @@ namespace ZenriRa.Main
                                 oldRow["IntermitMonths"] = intermitMonths;
                             }
                         }
+                        else
+                        {
+                            oldSet = oldCalculateMeasure.GetDs();
+                            oldRow = oldSet.Tables["OldCalculateMeasure"].NewRow();
+                            oldRow["InsuranceNumber"] = personNumber;
+                            oldSet.Tables["OldCalculateMeasure"].Rows.Add(oldRow);
+                        }
                         oldRow["AnnuitiesSum"] = annuitiesSum;
                         //人员计发(新办法)
                         newSet = newCalculateMeasure.QueryByPensonId(personNumber);
@@ -555,10 +562,8 @@ namespace ZenriRa.Main
                         if (value < annuities)
                         {
                             value = annuities;
-                            // DataColumnCollection falls back to a case-insensitive name match, so
-                            // "transitionSum" addresses the TransitionSum column. The value is
-                            // stored as a string.
-                            transitionSet.Tables[0].Rows[0]["transitionSum"] = annuities.ToString();
+                            // The value is stored as a string.
+                            bridgeRow["TransitionSum"] = annuities.ToString();
                         }
                     }
                     catch { }//当旧办法保底出错时， 继续使用旧办法
@@ -872,10 +877,10 @@ namespace ZenriRa.Main
                 CCurrentPerson person = CCurrentPerson.Instance;
                 
                 ZenriRa.UICom.ValidBO bo = new ZenriRa.UICom.ValidBO();
-                // Only the insurance number is checked here. A non-numeric S_Age throws from
-                // int.Parse and is rethrown by the handler below.
+                // Only the insurance number and the should-pay year are checked here. A non-numeric
+                // S_Age throws from int.Parse and is rethrown by the handler below.
                 bo.IsValidField(this.S_InsuranceNumber.Text.Trim(), 20, 0, "社会保障号", false);
-                if (!bo.GetValid())
+                if (!bo.GetValid() || !double.TryParse(S_ShouldPayYear.Text.Trim(), out shoupdYeyar))
                 {
                     MessageBox.Show("计算Z指数需要社会保障号和应缴费年度且应缴费年月为数字!\r\n请确保输入正确的项");
                     return;
