@@ -46,7 +46,7 @@ namespace ZenriRa.Main
 
                 _validBO = new ZenriRa.UICom.ValidBO();
                 _validBO.IsValidField(this.S_InsuranceNumber.Text.Trim(), 20, 0, "社会保障号", false);
-                if (_validBO.GetValid())
+                if (_validBO.GetValid() && Double.TryParse(this.S_ShouldPayYear.Text.Trim(), out shouldPayYear))
                     {
                     strNo = this.S_InsuranceNumber.Text.Trim();
                     shouldPayYear = Double.Parse(this.S_ShouldPayYear.Text.Trim());
@@ -464,6 +464,7 @@ namespace ZenriRa.Main
                         else
                             {
                             MessageBox.Show("数据新增失败,该社会保障号已经存在!");
+                            return;
                             }
                         }
                     else
@@ -541,18 +542,38 @@ namespace ZenriRa.Main
                             _NewCalculateMeasureBo.ModifyNewCal(dr1);
 
                             ds3 = _OldCalculateMeasureBo.QueryByPensonId(strNo);
-                            DataRow dr2 = ds3.Tables["OldCalculateMeasure"].Rows[0];
-                            string[] splChar_o = new string[] { "S_" };
-                            dr2 = formInfo.GetFormValue(dr2, splChar_o);
-
-                            if (isModify && (modifyNum != 0))
+                            if (ds3 != null && ds3.Tables["OldCalculateMeasure"].Rows.Count > 0)
                                 {
-                                //开始记录modify表中新标信息
-                                mfBO.modifyDetail(dr2, modifyNum, "old");
+                                DataRow dr2 = ds3.Tables["OldCalculateMeasure"].Rows[0];
+                                string[] splChar_o = new string[] { "S_" };
+                                dr2 = formInfo.GetFormValue(dr2, splChar_o);
 
+                                if (isModify && (modifyNum != 0))
+                                    {
+                                    //开始记录modify表中新标信息
+                                    mfBO.modifyDetail(dr2, modifyNum, "old");
+
+                                    }
+
+                                _OldCalculateMeasureBo.ModifyOldCal(dr2);
                                 }
+                            else
+                                {
+                                int personId = _PersonnelBaseInfoBo.QueryPersonIDByIdCard(strNo);
+                                ds3 = _OldCalculateMeasureBo.GetDs();
+                                DataRow dr2 = ds3.Tables["OldCalculateMeasure"].NewRow();
+                                dr2["InsuranceNumber"] = strNo;
+                                dr2 = formInfo.GetFormValue(dr2, splChar);
+                                ds3.Tables["OldCalculateMeasure"].Rows.Add(dr2);
 
-                            _OldCalculateMeasureBo.ModifyOldCal(dr2);
+                                if (isModify && (modifyNum != 0))
+                                    {
+                                    //开始记录modify表中新标信息
+                                    mfBO.modifyDetail(dr2, modifyNum, "old");
+                                    }
+
+                                _OldCalculateMeasureBo.UpdateOldCalculateMeasure(ds3, personId);
+                                }
 
                             ds4 = _TransitionCalculateMeasureBo.QueryByIdCardNumber(strNo);
                             // A person may have no transition row yet. In that case one is created
@@ -730,8 +751,8 @@ namespace ZenriRa.Main
                         wantPayYear = Double.Parse(S_WantPayYear.Text.Trim());
 
                     //单位离退休间断开月数 
-                    if (S_OtherCityMonths.Text.Trim() != "")
-                        otherMonth = Double.Parse(S_OtherCityMonths.Text.Trim());
+                    if (S_OtherCityMonths.Text.Trim() != "" && !Double.TryParse(S_OtherCityMonths.Text.Trim(), out otherMonth))
+                        return;
 
                     // The four values are combined pairwise through AddYearMonth, in the order
                     // fact, alike, lump-sum, then other-city months.
