@@ -386,7 +386,7 @@ namespace ZenriRa.Main
         {
           if (S_TransitionBaseSendMoney.Text.Trim() != "" && S_EachAllowance.Text.Trim() != "")
           {
-            S_TempTransitionSum.Text = (int.Parse(S_EachAllowance.Text.Trim()) * int.Parse(S_TransitionBaseSendMoney.Text.Trim())).ToString();
+            S_TempTransitionSum.Text = (double.Parse(S_EachAllowance.Text.Trim()) + double.Parse(S_TransitionBaseSendMoney.Text.Trim())).ToString();
           }
           if (S_AllowanceProportion.Text.Trim() != "" && S_TempTransitionSum.Text.Trim() != "")
           {
@@ -419,8 +419,8 @@ namespace ZenriRa.Main
     private DataRow AccountTransition(DataRow dr, double oldMoney)
     {     
 		// Adds a new "Flag" column to the row's table on every call. A second call on the same
-		// table throws on the duplicate column name, lands in the catch below, and returns the row
-		// without recalculating or changing zhuanZhiIsAccount.
+		// table throws on the duplicate column name, lands in the catch below, which shows the
+		// message, clears zhuanZhiIsAccount and returns the row without recalculating.
 		ValidBO validBO = null;
 		DataRow ddr = null;
 		try{
@@ -489,6 +489,8 @@ namespace ZenriRa.Main
 		}catch(Exception ex)
 		{
 			string s = ex.Message;
+			zhuanZhiIsAccount = false;
+			MessageBox.Show(s);
 		}
 		return ddr;
     }
