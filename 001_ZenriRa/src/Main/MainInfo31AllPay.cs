@@ -73,7 +73,7 @@ namespace ZenriRa.Main
             {
                 this.PrintToolStripMenuItem.Visible = false;
                 this.SaveToolStripMenuItem.Text = "保存新增信息(&S)";
-                type = false;
+                type = true;
                 // New entries default to paying from next month, with both start-of-contribution
                 // dates set to 1 October 1992.
                 this.S_StartPaymentDate.Value = DateTime.Now.AddMonths(1);
@@ -739,6 +739,13 @@ namespace ZenriRa.Main
                             {
                             }
                         }
+                        else
+                        {
+                            oldDs = oldBo.GetDs();
+                            oldDr = oldDs.Tables["OldCalculateMeasure"].NewRow();
+                            oldDr["InsuranceNumber"] = personNumber;
+                            oldDs.Tables["OldCalculateMeasure"].Rows.Add(oldDr);
+                        }
 
                         oldDr["AnnuitiesSum"] = annuitiesSum;
 
@@ -811,7 +818,7 @@ namespace ZenriRa.Main
                             // Example: TransitionSum 800 and oldAnn 950 store 950. Any failure in
                             // this block is swallowed, so the calculation goes on with the value
                             // as it was.
-                            transitionSet.Tables[0].Rows[0]["transitionSum"] = oldAnn.ToString();
+                            transitionDr["TransitionSum"] = oldAnn.ToString();
                         }
                     }
                     catch { }
