@@ -265,8 +265,8 @@ namespace ZenriRa.Main
                 // the row below.
                 S_Age_Enter(this, new EventArgs());
                 // A blank field becomes 0 so double.Parse below does not throw. Any other
-                // non-numeric text still throws, because only the insurance number is validated
-                // before the parse.
+                // non-numeric text fails the TryParse check below and shows the message
+                // instead of reaching the parse.
                 if (S_ShouldPayYear.Text.Trim() == "")
                 {
                     S_ShouldPayYear.Text = "0";
@@ -276,7 +276,7 @@ namespace ZenriRa.Main
                 valid = new ValidBO();
                 valid.IsValidField(S_InsuranceNumber.Text.Trim(), 20, 0, "社会保障号", false);
 
-                if (valid.GetValid())
+                if (valid.GetValid() && double.TryParse(S_ShouldPayYear.Text.Trim(), out doubleShouldPayYear))
                 {
                     strInsuranceNumber = S_InsuranceNumber.Text.Trim();
                     doubleShouldPayYear = double.Parse(S_ShouldPayYear.Text.Trim());
