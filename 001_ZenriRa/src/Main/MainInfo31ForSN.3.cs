@@ -128,7 +128,10 @@ namespace ZenriRa.Main
                             this.PrintToolStripMenuItem.Visible = true;
                         }
                         else
+                        {
                             MessageBox.Show("数据新增失败,该社会保障号已经存在!");
+                            return;
+                        }
                     }
                     else///进行的是数据的修改操作
                     {
@@ -504,16 +507,34 @@ namespace ZenriRa.Main
                             newBo.ModifyNewCal(drNewCal);
                             ///获得旧计发中原始数据
                             dsOldCal = oldBo.QueryByPensonId(insuranceNumberTemp);
-                            DataRow drOldCal = dsOldCal.Tables["OldCalculateMeasure"].Rows[0];
+                            if ((null != dsOldCal) && (dsOldCal.Tables["OldCalculateMeasure"].Rows.Count > 0))
                             {
-                                string[] stringArrayTemp = { "S_" };
-                                drOldCal = formInfo.GetFormValue(drOldCal, stringArrayTemp);
+                                DataRow drOldCal = dsOldCal.Tables["OldCalculateMeasure"].Rows[0];
+                                {
+                                    string[] stringArrayTemp = { "S_" };
+                                    drOldCal = formInfo.GetFormValue(drOldCal, stringArrayTemp);
+                                }
+                                if (fromSys && (0 != modifyNum))
+                                {
+                                    mBo.modifyDetail(drOldCal, modifyNum, "old");
+                                }
+                                oldBo.ModifyOldCal(drOldCal);
                             }
-                            if (fromSys && (0 != modifyNum))
+                            else
                             {
-                                mBo.modifyDetail(drOldCal, modifyNum, "old");
+                                int personIdInSql = perBo.QueryPersonIDByIdCard(insuranceNumberTemp);
+
+                                dsOldCal = oldBo.GetDs();
+                                DataRow drOldCal = dsOldCal.Tables["OldCalculateMeasure"].NewRow();
+                                drOldCal["InsuranceNumber"] = insuranceNumberTemp;
+                                drOldCal = formInfo.GetFormValue(drOldCal, stringArray);
+                                dsOldCal.Tables["OldCalculateMeasure"].Rows.Add(drOldCal);
+                                if (fromSys && (0 != modifyNum))
+                                {
+                                    mBo.modifyDetail(drOldCal, modifyNum, "old");
+                                }
+                                oldBo.UpdateOldCalculateMeasure(dsOldCal, personIdInSql);
                             }
-                            oldBo.ModifyOldCal(drOldCal);
 
                             dsTmpCal = tmpCalBo.QueryByIdCardNumber(insuranceNumberTemp);
                             // An existing transition row is updated. If there is none, a new one
@@ -583,7 +604,7 @@ namespace ZenriRa.Main
             {
                 for (int i = 0; i < dr.Table.Columns.Count; i++)
                 {
-                    if (dr[i] == null)
+                    if (dr.IsNull(i))
                     {
                         string strType = dr.Table.Columns[i].DataType.ToString();
                         if (strType == "System.Double" || strType == "System.Int32")
@@ -707,8 +728,8 @@ namespace ZenriRa.Main
             {
                 valid = new ValidBO();
                 // FactPayYear is required. AlikePayYear and WantPayYear may be empty and then
-                // count as 0. S_OtherCityMonths is not validated, so non-numeric text there makes
-                // double.Parse throw.
+                // count as 0. S_OtherCityMonths is not validated; non-numeric text there leaves
+                // the total unchanged.
                 valid.IsValidNumberForInsurance(S_FactPayYear.Text.Trim(), "实际缴费年月", 100, 0, false);
                 valid.IsValidNumberForInsurance(S_AlikePayYear.Text.Trim(), "视同缴费年月", 100, 0, true);
                 valid.IsValidNumberForInsurance(S_WantPayYear.Text.Trim(), "趸缴年月", 100, 0, true);
@@ -719,8 +740,8 @@ namespace ZenriRa.Main
                         alike = double.Parse(S_AlikePayYear.Text.Trim());
                     if (S_WantPayYear.Text.Trim() != "")
                         want = double.Parse(S_WantPayYear.Text.Trim());
-                    if (S_OtherCityMonths.Text.Trim() != "")
-                        other = double.Parse(S_OtherCityMonths.Text.Trim());
+                    if (S_OtherCityMonths.Text.Trim() != "" && !double.TryParse(S_OtherCityMonths.Text.Trim(), out other))
+                        return;
 
                     // The parts are added pairwise through AddYearMonth: FactPayYear plus
                     // AlikePayYear, then WantPayYear, then OtherCityMonths.
@@ -1140,7 +1161,7 @@ namespace ZenriRa.Main
                 {
                     if (this.S_TransitionBaseSendMoney.Text.Trim() != "" && this.S_EachAllowance.Text.Trim() != "")
                     {
-                        this.S_TempTransitionSum.Text = (int.Parse(this.S_EachAllowance.Text.Trim()) + int.Parse(this.S_TransitionBaseSendMoney.Text.Trim())).ToString();
+                        this.S_TempTransitionSum.Text = (double.Parse(this.S_EachAllowance.Text.Trim()) + double.Parse(this.S_TransitionBaseSendMoney.Text.Trim())).ToString();
                     }
                     if (this.S_AllowanceProportion.Text.Trim() != "" && this.S_TempTransitionSum.Text.Trim() != "")
                     {
