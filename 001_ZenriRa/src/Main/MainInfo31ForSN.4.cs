@@ -48,8 +48,7 @@ namespace ZenriRa.Main
 				Type colType = System.Type.GetType("System.String");
 				DataColumn colNew = new DataColumn("Flag",colType);
 				// Adding "Flag" throws if the table already has that column. The catch below then
-				// returns the row without recalculating, and zhuanZhiIsAccount keeps its earlier
-				// value.
+				// returns the row without recalculating, and zhuanZhiIsAccount is set to false.
 				tempDr.Table.Columns.Add(colNew);
 				tempDr["Flag"]="0";
 				bo=new ZenriRa.UICom.ValidBO();
@@ -133,8 +132,10 @@ namespace ZenriRa.Main
 			}
 			catch(Exception ex)
 			{
-                // Any failure is silently dropped and the row is returned as far as it got.
+                // Any failure is reported and the row is returned as far as it got.
                 string msg = ex.Message;
+                zhuanZhiIsAccount = false;
+                MessageBox.Show(msg);
 			}
             return tempDr;
 		}
