@@ -100,7 +100,7 @@ namespace ZenriRa.Main
  
 				this.PrintToolStripMenuItem.Visible=false;
 				this.SaveToolStripMenuItem.Text="保存新增信息(&S)";
-				type=false;
+				type=true;
 				// New entries get fixed default dates, and payment starting next month.
 				this.S_StartPaymentDate.Value=System.DateTime.Now.AddMonths(1);
 				this.S_should_pay_start_date.Value = new DateTime(1992, 10, 1);
@@ -945,6 +945,13 @@ namespace ZenriRa.Main
                             {
                             }
                         }
+                        else
+                        {
+                            oldCalculateMeasureDS = oldCalculateBO.GetDs();
+                            oldRow = oldCalculateMeasureDS.Tables["OldCalculateMeasure"].NewRow();
+                            oldRow["InsuranceNumber"] = personNumber;
+                            oldCalculateMeasureDS.Tables["OldCalculateMeasure"].Rows.Add(oldRow);
+                        }
                         oldRow["AnnuitiesSum"] = annuitiesSum;       //  去掉养老保险个人账户养老金，直接使用养老保险金合计作为年度养老金总额
 
                         newCalculateMeasureDS = newCalculateBO.QueryByPensonId(personNumber);
@@ -996,7 +1003,7 @@ namespace ZenriRa.Main
                         if (yfhj < zbryl)
                         {
                             yfhj = zbryl;
-                            transitionDs.Tables[0].Rows[0]["transitionSum"] = zbryl.ToString();
+                            transitionRow["TransitionSum"] = zbryl.ToString();
                         }
                     }
                     catch { }
