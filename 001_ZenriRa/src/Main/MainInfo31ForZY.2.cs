@@ -89,7 +89,7 @@ namespace ZenriRa.Main
             {
                 PrintToolStripMenuItem.Visible = false;
                 SaveToolStripMenuItem.Text = "保存新增信息(&S)";
-                type = false;
+                type = true;
                 S_StartPaymentDate.Value = DateTime.Now.AddMonths(1);
                 S_should_pay_start_date.Value = new DateTime(1992, 10, 1);
                 S_AddYear.Value = new DateTime(1992, 10, 1);
@@ -818,6 +818,13 @@ namespace ZenriRa.Main
                                 oldRow["IntermitMonths"] = t2;
                             singleValid(this.S_ExponentPay.Text.Trim(), "number");
                         }
+                        else
+                        {
+                            oldDataSet = oldDs.GetDs();
+                            oldRow = oldDataSet.Tables["OldCalculateMeasure"].NewRow();
+                            oldRow["InsuranceNumber"] = personNumber;
+                            oldDataSet.Tables["OldCalculateMeasure"].Rows.Add(oldRow);
+                        }
                         oldRow["AnnuitiesSum"] = annuitiesSum;
                         newDataSet = newDs.QueryByPensonId(personNumber);       // 根据保险号查询新办法计算记录
                         measureSet = transitionBO.QueryByIdCardNumber(personNumber);
@@ -871,7 +878,7 @@ namespace ZenriRa.Main
                         if (transSumDbl < annuitiesComb)
                         {
                             transSumDbl = annuitiesComb;
-                            measureSet.Tables[0].Rows[0]["transitionSum"] = annuitiesComb.ToString();
+                            transitionRow["TransitionSum"] = annuitiesComb.ToString();
                         }
                     }
                     catch
