@@ -240,7 +240,7 @@ namespace ZenriRa.Main
                 //验证
                 ValidBO cValid = new ValidBO();
                 cValid.IsValidField(S_InsuranceNumber.Text.Trim(), 20, 0, "社会保障号", false);
-                if (cValid.GetValid() == true)
+                if (cValid.GetValid() == true && double.TryParse(S_ShouldPayYear.Text.Trim(), out dShouldPayYear))
                 {
                     //将界面的值赋值给人员基本信息
                     sInsuranceNumber = S_InsuranceNumber.Text.Trim();
@@ -670,6 +670,7 @@ namespace ZenriRa.Main
                         else
                         {
                             MessageBox.Show("数据新增失败,该社会保障号已经存在!");
+                            return;
                         }
                     }
                     else
@@ -756,15 +757,32 @@ namespace ZenriRa.Main
                             newCalculateMeasureBO.ModifyNewCal(drNew);
                             //2\老办法
                             oldTable = oldCalculateMeasureBO.QueryByPensonId(sInsuranceNumber);
-                            DataRow drOld = oldTable.Tables["OldCalculateMeasure"].Rows[0];
-                            strArray = new string[1];
-                            strArray[0] = "S_";
-                            drOld = formInfo.GetFormValue(drOld, strArray);
-                            if (isModify && modifyNum != 0)
+                            if (oldTable!=null && oldTable.Tables["OldCalculateMeasure"].Rows.Count>0)
                             {
-                                mb.modifyDetail(drOld, modifyNum, "old");
+                                DataRow drOld = oldTable.Tables["OldCalculateMeasure"].Rows[0];
+                                strArray = new string[1];
+                                strArray[0] = "S_";
+                                drOld = formInfo.GetFormValue(drOld, strArray);
+                                if (isModify && modifyNum != 0)
+                                {
+                                    mb.modifyDetail(drOld, modifyNum, "old");
+                                }
+                                oldCalculateMeasureBO.ModifyOldCal(drOld);
                             }
-                            oldCalculateMeasureBO.ModifyOldCal(drOld);
+                            else
+                            {
+                                int oraPersonnelId = personnelBaseInfoBO.QueryPersonIDByIdCard(sInsuranceNumber);
+                                oldTable = oldCalculateMeasureBO.GetDs();
+                                DataRow drOld = oldTable.Tables["OldCalculateMeasure"].NewRow();
+                                drOld["InsuranceNumber"] = sInsuranceNumber;
+                                drOld = formInfo.GetFormValue(drOld, strArray);
+                                oldTable.Tables["OldCalculateMeasure"].Rows.Add(drOld);
+                                if (isModify && modifyNum != 0)
+                                {
+                                    mb.modifyDetail(drOld, modifyNum, "old");
+                                }
+                                oldCalculateMeasureBO.UpdateOldCalculateMeasure(oldTable, oraPersonnelId);
+                            }
                             //3\转制
                             transitionTable = transitionCalculateMeasureBO.QueryByIdCardNumber(sInsuranceNumber);
                             // Older records may have no transitional row. In that case one is
