@@ -65,8 +65,8 @@ namespace ZenriRa.Main
                 //增加一列“Flag”
                 Type colType = Type.GetType("System.String");
                 // The column goes on the row's whole table. A second call on the same table throws
-                // on Add, and the catch below then returns the row with no totals recomputed and
-                // zhuanZhiIsAccount left as it was.
+                // on Add, and the catch below then reports the error and returns the row with no
+                // totals recomputed and zhuanZhiIsAccount set to false.
                 DataColumn newColumn = new DataColumn("Flag", colType);
                 resultDataRow.Table.Columns.Add(newColumn);
                 resultDataRow["Flag"] = "0";
@@ -92,7 +92,7 @@ namespace ZenriRa.Main
                     transitionSubsidyProportion = double.Parse(S_AllowanceProportion.Text.Trim());
 
                     // S_TempTransitionSum is not among the validated fields. If it does not parse,
-                    // the catch below swallows the error with the same outcome as a failed Add.
+                    // the catch below reports the error with the same outcome as a failed Add.
                     double temp = double.Parse(S_TempTransitionSum.Text.Trim());
                     // The top-up base never goes below zero. Worked number: a temporary sum of
                     // 1200 and oldMoney of 1000 give 200. With a proportion of 30 the calculated
@@ -132,14 +132,16 @@ namespace ZenriRa.Main
                 }
                 else
                 {
-                    // Set only when validation fails; an exception leaves the flag as it was
-                    // before the call.
+                    // Set when validation fails; the catch below also clears the flag when an
+                    // exception is raised.
                     zhuanZhiIsAccount = false;
                 }
             }
             catch (Exception e)
             {
                 string ss = e.Message;
+                zhuanZhiIsAccount = false;
+                MessageBox.Show(ss);
             }
 
             return resultDataRow;
@@ -184,11 +186,14 @@ namespace ZenriRa.Main
 
                     if (S_OtherCityMonths.Text.Trim() != "")
                     {
-                        other = double.Parse(S_OtherCityMonths.Text.Trim());
+                        if (!double.TryParse(S_OtherCityMonths.Text.Trim(), out other))
+                        {
+                            return;
+                        }
                     }
                     // The parts are added in pairs with AddYearMonth rather than with +, in the
                     // order fact, alike, want, other. S_OtherCityMonths is not validated, so a bad
-                    // value throws and is rethrown.
+                    // value leaves the total unchanged.
                     allPayYear = GetSysCodeData.AddYearMonth(
                                                     GetSysCodeData.AddYearMonth(
                                                             GetSysCodeData.AddYearMonth(facePayYear, alikePayYear)
@@ -503,9 +508,8 @@ namespace ZenriRa.Main
                     if (S_TransitionBaseSendMoney.Text.Trim() != "" && S_EachAllowance.Text.Trim() != "")
                     {
                         // This assignment raises S_TempTransitionSum_TextChanged, which adds the
-                        // same two fields with int.Parse. Whole numbers produce the same string
-                        // and the chain stops. Any decimal makes int.Parse throw into its empty
-                        // catch, which leaves this double sum in place. Worked number: 150 + 1200
+                        // same two fields with double.Parse. It produces the same string, so the
+                        // chain stops. Worked number: 150 + 1200
                         // = 1350.
                         S_TempTransitionSum.Text =
                             (double.Parse(S_EachAllowance.Text.Trim()) + double.Parse(S_TransitionBaseSendMoney.Text.Trim())).ToString();
@@ -581,7 +585,7 @@ namespace ZenriRa.Main
                     if (S_TransitionBaseSendMoney.Text.Trim() != "" && S_EachAllowance.Text.Trim() != "")
                     {
                         S_TempTransitionSum.Text =
-                            (int.Parse(S_EachAllowance.Text.Trim()) + int.Parse(S_TransitionBaseSendMoney.Text.Trim())).ToString();
+                            (double.Parse(S_EachAllowance.Text.Trim()) + double.Parse(S_TransitionBaseSendMoney.Text.Trim())).ToString();
                     }
                 }
             }
@@ -612,10 +616,10 @@ namespace ZenriRa.Main
                 {
                     if (S_TransitionBaseSendMoney.Text.Trim() != "" && S_EachAllowance.Text.Trim() != "")
                     {
-                        // This uses int.Parse, so a decimal in either field throws and also skips
-                        // the proportion step below.
+                        // This uses double.Parse, so decimals in either field are added as they
+                        // are before the proportion step below.
                         S_TempTransitionSum.Text =
-                            (int.Parse(S_EachAllowance.Text.Trim()) + int.Parse(S_TransitionBaseSendMoney.Text.Trim())).ToString();
+                            (double.Parse(S_EachAllowance.Text.Trim()) + double.Parse(S_TransitionBaseSendMoney.Text.Trim())).ToString();
                     }
                     if (S_AllowanceProportion.Text.Trim() != "" && S_TempTransitionSum.Text.Trim() != "")
                     {
