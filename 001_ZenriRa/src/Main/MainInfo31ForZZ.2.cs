@@ -126,6 +126,7 @@ namespace ZenriRa.Main
                         else
                         {
                             MessageBox.Show("数据新增失败,该社会保障号已经存在!");
+                            return;
                         }
                     }
                     else
@@ -216,15 +217,31 @@ namespace ZenriRa.Main
                             //begin 按老办法计算用到的
                             //begin 查询并保存老办法修改后的信息
                             System.Data.DataSet oldSet = oldCal.QueryByPensonId(insuranceNumber);
-                            System.Data.DataRow oldDr = (System.Data.DataRow)oldSet.Tables["OldCalculateMeasure"].Rows[0];
-
                             string[] sNamesOld ={ "S_" };
-                            oldDr = formInfo.GetFormValue(oldDr, sNamesOld);
-                            if (isStatisticQueryMgrBaseTypeForm && modifyNum != 0)
+                            if (oldSet != null && oldSet.Tables["OldCalculateMeasure"].Rows.Count > 0)
                             {
-                                mb.modifyDetail(oldDr, modifyNum, "old");
+                                System.Data.DataRow oldDr = (System.Data.DataRow)oldSet.Tables["OldCalculateMeasure"].Rows[0];
+                                oldDr = formInfo.GetFormValue(oldDr, sNamesOld);
+                                if (isStatisticQueryMgrBaseTypeForm && modifyNum != 0)
+                                {
+                                    mb.modifyDetail(oldDr, modifyNum, "old");
+                                }
+                                oldCal.ModifyOldCal(oldDr);
                             }
-                            oldCal.ModifyOldCal(oldDr);
+                            else
+                            {
+                                int personId = pb.QueryPersonIDByIdCard(insuranceNumber);
+                                oldSet = oldCal.GetDs();
+                                System.Data.DataRow oldDr = oldSet.Tables["OldCalculateMeasure"].NewRow();
+                                oldDr["InsuranceNumber"] = insuranceNumber;
+                                oldDr = formInfo.GetFormValue(oldDr, sNamesOld);
+                                oldSet.Tables["OldCalculateMeasure"].Rows.Add(oldDr);
+                                if (isStatisticQueryMgrBaseTypeForm && modifyNum != 0)
+                                {
+                                    mb.modifyDetail(oldDr, modifyNum, "old");
+                                }
+                                oldCal.UpdateOldCalculateMeasure(oldSet, personId);
+                            }
                             //end 查询保存老办法修改后的信息
                             //end 按老办法计算用到的
 
@@ -398,7 +415,7 @@ namespace ZenriRa.Main
                     }
                     if (S_OtherCityMonths.Text.Trim() != "")
                     {
-                        allowpay = double.Parse(S_OtherCityMonths.Text.Trim());
+                        if (!double.TryParse(S_OtherCityMonths.Text.Trim(), out allowpay)) { return; }
                     }
 
                     total = TorneRia.BoCom.GetSysCodeData.AddYearMonth(
@@ -866,7 +883,7 @@ namespace ZenriRa.Main
                 {
                     if (S_TransitionBaseSendMoney.Text.Trim() != "" && S_EachAllowance.Text.Trim() != "")
                     {
-                        S_TempTransitionSum.Text = (int.Parse(S_EachAllowance.Text.Trim()) + int.Parse(S_TransitionBaseSendMoney.Text.Trim())).ToString();
+                        S_TempTransitionSum.Text = Math.Ceiling(double.Parse(S_EachAllowance.Text.Trim()) + double.Parse(S_TransitionBaseSendMoney.Text.Trim())).ToString();
                     }
                     if (S_AllowanceProportion.Text.Trim() != "" && S_TempTransitionSum.Text.Trim() != "")
                     {
