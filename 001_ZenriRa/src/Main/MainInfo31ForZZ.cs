@@ -48,7 +48,7 @@ namespace ZenriRa.Main
             {
                 PrintToolStripMenuItem.Visible = false;
                 SaveToolStripMenuItem.Text = "保存新增信息(&S)";
-                type = false;
+                type = true;
                 S_StartPaymentDate.Value = DateTime.Now.AddMonths(1);
                 S_should_pay_start_date.Value = new DateTime(1992, 10, 1);
                 S_AddYear.Value = new DateTime(1992, 10, 1);
@@ -480,6 +480,13 @@ namespace ZenriRa.Main
                             {
                             }
                         }
+                        else
+                        {
+                            oldSet = oldBO.GetDs();
+                            oldRow = oldSet.Tables["OldCalculateMeasure"].NewRow();
+                            oldRow["InsuranceNumber"] = personNumber;
+                            oldSet.Tables["OldCalculateMeasure"].Rows.Add(oldRow);
+                        }
                         oldRow["AnnuitiesSum"] = (object)annuitiesSum;
 
 
@@ -812,10 +819,10 @@ namespace ZenriRa.Main
                 }
                 tmpPerson = TorneRia.BoCom.CCurrentPerson.Instance;
                 validBO = new ValidBO();
-                // Only the insurance number is checked before the other-records dialog opens.
-                // Other fields are parsed as they are.
+                // Only the insurance number and the should-pay year are checked before the
+                // other-records dialog opens. Other fields are parsed as they are.
                 validBO.IsValidField(S_InsuranceNumber.Text.Trim(), 20, 0, "社会保障号", false);
-                if (validBO.GetValid())
+                if (validBO.GetValid() && double.TryParse(S_ShouldPayYear.Text.Trim(), out dbInsuranceNumber))
                 {
                     strIdCardNumber = S_InsuranceNumber.Text.Trim();
                     dbInsuranceNumber = double.Parse(S_ShouldPayYear.Text.Trim());
