@@ -99,6 +99,7 @@ namespace ZenriRa.Main
                         else
                         {
                             MessageBox.Show("数据新增失败,该社会保障号已经存在!");
+                            return;
                         }
                     }
                     else
@@ -180,14 +181,31 @@ namespace ZenriRa.Main
                             newCalculateMeasureBO.ModifyNewCal(newCalculateMeasureRow);
 
                             oldCalculateMeasureDs = oldCalculateMeasureBO.QueryByPensonId(insuranceNum);
-                            DataRow oldCalculateMeasureRow = oldCalculateMeasureDs.Tables["OldCalculateMeasure"].Rows[0];
                             nameParArr = new String[] { "S_" };
-                            oldCalculateMeasureRow = formInfo.GetFormValue(oldCalculateMeasureRow, nameParArr);
-                            if (isModifyManage && this.modifyNum != 0)
+                            if (oldCalculateMeasureDs != null && oldCalculateMeasureDs.Tables["OldCalculateMeasure"].Rows.Count > 0)
                             {
-                                mfBo.modifyDetail(oldCalculateMeasureRow, this.modifyNum, "old");
+                                DataRow oldCalculateMeasureRow = oldCalculateMeasureDs.Tables["OldCalculateMeasure"].Rows[0];
+                                oldCalculateMeasureRow = formInfo.GetFormValue(oldCalculateMeasureRow, nameParArr);
+                                if (isModifyManage && this.modifyNum != 0)
+                                {
+                                    mfBo.modifyDetail(oldCalculateMeasureRow, this.modifyNum, "old");
+                                }
+                                oldCalculateMeasureBO.ModifyOldCal(oldCalculateMeasureRow);
                             }
-                            oldCalculateMeasureBO.ModifyOldCal(oldCalculateMeasureRow);
+                            else
+                            {
+                                int personnelId = personnelBaseInfoBo.QueryPersonIDByIdCard(insuranceNum);
+                                oldCalculateMeasureDs = oldCalculateMeasureBO.GetDs();
+                                DataRow oldCalculateMeasureRow = oldCalculateMeasureDs.Tables["OldCalculateMeasure"].NewRow();
+                                oldCalculateMeasureRow["InsuranceNumber"] = insuranceNum;
+                                oldCalculateMeasureRow = formInfo.GetFormValue(oldCalculateMeasureRow, nameParArr);
+                                oldCalculateMeasureDs.Tables["OldCalculateMeasure"].Rows.Add(oldCalculateMeasureRow);
+                                if (isModifyManage && this.modifyNum != 0)
+                                {
+                                    mfBo.modifyDetail(oldCalculateMeasureRow, this.modifyNum, "old");
+                                }
+                                oldCalculateMeasureBO.UpdateOldCalculateMeasure(oldCalculateMeasureDs, personnelId);
+                            }
 
                             // 如果已经没有有效的修改数据了,则将主表设置为无效.
                             if (!mfBo.deprecateUselessNum(insuranceNum))
@@ -322,7 +340,10 @@ namespace ZenriRa.Main
                     }
                     if (S_OtherCityMonths.Text.Trim() != "")
                     {
-                        OtherCityMonths = double.Parse(S_OtherCityMonths.Text.Trim());
+                        if (!double.TryParse(S_OtherCityMonths.Text.Trim(), out OtherCityMonths))
+                        {
+                            return;
+                        }
                     }
                     // The parts are summed with AddYearMonth, not plain addition. Empty optional
                     // fields count as 0.
