@@ -71,7 +71,7 @@ namespace ZenriRa.Main
                     this.S_Age_Enter(this,new EventArgs());
                 }
                 // Empty text becomes "0" so Double.Parse below does not throw. Text that is not a
-                // number still throws FormatException, and the catch rethrows it out of the click.
+                // number fails the check below and shows the validation message.
                 if (this.S_ShouldPayYear.Text.Trim() == "") 
                 {
                     this.S_ShouldPayYear.Text = "0";
@@ -80,9 +80,9 @@ namespace ZenriRa.Main
                 ZenriRa.UICom.ValidBO outInfo = new ZenriRa.UICom.ValidBO();
                 //验证社会保障号
                 outInfo.IsValidField(this.S_InsuranceNumber.Text.Trim(), 20, 0, "社会保障号", false);
-                // Only the insurance number decides whether the calculation runs. Age and
-                // should-pay years are parsed without a numeric check.
-                if (outInfo.GetValid())
+                // The insurance number and a numeric should-pay years decide whether the
+                // calculation runs. Age is parsed without a numeric check.
+                if (outInfo.GetValid() && System.Double.TryParse(this.S_ShouldPayYear.Text.Trim(), out shouldPayYear))
                 {
                     insuranceNumber = this.S_InsuranceNumber.Text.Trim();
                     shouldPayYear = System.Double.Parse(this.S_ShouldPayYear.Text.Trim());
@@ -599,6 +599,7 @@ namespace ZenriRa.Main
                         else
                         {
                             MessageBox.Show("数据新增失败,该社会保障号已经存在!");
+                            return;
                         }
                     }
                     else
@@ -689,15 +690,33 @@ namespace ZenriRa.Main
                             bllNew.ModifyNewCal(newRow);
 
                             oldCalDS = bllOld.QueryByPensonId(insuranceNumber);
-                            DataRow oldRow = oldCalDS.Tables["OldCalculateMeasure"].Rows[0];
                             string[] ss2 = { "S_" };
-                            oldRow = this.formInfo.GetFormValue(oldRow, ss2);
-
-                            if (isCityOwner && 0L != this.modifyNum)
+                            if (oldCalDS != null && oldCalDS.Tables["OldCalculateMeasure"].Rows.Count > 0)
                             {
-                                modifyBO.modifyDetail(oldRow, this.modifyNum, "old");
+                                DataRow oldRow = oldCalDS.Tables["OldCalculateMeasure"].Rows[0];
+                                oldRow = this.formInfo.GetFormValue(oldRow, ss2);
+
+                                if (isCityOwner && 0L != this.modifyNum)
+                                {
+                                    modifyBO.modifyDetail(oldRow, this.modifyNum, "old");
+                                }
+                                bllOld.ModifyOldCal(oldRow);
                             }
-                            bllOld.ModifyOldCal(oldRow);
+                            else
+                            {
+                                int tempInt = bllMain.QueryPersonIDByIdCard(insuranceNumber);
+                                oldCalDS = bllOld.GetDs();
+                                DataRow oldRow = oldCalDS.Tables["OldCalculateMeasure"].NewRow();
+                                oldRow["InsuranceNumber"] = insuranceNumber;
+                                oldRow = this.formInfo.GetFormValue(oldRow, ss2);
+                                oldCalDS.Tables["OldCalculateMeasure"].Rows.Add(oldRow);
+
+                                if (isCityOwner && 0L != this.modifyNum)
+                                {
+                                    modifyBO.modifyDetail(oldRow, this.modifyNum, "old");
+                                }
+                                bllOld.UpdateOldCalculateMeasure(oldCalDS, tempInt);
+                            }
                             // When deprecateUselessNum returns false the whole form is reloaded
                             // from storage.
                             if (!modifyBO.deprecateUselessNum(insuranceNumber))
@@ -860,10 +879,13 @@ namespace ZenriRa.Main
                         tempData3 = System.Double.Parse(this.S_WantPayYear.Text.Trim());
                     }
                     // S_OtherCityMonths is not in the checks above, so text that is not a number
-                    // throws FormatException here.
+                    // leaves the total unchanged.
                     if (this.S_OtherCityMonths.Text.Trim() != "")
                     {
-                        tempData4 = System.Double.Parse(this.S_OtherCityMonths.Text.Trim());
+                        if (!System.Double.TryParse(this.S_OtherCityMonths.Text.Trim(), out tempData4))
+                        {
+                            return;
+                        }
                     }
 
                     intAlikePayYear = GetSysCodeData.AddYearMonth( //按年月相加
