@@ -73,7 +73,7 @@ namespace ZenriRa.Main
             {
                 this.PrintToolStripMenuItem.Visible = false;
                 this.SaveToolStripMenuItem.Text = "保存新增信息";
-                type = false;
+                type = true;
                 S_StartPaymentDate.Value = DateTime.Now.AddMonths(1);
                 S_should_pay_start_date.Value = new DateTime(1992, 10, 1);
                 S_AddYear.Value = new DateTime(1992, 10, 1);
@@ -770,6 +770,14 @@ namespace ZenriRa.Main
                             if (singleValid(this.S_ExponentPay.Text.Trim(), "number") && this.S_ExponentPay.Text.Trim() != "---")
                             {
                             }
+                        }
+                        else
+                        {
+                            if (oldCalSet == null)
+                                oldCalSet = iOldCalMeasure.GetDs();
+                            iOldDataRow = oldCalSet.Tables["OldCalculateMeasure"].NewRow();
+                            iOldDataRow["InsuranceNumber"] = personNumber;
+                            oldCalSet.Tables["OldCalculateMeasure"].Rows.Add(iOldDataRow);
                         }
                         iOldDataRow["AnnuitiesSum"] = annuitiesSum;
                         newCalSet = iNewCalMeasure.QueryByPensonId(this.personNumber);
