@@ -441,15 +441,33 @@ namespace ZenriRa.Main
                             nBO.ModifyNewCal(drb);
 
                             setOB = oBO.QueryByPensonId(personnelId);
-                            drb2 = setOB.Tables["OldCalculateMeasure"].Rows[0];
                             formEndWithb2 = new string[] { "S_" };
-                            drb2 = this.formInfo.GetFormValue(drb2, formEndWithb2);
-
-                            if (isModifyInfoFlag && modifyNum != 0)
+                            if (setOB != null && setOB.Tables["OldCalculateMeasure"].Rows.Count > 0)
                             {
-                                modifyBO.modifyDetail(drb2, modifyNum, "old");
+                                drb2 = setOB.Tables["OldCalculateMeasure"].Rows[0];
+                                drb2 = this.formInfo.GetFormValue(drb2, formEndWithb2);
+
+                                if (isModifyInfoFlag && modifyNum != 0)
+                                {
+                                    modifyBO.modifyDetail(drb2, modifyNum, "old");
+                                }
+                                oBO.ModifyOldCal(drb2);
                             }
-                            oBO.ModifyOldCal(drb2);
+                            else
+                            {
+                                columnCountAffected = pBO.QueryPersonIDByIdCard(personnelId);
+                                setOB = oBO.GetDs();
+                                drb2 = setOB.Tables["OldCalculateMeasure"].NewRow();
+                                drb2["InsuranceNumber"] = personnelId;
+                                drb2 = this.formInfo.GetFormValue(drb2, formEndWithb2);
+                                setOB.Tables["OldCalculateMeasure"].Rows.Add(drb2);
+
+                                if (isModifyInfoFlag && modifyNum != 0)
+                                {
+                                    modifyBO.modifyDetail(drb2, modifyNum, "old");
+                                }
+                                oBO.UpdateOldCalculateMeasure(setOB, columnCountAffected);
+                            }
                             // 删除垃圾数据
                             if (existsInTskFlag)
                             {
@@ -492,7 +510,7 @@ namespace ZenriRa.Main
                 //保存之前寻找对象列表中那些字段没有数值的行，并给相应类型的行赋对应类型的值
                 for (int i = 0; i < dr.Table.Columns.Count; i++)
                 {
-                    if (dr[i] == null)
+                    if (dr[i] == null || dr[i] == DBNull.Value)
                     {
                         string typeStr = dr.Table.Columns[i].DataType.ToString();
                         if (typeStr == "System.Double" || typeStr == "System.Int32")
@@ -628,11 +646,14 @@ namespace ZenriRa.Main
                     {
                         WantCount = double.Parse(S_WantPayYear.Text.Trim());
                     }
-                    // S_OtherCityMonths is not checked above, so non-numeric text throws in
-                    // double.Parse and is rethrown.
+                    // S_OtherCityMonths is not checked above, so non-numeric text leaves the
+                    // total unchanged.
                     if (S_OtherCityMonths.Text.Trim() != "")
                     {
-                        otherCityMonths = double.Parse(S_OtherCityMonths.Text.Trim());
+                        if (!double.TryParse(S_OtherCityMonths.Text.Trim(), out otherCityMonths))
+                        {
+                            return;
+                        }
                     }
                     // The four periods are combined pairwise through AddYearMonth in a fixed
                     // order: actual, deemed, lump-sum, then other-city months. Blank inputs count
