@@ -85,7 +85,7 @@ namespace ZenriRa.Main
             {
                 PrintToolStripMenuItem.Visible = false;
                 SaveToolStripMenuItem.Text = "保存新增信息";
-                type = false;
+                type = true;
                 // For a new record, payment starts next month. The two 1992-10-01 defaults are the
                 // values GetPensonelInfoById later looks for when file flag 4 applies.
                 S_StartPaymentDate.Value = System.DateTime.Now.AddMonths(1);
@@ -918,6 +918,14 @@ namespace ZenriRa.Main
                             else
                             {
                             }
+                        }
+                        else
+                        {
+                            if (oldSet == null)
+                                oldSet = oldCalculateMeasure.GetDs();
+                            oldMRow = oldSet.Tables["OldCalculateMeasure"].NewRow();
+                            oldMRow["InsuranceNumber"] = personNumber;
+                            oldSet.Tables["OldCalculateMeasure"].Rows.Add(oldMRow);
                         }
                         //加入养老金合计项
                         oldMRow["AnnuitiesSum"] = annuitiesSum;
