@@ -663,6 +663,7 @@ namespace ZenriRa.Main
                         else
                         {
                             MessageBox.Show("数据新增失败,该社会保障号已经存在!");
+                            return;
                         }
                     }
                     else
@@ -726,16 +727,34 @@ namespace ZenriRa.Main
 
                             #region 旧数据
                             oldDs = oldCalculateMeasureBO.QueryByPensonId(insuranceNumber);
-                            DataRow OldRow = oldDs.Tables["OldCalculateMeasure"].Rows[0];
                             string[] strDs2 = new string[] { "S_" };
-                            OldRow = formInfo.GetFormValue(OldRow, strDs2);
-
-                            //新增修改历史记录--修改核算数据--旧数据
-                            if (isModify && modifyNumber != 0)
+                            if (oldDs != null && oldDs.Tables["OldCalculateMeasure"].Rows.Count > 0)
                             {
-                                modifyBO.modifyDetail(OldRow, modifyNumber, "old");
+                                DataRow OldRow = oldDs.Tables["OldCalculateMeasure"].Rows[0];
+                                OldRow = formInfo.GetFormValue(OldRow, strDs2);
+
+                                //新增修改历史记录--修改核算数据--旧数据
+                                if (isModify && modifyNumber != 0)
+                                {
+                                    modifyBO.modifyDetail(OldRow, modifyNumber, "old");
+                                }
+                                oldCalculateMeasureBO.ModifyOldCal(OldRow);
                             }
-                            oldCalculateMeasureBO.ModifyOldCal(OldRow);
+                            else
+                            {
+                                int personnelId = personnelBaseInfoBO.QueryPersonIDByIdCard(insuranceNumber);
+                                oldDs = oldCalculateMeasureBO.GetDs();
+                                DataRow OldRow = oldDs.Tables["OldCalculateMeasure"].NewRow();
+                                OldRow["InsuranceNumber"] = insuranceNumber;
+                                OldRow = formInfo.GetFormValue(OldRow, strDs2);
+                                oldDs.Tables["OldCalculateMeasure"].Rows.Add(OldRow);
+
+                                if (isModify && modifyNumber != 0)
+                                {
+                                    modifyBO.modifyDetail(OldRow, modifyNumber, "old");
+                                }
+                                oldCalculateMeasureBO.UpdateOldCalculateMeasure(oldDs, personnelId);
+                            }
                             #endregion
                             //更新退休自动登记表，生成补充登记表
                             string savePath = "";
@@ -772,8 +791,8 @@ namespace ZenriRa.Main
                             isSave = true;
                         }
                     }
-                    // This prompt also appears after a failed insert of a duplicate insurance
-                    // number, since it sits outside the insert branch.
+                    // This prompt follows a successful insert or update; a failed insert of a
+                    // duplicate insurance number returns before reaching it.
                     if (MessageBox.Show("数据保存成功,是否打印?", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
                         this.Print(insuranceNumber);
