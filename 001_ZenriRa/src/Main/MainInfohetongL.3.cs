@@ -611,13 +611,20 @@ namespace ZenriRa.Main
 		{
 			bool b =this.chkTz.Checked;
 			
+			if(!b)
+			{
+				this.Cb_Pathogeny.Enabled = true;
+				this.Cb_Pathogeny.BackColor = System.Drawing.SystemColors.Window ;
+				this.S_WorkAbilityJudgeNumber.Enabled = true;
+				this.S_WorkAbilityJudgeNumber.BackColor = System.Drawing.SystemColors.Window ;
+			}
 			if(b)
 			{
 				try
 				{
 					this.S_WorkAbilityJudgeNumber.Text = "";
 					// Index 0 is assumed to exist in Cb_Pathogeny; errors here are ignored.
-					// Unchecking does not enable the fields again.
+					// Unchecking enables the fields again.
 					this.Cb_Pathogeny.SelectedIndex = 0 ;
 					this.Cb_Pathogeny.Enabled = false;
 					this.Cb_Pathogeny.BackColor = System.Drawing.SystemColors.ControlLight ;										
