@@ -58,8 +58,9 @@ namespace ZenriRa.Main
                 dataGridView1.Rows[e.RowIndex].Cells["zdys"].Value = "0";
                 ys = "0";
             }
-            // int.Parse throws on text that is not a whole number.
-            if (int.Parse(ys) > int.Parse(zdys))
+            // Text that is not a whole number is treated like a value above the reference.
+            int iys;
+            if (!int.TryParse(ys, out iys) || iys > int.Parse(zdys))
             {
                 // A value above the reference is reset to 0 rather than to the previous value.
                 MessageBox.Show("输入的中断月数有误,请参见参考值!");
