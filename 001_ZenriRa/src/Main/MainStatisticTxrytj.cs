@@ -139,7 +139,15 @@ namespace ZenriRa.Main
             DialogResult dr = saveDialog.ShowDialog();
             saveFileName = saveDialog.FileName;
             if (dr != DialogResult.OK) return; //被点了取消
-            Excel.Application xlApp = new Excel.ApplicationClass();
+            Excel.Application xlApp = null;
+            try
+            {
+                xlApp = new Excel.ApplicationClass();
+            }
+            catch (Exception)
+            {
+                xlApp = null;
+            }
             if (xlApp == null)
             {
                 MessageBox.Show("无法创建Excel文件，可能您的设备未安装Excel");
