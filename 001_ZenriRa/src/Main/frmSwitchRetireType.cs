@@ -242,7 +242,7 @@ namespace ZenriRa.Main
                     pr.FileFlag = ls_li.Value;
                 }
 
-                if (rbtn14.Checked)
+                if (radioButton3.Checked && rbtn14.Checked)
                 {
                     _itype = 14;
                     //农转非子类型
@@ -353,6 +353,7 @@ namespace ZenriRa.Main
 
                 // Reached only after every save step succeeds. Any exception is rethrown to the
                 // caller and the form stays open.
+                this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 this.Close();
             }
             catch (Exception ex)
@@ -384,7 +385,7 @@ namespace ZenriRa.Main
                 //数字列为0
                 for (int i = 0; i < dr.Table.Columns.Count; i++)
                 {
-                    if (dr[i] == null)
+                    if (dr.IsNull(i))
                     {
                         string ss = dr.Table.Columns[i].DataType.ToString();
                         if (ss == "System.Double" || ss == "System.Int32")
@@ -527,7 +528,7 @@ namespace ZenriRa.Main
             // 
             // button1
             // 
-            this.button1.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.button1.DialogResult = System.Windows.Forms.DialogResult.None;
             this.button1.Location = new System.Drawing.Point(45, 474);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(75, 23);
