@@ -11,13 +11,13 @@ namespace ZenriRa.Pelleno
     public class MyHeader : SoapHeader
     {
         /// <summary>
-        /// Both members are written as XML attributes of the header element in the declared
+        /// Both members are written as XML child elements of the header element in the declared
         /// namespace, so the receiving service must expect them there.
         /// </summary>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
 
         public Token token = new Token();
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
 
         public Ws ws = new Ws();
     }
