@@ -228,6 +228,7 @@ namespace TorneRia.BoCom
                         dOldAllot = (double)_OldCalMeasure.OldCalculateMeasure.Rows[0][_OldCalMeasure.OldCalculateMeasure.AnnuitiesSumColumn];
                     }
                 }
+				bool blOldZero = (dOldAllot == 0);
 				// These old-rule adjustment columns are always reset to 0 on every run.
 				_OldCalMeasure.OldCalculateMeasure.Rows[0][_OldCalMeasure.OldCalculateMeasure.AnnuitiesSubColumn] = 0;
 				_OldCalMeasure.OldCalculateMeasure.Rows[0][_OldCalMeasure.OldCalculateMeasure.AnnuitiesSumTempColumn] = 0;
@@ -430,7 +431,7 @@ namespace TorneRia.BoCom
                 }
                 // Flag "1" with an old amount of 0 returns false, but the rows and out parameters
                 // are already filled in.
-                if (dOldAllot == 0 && _strRetireFlagCode=="1")//机关事业单位
+                if (blOldZero && _strRetireFlagCode=="1")//机关事业单位
                 {
                     return false;//老政缴费基数为0的机关事业人员不用测算
                 }
