@@ -1569,7 +1569,7 @@ namespace TorneRia.BoCom
                     {
                         if (iTemp > 6)
                         {
-                            dBjAverage = dWag / 12 * (0.05) + (dWag / 12) * 5 * (0.01) + dWag / 2 / 12 * ((iTemp % 7) + 1) * (0.07);
+                            dBjAverage = dWag / 12 * (0.05) + (dWag / 12) * 5 * (0.01) + dWag / 12 * ((iTemp % 7) + 1) * (0.07);
                         }
                         else
                         {
@@ -1703,11 +1703,11 @@ namespace TorneRia.BoCom
             for (int ii = 1992; ii <= 1995; ii++)
             {
                 obj = PayDataTable.Tables[0].Compute("SUM(PayMonth)", "PayDate LIKE '" + ii.ToString() + "%'");
-                // lMonth carries over from one year to the next and resets only when a year has no
+                // lMonth holds the months of the current year and is 0 when a year has no
                 // rows.
                 if (obj != null && obj.ToString().Length > 0)
                 {
-                    lMonth += (double)obj;
+                    lMonth = Convert.ToDouble(obj);
                 }
                 else
                 {
@@ -1735,13 +1735,13 @@ namespace TorneRia.BoCom
                     if (lMonth < 12)
                     {
                         drl = PayDataTable.Tables[0].NewRow();
-                        drl["PayBaseNumber"] = 1726.2 * (3 - lMonth);
+                        drl["PayBaseNumber"] = 1726.2 * (12 - lMonth);
                         drl["InsuranceNumber"] = strInsuranceNumber;
                         drl["PayDate"] = "1995-01";
                         drl["AverageSalary"] = 2877;
                         drl["StartDate"] = new DateTime(1995, 1, 1);
-                        drl["EndDate"] = new DateTime(1992, 12, 1);
-                        drl["PayMonth"] = (3 - lMonth);
+                        drl["EndDate"] = new DateTime(1995, 12, 1);
+                        drl["PayMonth"] = (12 - lMonth);
                         PayDataTable.Tables[0].Rows.Add(drl);
                     }
                 }
@@ -2471,7 +2471,7 @@ namespace TorneRia.BoCom
             }
             // The leading item keeps the IN list non-empty even when no month in alist matches the
             // year.
-            string returnvalue = "1900-01";
+            string returnvalue = "'1900-01'";
             foreach (object obj2 in alist)
             {
                 string s = obj2.ToString().Trim();
