@@ -34,8 +34,12 @@ namespace TorneRia.BoCom
 
 				foreach(XmlNode node in nodeList) 
 				{	
-					// Every child of configuration is cast to XmlElement, so a comment directly
-					// under configuration makes this cast throw.
+					// Children of configuration that are not elements, such as comments, are
+					// skipped before the cast to XmlElement.
+					if (node as XmlElement == null)
+					{
+						continue;
+					}
 					XmlElement xe = (XmlElement) node;
 					if (xe.Name == "connectionStrings") 
 					{
