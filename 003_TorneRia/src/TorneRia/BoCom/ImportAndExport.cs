@@ -335,7 +335,7 @@ namespace TorneRia.BoCom
                     // AcceptChanges turns the filled rows Unchanged, and SetAdded then marks them
                     // Added so the update inserts them. SetAdded accepts only rows in the
                     // Unchanged state.
-                    ds.AcceptChanges();
+                    ds.Tables[tableName].Rows[i].AcceptChanges();
                     ds.Tables[tableName].Rows[i].SetAdded();
                 }
                 pb_business.UpdatePersonnelBaseInfo(ds);
