@@ -86,14 +86,13 @@ namespace TorneRia.Main
                 DataSet dsTransitionCal = aDb.QueryAllTransitionCalInfo();
                 htAllData.Add("transitionCal", dsTransitionCal);
 
-                // The result of the commit does not change the return value.
-                upDao.CommitAllData(htAllData);
+                return upDao.CommitAllData(htAllData);
             }
             catch (Exception)
             {
             }
-            // Reached both after the commit and after any exception, which the empty catch
-            // discards, so callers get false either way.
+            // Reached only after an exception, which the empty catch discards, so callers get
+            // false.
             return false;
         }
 
