@@ -2627,9 +2627,9 @@ namespace TorneRia.Main
                 {
                     result = newAnnuities;
 
-                    if (newAnnuities > transSum * (transitionProportion / 100.0))
+                    if (newAnnuities > transSum * (1 + (transitionProportion / 100.0)))
                     {
-                        result = GetSysCodeData.Round(transSum * (transitionProportion / 100.0), 2);
+                        result = GetSysCodeData.Round(transSum * (1 + (transitionProportion / 100.0)), 2);
                     }
                 }
                 else if (newAnnuities < transSum)
