@@ -359,14 +359,15 @@ namespace TorneRia.Main
             try
             {
                 ds = new PersonnelBaseInfoTable();
-                // SetModified is allowed only on a row whose state is Unchanged. Any other state
-                // makes it throw InvalidOperationException, which the catch below passes on to the
-                // caller.
-                dr.SetModified();
-
-                // Rows.Add throws ArgumentException if the row already belongs to another table.
-                // The row must therefore be detached before it is added here.
-                ds.Tables["PersonnelBaseInfo"].Rows.Add(dr);
+                // The values of the given row are copied into a new row of this table, so the
+                // given row may be detached or belong to another table. The copy is then marked
+                // as modified for the update.
+                DataTable personTable = ds.Tables["PersonnelBaseInfo"];
+                DataRow newDr = personTable.NewRow();
+                newDr.ItemArray = dr.ItemArray;
+                personTable.Rows.Add(newDr);
+                newDr.AcceptChanges();
+                newDr.SetModified();
                 UpdatePersonnelBaseInfo(ds);
                 // This is set once the update call returns. It does not depend on how many rows
                 // the update reports as changed.
