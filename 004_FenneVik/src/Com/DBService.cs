@@ -182,11 +182,12 @@ namespace FenneVik.Com
                     if (param != null)
                         Command.Parameters.AddRange(param);
 
-                    // The reader is never closed in this method, so it stays open on orconn after
-                    // HasRows is read.
-                    orderdr = Command.ExecuteReader();
-
-                    blueInfo = orderdr.HasRows;
+                    // The reader is closed once HasRows is read, so orconn is free for later
+                    // commands.
+                    using (orderdr = Command.ExecuteReader())
+                    {
+                        blueInfo = orderdr.HasRows;
+                    }
                 }
                 catch (Exception ex)
                 {
