@@ -53,6 +53,13 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             }
         }
 
+        public virtual int ExecuteNonQuery(DbCommand command, DbTransaction transaction)
+        {
+            command.Connection = transaction.Connection;
+            command.Transaction = transaction;
+            return command.ExecuteNonQuery();
+        }
+
         public virtual void LoadDataSet(DbCommand command, DataSet dataSet, string tableName)
         {
             using (DbConnection connection = CreateConnection())
@@ -106,6 +113,18 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                     transaction?.Rollback();
                     throw;
                 }
+            }
+        }
+
+        /// <summary>Writes the table's pending rows inside the caller's transaction, which the caller commits.</summary>
+        public int UpdateDataSet(DataSet dataSet, string tableName, DbCommand insertCommand, DbCommand updateCommand, DbCommand deleteCommand, DbTransaction transaction)
+        {
+            using (OracleDataAdapter adapter = new OracleDataAdapter())
+            {
+                adapter.InsertCommand = Attach((OracleCommand)insertCommand, transaction.Connection, transaction);
+                adapter.UpdateCommand = Attach((OracleCommand)updateCommand, transaction.Connection, transaction);
+                adapter.DeleteCommand = Attach((OracleCommand)deleteCommand, transaction.Connection, transaction);
+                return adapter.Update(dataSet.Tables[tableName]);
             }
         }
 

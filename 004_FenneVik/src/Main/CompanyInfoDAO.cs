@@ -40,17 +40,22 @@ namespace FenneVik.Main
         public void UpdateCompanyInfo(string strID,
             string CompanyCode, string CompanyName)
         {
+            DbConnection connection = null;
+            DbTransaction transaction = null;
             try
             {
                 Database database = DatabaseFactory.CreateDatabase();
+                connection = database.CreateConnection();
+                connection.Open();
+                transaction = connection.BeginTransaction();
 
-                // The record is replaced by delete then insert without a transaction, so a failed
-                // insert leaves no record for that ID.
+                // The record is replaced by delete then insert inside one transaction, so a failed
+                // insert leaves the earlier record in place.
                 string deleteSql = "delete * from CompanyInfo where ID=@ID";
                 DbCommand dbCommand = database.GetSqlStringCommand(deleteSql);
                 database.AddInParameter(dbCommand, "@ID", DbType.String, strID);
                 
-                database.ExecuteNonQuery(dbCommand);
+                database.ExecuteNonQuery(dbCommand, transaction);
 
                 string insertSql = "INSERT INTO CompanyInfo" +
                     "(ID,CompanyCode,CompanyName) " +
@@ -62,7 +67,8 @@ namespace FenneVik.Main
                 database.AddInParameter(dbCommand, "@ID", DbType.String, strID);
                 database.AddInParameter(dbCommand, "@CompanyCode", DbType.String, CompanyCode);
                 database.AddInParameter(dbCommand, "@CompanyName", DbType.String, CompanyName);
-                database.ExecuteNonQuery(dbCommand);
+                database.ExecuteNonQuery(dbCommand, transaction);
+                transaction.Commit();
 
 
             }
@@ -72,6 +78,14 @@ namespace FenneVik.Main
                 // whatever the policy returns; other exceptions go straight to the caller.
                 bool rethrow = ExceptionPolicy.HandleException(exception, "testProjectManageException");
                 throw exception;
+            }
+            finally
+            {
+                // An uncommitted transaction is rolled back when it is disposed.
+                if (transaction != null)
+                    transaction.Dispose();
+                if (connection != null)
+                    connection.Dispose();
             }
         }
     }
