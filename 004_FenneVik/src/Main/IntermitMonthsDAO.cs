@@ -76,16 +76,19 @@ namespace FenneVik.Main
         /// </summary>
         public void UpdateIntermitMonths(string insuranceNumber, DataSet dsIntermitMonths)
         {
-            // The delete and the inserts run as separate commands with no transaction, so a
-            // failure partway leaves this person's old months deleted and only some new ones
-            // written.
+            // The delete and the inserts run in one transaction, so a failure partway leaves
+            // this person's old months in place.
+            DbConnection conn = null;
             try
             {
                 Database dbase = DatabaseFactory.CreateDatabase();
+                conn = dbase.CreateConnection();
+                conn.Open();
+                DbTransaction tran = conn.BeginTransaction();
                 string strSql = "delete * from IntermitMonths where InsuranceNumber=@InsuranceNumber";
                 DbCommand dbCmd = dbase.GetSqlStringCommand(strSql);
                 dbase.AddInParameter(dbCmd, "@InsuranceNumber", System.Data.DbType.String, insuranceNumber);
-                dbase.ExecuteNonQuery(dbCmd);
+                dbase.ExecuteNonQuery(dbCmd, tran);
 
                 // Only the first table of the DataSet is read, and every row is inserted
                 // regardless of its own InsuranceNumber column, which may differ from the number
@@ -111,8 +114,9 @@ namespace FenneVik.Main
                     // StandbyField6 to StandbyField10 are sent as doubles and StandbyField11 as a
                     // date.
                     dbase.AddInParameter(dbCmd, "@StandbyField11", System.Data.DbType.Date, dataRow["StandbyField11"]);
-                    dbase.ExecuteNonQuery(dbCmd);
+                    dbase.ExecuteNonQuery(dbCmd, tran);
                 }
+                tran.Commit();
 
             }
             catch (DBConcurrencyException dbEx)
@@ -122,6 +126,10 @@ namespace FenneVik.Main
                 // Only DBConcurrencyException is caught here; any other exception leaves the
                 // method unhandled by the policy.
                 throw dbEx;
+            }
+            finally
+            {
+                if (conn != null) conn.Close();
             }
         }
 
@@ -134,16 +142,20 @@ namespace FenneVik.Main
         {
             bool bRet = false;
             Database dbase = DatabaseFactory.CreateDatabase();
+            DbConnection conn = null;
 
             try
             {
                 DbCommand dbCmd = null;
+                conn = dbase.CreateConnection();
+                conn.Open();
+                DbTransaction tran = conn.BeginTransaction();
                 // As in UpdateIntermitMonths, the old rows are removed first and the new ones
-                // inserted one by one without a transaction.
+                // inserted one by one within a single transaction.
                 string sql = " delete * from IntermitMonths where InsuranceNumber = @InsuranceNumber";
                 dbCmd = dbase.GetSqlStringCommand(sql);
                 dbase.AddInParameter(dbCmd, "@InsuranceNumber", System.Data.DbType.String, insuranceNumber);
-                dbase.ExecuteNonQuery(dbCmd);
+                dbase.ExecuteNonQuery(dbCmd, tran);
                 foreach (CIntermitMonth intermit in list)
                 {
                     StringBuilder strSql = new StringBuilder();
@@ -174,8 +186,9 @@ namespace FenneVik.Main
                     dbase.AddInParameter(dbCmd, "@StandbyField7", System.Data.DbType.String, intermit.intermitMonths.ToString().Trim());
                     dbase.AddInParameter(dbCmd, "@StandbyField8", System.Data.DbType.String, intermit.intermitMaxMonths.ToString().Trim());
                     dbase.AddInParameter(dbCmd, "@IntermitType", System.Data.DbType.String, "" + intermit.intermitType);
-                    dbase.ExecuteNonQuery(dbCmd);
+                    dbase.ExecuteNonQuery(dbCmd, tran);
                 }
+                tran.Commit();
                 // Reached only after every insert succeeds; an empty list still returns true after
                 // the delete.
                 bRet = true;
@@ -187,6 +200,7 @@ namespace FenneVik.Main
             }
             finally
             {
+                if (conn != null) conn.Close();
                 dbase = null;
             }
             return bRet;
