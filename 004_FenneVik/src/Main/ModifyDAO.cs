@@ -253,7 +253,7 @@ namespace FenneVik.Main
                 adapter.Fill(ds, "minModifyNumber");
                 connection.ConClose();
                 
-                if (ds.Tables[0].Rows.Count > 0)
+                if (ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0][0] != DBNull.Value)
                 {
                     minModifyNumber = long.Parse(ds.Tables["minModifyNumber"].Rows[0][0].ToString());
                 }
@@ -763,11 +763,15 @@ namespace FenneVik.Main
             bool isSuccessful = false;
 
             Database db = DatabaseFactory.CreateDatabase();
+            System.Data.Common.DbConnection conn = null;
 
             try
             {
                 string deleteSqlStr = "";
                 string insertSqlStr = "";
+                conn = db.CreateConnection();
+                conn.Open();
+                System.Data.Common.DbTransaction tran = conn.BeginTransaction();
                 
                 foreach (CModifyDetail cmd in detailList)
                 {
@@ -779,7 +783,7 @@ namespace FenneVik.Main
                     deleteSqlStr = "delete " + this.modifyTableName + " v where v.mod_modifynum = '" + cmd.mod_ModifyNum.ToString() + "' and v.column_code = :columnCode ";
                     System.Data.Common.DbCommand cmdClone = db.GetSqlStringCommand(deleteSqlStr);
                     AddParameter(db, cmdClone, "columnCode", cmd.column_Code);
-                    int t = db.ExecuteNonQuery(cmdClone);
+                    int t = db.ExecuteNonQuery(cmdClone, tran);
 
                     insertSqlStr = "insert into " + this.modifyTableName + "(idnum,mod_modifynum,column_code,column_type,column_old,column_new) "
                                 + " values(S_" + this.modifyTableName + ".nextval,'" + cmd.mod_ModifyNum + "',:columnCode,:columnType,:columnOld,:columnNew" + ")";
@@ -789,8 +793,9 @@ namespace FenneVik.Main
                     AddParameter(db, cmdClone, "columnType", cmd.column_Type);
                     AddParameter(db, cmdClone, "columnOld", cmd.column_Old);
                     AddParameter(db, cmdClone, "columnNew", cmd.column_New);
-                    t = db.ExecuteNonQuery(cmdClone);
+                    t = db.ExecuteNonQuery(cmdClone, tran);
                 }
+                tran.Commit();
 
                 isSuccessful = true;
             }
@@ -800,6 +805,7 @@ namespace FenneVik.Main
             }
             finally
             {
+                if (conn != null) conn.Close();
                 db = null;
             }
 
@@ -1787,6 +1793,10 @@ namespace FenneVik.Main
                 isSuccess = false;
                 throw ex;
             }
+            finally
+            {
+                db.OracleConn.Close();
+            }
 
             return isSuccess;
         }
@@ -1916,15 +1926,19 @@ namespace FenneVik.Main
             bool isSuccessful = false;
 
             Database db = DatabaseFactory.CreateDatabase();
+            System.Data.Common.DbConnection conn = null;
 
             try
             {
                 System.Data.Common.DbCommand cmd = null;
+                conn = db.CreateConnection();
+                conn.Open();
+                System.Data.Common.DbTransaction tran = conn.BeginTransaction();
 
                 string deleteSql = "delete t_intermit_months t where t.personal_id_card_number = :insuranceNumber";
                 cmd = db.GetSqlStringCommand(deleteSql);
                 AddParameter(db, cmd, "insuranceNumber", insuranceNumber);
-                db.ExecuteNonQuery(cmd);
+                db.ExecuteNonQuery(cmd, tran);
 
                 StringBuilder sb = null;
 
@@ -1958,8 +1972,9 @@ namespace FenneVik.Main
                     AddParameter(db, cmd, "intermitMonths", cim.intermitMonths.ToString().Trim());
                     AddParameter(db, cmd, "intermitMaxMonths", cim.intermitMaxMonths.ToString().Trim());
                     AddParameter(db, cmd, "intermitType", cim.intermitType);
-                    db.ExecuteNonQuery(cmd);
+                    db.ExecuteNonQuery(cmd, tran);
                 }
+                tran.Commit();
 
                 isSuccessful = true;
             }
@@ -1971,6 +1986,7 @@ namespace FenneVik.Main
             }
             finally
             {
+                if (conn != null) conn.Close();
                 db = null;
             }
 
@@ -3759,9 +3775,13 @@ namespace FenneVik.Main
             savePath = "hzb/" + hzqx + "/" + now.ToString("yyyyMM");
             saveName = bzhm + "_" + now.ToString("yyyyMMdd") + (isBg ? "_" + pch : "") + ".pdf";
 
+            System.Data.Common.DbConnection conn = null;
             try
             {
                 Database db = DatabaseFactory.CreateDatabase();
+                conn = db.CreateConnection();
+                conn.Open();
+                System.Data.Common.DbTransaction tran = conn.BeginTransaction();
                 System.Data.Common.DbCommand cmd;
                 string sql;
                 if (isBg)
@@ -3774,7 +3794,7 @@ namespace FenneVik.Main
                     cmd = db.GetSqlStringCommand(" delete from bjsx.gr_txzddj_temp_bg where bzhm = :bzhm and pch = :pch ");
                     AddParameter(db, cmd, "bzhm", bzhm);
                     AddParameter(db, cmd, "pch", pch);
-                    db.ExecuteNonQuery(cmd);
+                    db.ExecuteNonQuery(cmd, tran);
 
                     sql = " insert into bjsx.gr_txzddj_temp_bg(dwdm, dwmc, bzhm, xm, txrq, jfbf, bgqtcfd, bghtcfd, qszfrq, hzqx, hzrq, pch) "
                         + " values(:dwdm, :dwmc, :bzhm, :xm, to_date(:txrq,'yyyy-MM-dd'), :jfbf, :bgqtcfd, :bghtcfd, to_date(:qszfrq,'yyyy-MM-dd'), :hzqx, sysdate, :pch) ";
@@ -3787,7 +3807,7 @@ namespace FenneVik.Main
                 {
                     cmd = db.GetSqlStringCommand(" delete from bjsx.gr_txzddj_temp where bzhm = :bzhm ");
                     AddParameter(db, cmd, "bzhm", bzhm);
-                    db.ExecuteNonQuery(cmd);
+                    db.ExecuteNonQuery(cmd, tran);
 
                     sql = " insert into bjsx.gr_txzddj_temp(dwdm, dwmc, bzhm, xm, txrq, jfbf, tcfd, qszfrq, hzqx, hzrq) "
                         + " values(:dwdm, :dwmc, :bzhm, :xm, to_date(:txrq,'yyyy-MM-dd'), :jfbf, :tcfd, to_date(:qszfrq,'yyyy-MM-dd'), :hzqx, sysdate) ";
@@ -3803,11 +3823,17 @@ namespace FenneVik.Main
                 AddParameter(db, cmd, "qszfrq", ToDateText(row["StartPaymentDate"]));
                 AddParameter(db, cmd, "hzqx", hzqx);
 
-                return db.ExecuteNonQuery(cmd) > 0;
+                bool added = db.ExecuteNonQuery(cmd, tran) > 0;
+                tran.Commit();
+                return added;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                if (conn != null) conn.Close();
             }
         }
 
@@ -3912,12 +3938,16 @@ namespace FenneVik.Main
         /// <param name="bzhm">公民身份号码</param>
         public void insertZdysZbt(DataTable dt, string bzhm)
         {
+            System.Data.Common.DbConnection conn = null;
             try
             {
                 Database db = DatabaseFactory.CreateDatabase();
+                conn = db.CreateConnection();
+                conn.Open();
+                System.Data.Common.DbTransaction tran = conn.BeginTransaction();
                 System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(" delete from t_zdys_zbt where bzhm = :bzhm ");
                 AddParameter(db, cmd, "bzhm", bzhm);
-                db.ExecuteNonQuery(cmd);
+                db.ExecuteNonQuery(cmd, tran);
 
                 string sql = " insert into t_zdys_zbt(bzhm, xh, year, nd, ys, maxys, maxjfys, sjjfys) "
                            + " values(:bzhm, :xh, :year, :nd, :ys, :maxys, :maxjfys, :sjjfys) ";
@@ -3931,12 +3961,17 @@ namespace FenneVik.Main
                     {
                         AddParameter(db, cmd, column, dr[column]);
                     }
-                    db.ExecuteNonQuery(cmd);
+                    db.ExecuteNonQuery(cmd, tran);
                 }
+                tran.Commit();
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                if (conn != null) conn.Close();
             }
         }
 
