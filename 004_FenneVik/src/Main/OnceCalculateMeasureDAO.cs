@@ -87,9 +87,8 @@ namespace FenneVik.Main
             try
             {
                 Database db = DatabaseFactory.CreateDatabase();
-                int newId = FenneVik.Main.TransformDataset.GetSequenceNextVal("S_T_PERSONAL_BASEINFO");
                 string comm = "INSERT INTO T_ONEOFF_CALCULATE_MEASURE(ONEOFF_CALCULATE_ID,T_P_PERSONAL_BASEINFO_ID,ONEOFF_ANNUITIES_SUM,SELF_EXPONENT_MONTH_PAY,PERSONAL_ID_CARD_NUMBER) VALUES "
-             + "(" + newId + ","+PERSONAL_BASEINFO_ID+",:P2,:P3,:P4)";
+             + "(S_T_PERSONAL_BASEINFO.NEXTVAL,"+PERSONAL_BASEINFO_ID+",:P2,:P3,:P4)";
                 DbCommand dbCmd = db.GetSqlStringCommand(comm);
                 db.AddInParameter(dbCmd, ":P2", DbType.Double, "ONEOFF_ANNUITIES_SUM", DataRowVersion.Current);
                 db.AddInParameter(dbCmd, ":P3", DbType.Double, "SELF_EXPONENT_MONTH_PAY", DataRowVersion.Current);
