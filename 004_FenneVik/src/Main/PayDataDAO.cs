@@ -35,8 +35,8 @@ namespace FenneVik.Main
             {
                 Database db = DatabaseFactory.CreateDatabase();
 
-                // Rows whose DATA_SOURCE is '5' are never loaded, yet UpdatePayData and
-                // DeletePayData remove them along with the rest for that number.
+                // Rows whose DATA_SOURCE is '5' are never loaded; UpdatePayData leaves them in
+                // place, while DeletePayData removes them along with the rest for that number.
                 string sqlCommand ="select * from T_PAY_DATA where DATA_SOURCE <> '5' AND PERSONAL_ID_CARD_NUMBER = :P1";
                 DbCommand dbCommand =db.GetSqlStringCommand(sqlCommand);
                 // A null Id is sent as DBNull, so the equality test matches no rows and an empty
@@ -57,16 +57,20 @@ namespace FenneVik.Main
 
         public void UpdatePayData(string insuranceNumber, DataSet dsPayData)
         {
+            DbConnection conn = null;
             try
             {
                 Database db = DatabaseFactory.CreateDatabase();
+                conn = db.CreateConnection();
+                conn.Open();
+                DbTransaction trans = conn.BeginTransaction();
                 string sqlDelete;
 
                 //先删除
-                sqlDelete ="delete  from T_PAY_DATA where PERSONAL_ID_CARD_NUMBER=:P1";
+                sqlDelete ="delete  from T_PAY_DATA where DATA_SOURCE <> '5' AND PERSONAL_ID_CARD_NUMBER=:P1";
                 DbCommand dbCommandDel =db.GetSqlStringCommand(sqlDelete);
                 db.AddInParameter(dbCommandDel,":P1",DbType.String,(object)insuranceNumber ?? DBNull.Value);
-                db.ExecuteNonQuery(dbCommandDel);
+                db.ExecuteNonQuery(dbCommandDel, trans);
 
                 DataSet dsOracle =new T_PAY_DATA();
                 // TransPayData converts the caller's rows into the T_PAY_DATA layout; the insert
@@ -92,8 +96,9 @@ namespace FenneVik.Main
                     // UpdateDataSet writes the rows of dsOracle, not dr; the same insert command
                     // is passed as insert, update and delete command, so each pass runs it for
                     // every pending row of dsOracle in one transaction.
-                    db.UpdateDataSet(dsOracle, "T_PAY_DATA",dbCommand,dbCommand,dbCommand, UpdateBehavior.Transactional);
+                    db.UpdateDataSet(dsOracle, "T_PAY_DATA",dbCommand,dbCommand,dbCommand, trans);
                 }
+                trans.Commit();
                 
                
 
@@ -104,6 +109,11 @@ namespace FenneVik.Main
                 // other exception types pass through without the policy.
                 bool rethrow = ExceptionPolicy.HandleException(dcce, "testProjectManageException");
                 throw dcce;
+            }
+            finally
+            {
+                if (conn != null)
+                    conn.Close();
             }
         }
 
