@@ -74,7 +74,8 @@ namespace FenneVik.Main
                 System.Data.Common.DbCommand cmd = Db.GetSqlStringCommand(strSQL);
                 Db.AddInParameter(cmd, ":P1", DbType.String, IdCard);
                 Db.LoadDataSet(cmd, PersonnelBaseInfo, "T_PERSONAL_BASEINFO");
-                PersonalBaseInfoID = int.Parse(PersonnelBaseInfo.Tables["T_PERSONAL_BASEINFO"].Rows[0]["PERSONAL_BASEINFO_ID"].ToString());
+                if (PersonnelBaseInfo.Tables["T_PERSONAL_BASEINFO"].Rows.Count > 0)
+                    PersonalBaseInfoID = int.Parse(PersonnelBaseInfo.Tables["T_PERSONAL_BASEINFO"].Rows[0]["PERSONAL_BASEINFO_ID"].ToString());
             }
             catch (Exception exp)
             {
