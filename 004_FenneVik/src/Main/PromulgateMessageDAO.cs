@@ -185,7 +185,7 @@ namespace FenneVik.Main
             {
                 wheresql = wheresql + "  and promulgator like '%' || :promulgator || '%'";
             }
-            wheresql = wheresql + " and promulgatedate >= to_date('" + start.ToString("yyyy-MM-dd") + "','yyyy-MM-dd') and promulgatedate <= to_date('" + end.ToString("yyyy-MM-dd") + "','yyyy-MM-dd')";
+            wheresql = wheresql + " and promulgatedate >= to_date('" + start.ToString("yyyy-MM-dd") + "','yyyy-MM-dd') and promulgatedate < to_date('" + end.AddDays(1).ToString("yyyy-MM-dd") + "','yyyy-MM-dd')";
 
             switch (mark)
             {
@@ -238,7 +238,7 @@ namespace FenneVik.Main
             {
                 wheresql = wheresql + "  and promulgator like '%' || :promulgator || '%'";
             }
-            wheresql = wheresql + " and promulgatedate >= to_date('" + start.ToString("yyyy-MM-dd") + "','yyyy-MM-dd') and promulgatedate <= to_date('" + end.ToString("yyyy-MM-dd") + "','yyyy-MM-dd')";
+            wheresql = wheresql + " and promulgatedate >= to_date('" + start.ToString("yyyy-MM-dd") + "','yyyy-MM-dd') and promulgatedate < to_date('" + end.AddDays(1).ToString("yyyy-MM-dd") + "','yyyy-MM-dd')";
           
             DataSet ada = new DataSet();
             try
