@@ -46,17 +46,22 @@ namespace FenneVik.Main
         /// <param name="dsSnPayData"></param>
         public void UpdateSnPayData(string insuranceNumber, DataSet dsSnPayData)
         {
+            DbConnection connection = null;
+            DbTransaction transaction = null;
             try
             {
                 Database database = DatabaseFactory.CreateDatabase();
+                connection = database.CreateConnection();
+                connection.Open();
+                transaction = connection.BeginTransaction();
 
                 // Every existing row for the policy is removed before the rows from the DataSet
-                // are inserted; nothing wraps the delete and inserts in one transaction, so a
-                // failure partway leaves the policy with fewer rows than before.
+                // are inserted; the delete and inserts run in one transaction, so a failure
+                // partway leaves the policy's rows as they were.
                 string deleteSql = "delete * from SnPayData where snjl_bzhm=@snjl_bzhm";
                 DbCommand dbCommand = database.GetSqlStringCommand(deleteSql);
                 database.AddInParameter(dbCommand, "@snjl_bzhm", DbType.String, insuranceNumber);
-                database.ExecuteNonQuery(dbCommand);
+                database.ExecuteNonQuery(dbCommand, transaction);
 
                 // Only the first table of the DataSet is read, and each row carries its own
                 // snjl_bzhm, so a row whose snjl_bzhm differs from insuranceNumber is inserted
@@ -75,8 +80,9 @@ namespace FenneVik.Main
                     database.AddInParameter(dbCommand, "@snjl_yjfjs", DbType.Double, row["snjl_yjfjs"]);
                     database.AddInParameter(dbCommand, "@snjl_bjje", DbType.Double, row["snjl_bjje"]);
 
-                    database.ExecuteNonQuery(dbCommand);            
+                    database.ExecuteNonQuery(dbCommand, transaction);            
                 }
+                transaction.Commit();
 
             }
             catch (DBConcurrencyException exception)
@@ -86,6 +92,14 @@ namespace FenneVik.Main
                 // exception is always rethrown.
                 bool rethrow = ExceptionPolicy.HandleException(exception, "testProjectManageException");
                 throw exception;
+            }
+            finally
+            {
+                // An uncommitted transaction is rolled back when it is disposed.
+                if (transaction != null)
+                    transaction.Dispose();
+                if (connection != null)
+                    connection.Dispose();
             }
         }
 
