@@ -151,21 +151,29 @@ namespace FenneVik.Main
             try
             {
                 Database db = DatabaseFactory.CreateDatabase();
-                string strSql = "delete  from T_SYS_CAVERAGE ";
-                DbCommand sqlCommand = db.GetSqlStringCommand(strSql);
-                db.ExecuteNonQuery(sqlCommand);
-                foreach (DataRow dr in sysBaseParaDs.Tables[0].Rows)
+                using (DbConnection conn = db.CreateConnection())
                 {
-                    strSql = "INSERT INTO T_SYS_CAVERAGE(StartDate,EndDate,AverageSalary,MaxBase ,MinBase,PayProperty,CYear ) VALUES (@StartDate,@EndDate,@AverageSalary,@MaxBase ,@MinBase,@PayProperty,@CYear)";
-                    sqlCommand = db.GetSqlStringCommand(strSql);
-                    db.AddInParameter(sqlCommand, "@StartDate", DbType.Date, dr["StartDate"]);
-                    db.AddInParameter(sqlCommand, "@EndDate", DbType.Date, dr["EndDate"]);
-                    db.AddInParameter(sqlCommand, "@AverageSalary", DbType.Double, dr["AverageSalary"]);
-                    db.AddInParameter(sqlCommand, "@MaxBase", DbType.Double, dr["MaxBase"]);
-                    db.AddInParameter(sqlCommand, "@MinBase", DbType.Double, dr["MinBase"]);
-                    db.AddInParameter(sqlCommand, "@PayProperty", DbType.Double, dr["PayProperty"]);
-                    db.AddInParameter(sqlCommand, "@CYear", DbType.String, dr["CYear"]);
-                    db.ExecuteNonQuery(sqlCommand);
+                    conn.Open();
+                    using (DbTransaction tran = conn.BeginTransaction())
+                    {
+                        string strSql = "delete  from T_SYS_CAVERAGE ";
+                        DbCommand sqlCommand = db.GetSqlStringCommand(strSql);
+                        db.ExecuteNonQuery(sqlCommand, tran);
+                        foreach (DataRow dr in sysBaseParaDs.Tables[0].Rows)
+                        {
+                            strSql = "INSERT INTO T_SYS_CAVERAGE(StartDate,EndDate,AverageSalary,MaxBase ,MinBase,PayProperty,CYear ) VALUES (@StartDate,@EndDate,@AverageSalary,@MaxBase ,@MinBase,@PayProperty,@CYear)";
+                            sqlCommand = db.GetSqlStringCommand(strSql);
+                            db.AddInParameter(sqlCommand, "@StartDate", DbType.Date, dr["StartDate"]);
+                            db.AddInParameter(sqlCommand, "@EndDate", DbType.Date, dr["EndDate"]);
+                            db.AddInParameter(sqlCommand, "@AverageSalary", DbType.Double, dr["AverageSalary"]);
+                            db.AddInParameter(sqlCommand, "@MaxBase", DbType.Double, dr["MaxBase"]);
+                            db.AddInParameter(sqlCommand, "@MinBase", DbType.Double, dr["MinBase"]);
+                            db.AddInParameter(sqlCommand, "@PayProperty", DbType.Double, dr["PayProperty"]);
+                            db.AddInParameter(sqlCommand, "@CYear", DbType.String, dr["CYear"]);
+                            db.ExecuteNonQuery(sqlCommand, tran);
+                        }
+                        tran.Commit();
+                    }
                 }
 
             }
