@@ -278,7 +278,10 @@ namespace FenneVik.Main
             DataRow oracleDr = oTSet.Tables[0].NewRow();
             try
             {
-                TransformDataset.TransTransitionCal(updateDr.Table.DataSet, ref oTSet);
+                DataSet srcSet = updateDr.Table.DataSet.Clone();
+                srcSet.EnforceConstraints = false;
+                srcSet.Tables[updateDr.Table.TableName].ImportRow(updateDr);
+                TransformDataset.TransTransitionCal(srcSet, ref oTSet);
                 oracleDr.ItemArray = oTSet.Tables[0].Rows[0].ItemArray;
 
                 StringBuilder updateSql = new StringBuilder();
