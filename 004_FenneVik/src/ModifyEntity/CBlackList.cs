@@ -35,6 +35,9 @@ namespace FenneVik.ModifyEntity
 		{
 			insuranceNumber = "";
 			personalName = "";
+			personalSex = "";
+			enterpriseCode = "";
+			blackContent = "";
 			isValidate = "";
 			lastChangeDate = System.DateTime.Now;
 			lastChangeOperator = "";
