@@ -68,7 +68,7 @@ namespace ZenriRa.Main
             {
                 this.PrintToolStripMenuItem.Visible = false;
                 this.SaveToolStripMenuItem.Text = "保存新增信息";
-                type = false;
+                type = true;
                 S_StartPaymentDate.Value = DateTime.Now.AddMonths(1);
                 S_should_pay_start_date.Value = new DateTime(1992, 10, 1);
                 S_AddYear.Value = new DateTime(1992, 10, 1);
@@ -742,9 +742,14 @@ namespace ZenriRa.Main
                                 dr["IntermitMonths"] = PersonIntermitMonths;
                             }
                         }
-                        // Needs an existing old-scheme row for this person. With none, dr is still
-                        // null here, so the assignment throws and the outer catch shows the error
-                        // box.
+                        else
+                        {
+                            if (measureOldDs == null)
+                                measureOldDs = oldCalculateMeasureBO.GetDs();
+                            dr = measureOldDs.Tables["OldCalculateMeasure"].NewRow();
+                            dr["InsuranceNumber"] = personNumber;
+                            measureOldDs.Tables["OldCalculateMeasure"].Rows.Add(dr);
+                        }
                         dr["AnnuitiesSum"] = annuitiesSum;
                         measureNewDs = newCalculateMeasureBO.QueryByPensonId(personNumber);
                     }
@@ -1044,9 +1049,9 @@ namespace ZenriRa.Main
                 cperson = CCurrentPerson.Instance;
                 valid = new ValidBO();
                 valid.IsValidField(S_InsuranceNumber.Text.Trim(), 20, 0, "社会保障号", false);
-                // Only the insurance number is checked here. A non-integer S_Age or a malformed
-                // ShouldPayYear still throws from the parse calls, and that exception is rethrown.
-                if (valid.GetValid())
+                // The insurance number and a numeric ShouldPayYear are checked here. A non-integer
+                // S_Age still throws from its parse call, and that exception is rethrown.
+                if (valid.GetValid() && double.TryParse(this.S_ShouldPayYear.Text.Trim(), out shouldPayYear))
                 {
                     sinsuaranceNumber = this.S_InsuranceNumber.Text.Trim();
                     shouldPayYear = double.Parse(this.S_ShouldPayYear.Text.Trim());
