@@ -84,7 +84,7 @@ namespace ZenriRa.Main
             {
                 PrintToolStripMenuItem.Visible = false;
                 SaveToolStripMenuItem.Text = "保存新增信息";
-                type = false;
+                type = true;
                 // For a new record, payment starts next month. The two 1992-10-01 defaults are the
                 // values GetPensonelInfoById later looks for when file flag 4 applies.
                 S_StartPaymentDate.Value = System.DateTime.Now.AddMonths(1);
@@ -897,6 +897,14 @@ namespace ZenriRa.Main
                             {
                             }
                         }
+                        else
+                        {
+                            if (oldSet == null)
+                                oldSet = oldCalculateMeasure.GetDs();
+                            oldMRow = oldSet.Tables["OldCalculateMeasure"].NewRow();
+                            oldMRow["InsuranceNumber"] = personNumber;
+                            oldSet.Tables["OldCalculateMeasure"].Rows.Add(oldMRow);
+                        }
                         //加入养老金合计项
                         oldMRow["AnnuitiesSum"] = annuitiesSum;
                         set = newCalculateMeasure.QueryByPensonId(personNumber);
@@ -1201,12 +1209,11 @@ namespace ZenriRa.Main
                 }
                 clscurrentperson = CCurrentPerson.Instance;
                 vali = new ValidBO();
-                // Only the insurance number (required, at most 20 characters) gates the
-                // calculation. A non-numeric "should pay year" or age still throws in the Parse
-                // calls.
+                // The insurance number (required, at most 20 characters) and a numeric "should
+                // pay year" gate the calculation. A non-numeric age still throws in the Parse call.
                 vali.IsValidField(S_InsuranceNumber.Text.Trim(), 20, 0, "社会保障号", false);
                 //验证各前台参数
-                if (vali.GetValid())
+                if (vali.GetValid() && Double.TryParse(this.S_ShouldPayYear.Text.Trim(), out shouldPayYear))
                 {
                     insuranceNumber = this.S_InsuranceNumber.Text.Trim();
                     shouldPayYear = Double.Parse(this.S_ShouldPayYear.Text.Trim());
@@ -1592,6 +1599,7 @@ namespace ZenriRa.Main
                         else
                         {
                             MessageBox.Show("数据新增失败,该社会保障号已经存在!");
+                            return;
                         }                        
                     }
                     else
@@ -1923,14 +1931,31 @@ namespace ZenriRa.Main
 
                             //计算老办法数据
                             ds_old = oldCal.QueryByPensonId(t_PersonID);
-                            DataRow dr_old = ds_old.Tables["OldCalculateMeasure"].Rows[0];
                             string[] t_Controls_old = { "S_" };
-                            dr_old = formInfo.GetFormValue(dr_old, t_Controls_old);
-                            if (isManage && modifyNum != 0)
+                            if (ds_old != null && ds_old.Tables["OldCalculateMeasure"].Rows.Count > 0)
                             {
-                                modify.modifyDetail(dr_old, modifyNum, "old");
+                                DataRow dr_old = ds_old.Tables["OldCalculateMeasure"].Rows[0];
+                                dr_old = formInfo.GetFormValue(dr_old, t_Controls_old);
+                                if (isManage && modifyNum != 0)
+                                {
+                                    modify.modifyDetail(dr_old, modifyNum, "old");
+                                }
+                                oldCal.ModifyOldCal(dr_old);
                             }
-                            oldCal.ModifyOldCal(dr_old);
+                            else
+                            {
+                                int t_Refreshflag = persInfo.QueryPersonIDByIdCard(t_PersonID);
+                                ds_old = oldCal.GetDs();
+                                DataRow dr_old = ds_old.Tables["OldCalculateMeasure"].NewRow();
+                                dr_old["InsuranceNumber"] = t_PersonID;
+                                dr_old = formInfo.GetFormValue(dr_old, t_Controls_old);
+                                ds_old.Tables["OldCalculateMeasure"].Rows.Add(dr_old);
+                                if (isManage && modifyNum != 0)
+                                {
+                                    modify.modifyDetail(dr_old, modifyNum, "old");
+                                }
+                                oldCal.UpdateOldCalculateMeasure(ds_old, t_Refreshflag);
+                            }
                             // deprecateUselessNum is only called for people found in the task
                             // store. When it returns false, the form is reloaded through its load
                             // handler.
@@ -1975,9 +2000,9 @@ namespace ZenriRa.Main
                 //给数据集赋值
                 for (int i = 0; i < dr.Table.Columns.Count; i++)
                 {
-                    // An indexer on a new DataRow returns DBNull rather than null, so this test
-                    // only matches when a column value is really null.
-                    if (dr[i] == null)
+                    // An indexer on a new DataRow returns DBNull rather than null, so both are
+                    // tested.
+                    if (dr[i] == null || dr[i] == DBNull.Value)
                     {
                         string dataType = dr.Table.Columns[i].DataType.ToString();
                         //根据不同的数据类型赋不同的初始值
@@ -2135,9 +2160,9 @@ namespace ZenriRa.Main
                     if (S_ConvertYear.Text.Trim() != "")
                         t_AllYear6 = Double.Parse(S_ConvertYear.Text.Trim());
                     // S_OtherCityMonths is not checked by the validator above, so non-numeric text
-                    // here throws.
-                    if (S_OtherCityMonths.Text.Trim() != "")
-                        t_AllYear3 = Double.Parse(S_OtherCityMonths.Text.Trim());
+                    // here leaves the total unchanged.
+                    if (S_OtherCityMonths.Text.Trim() != "" && !Double.TryParse(S_OtherCityMonths.Text.Trim(), out t_AllYear3))
+                        return;
                     // AddYearMonth combines the actual, deemed, lump-sum, other-city and converted
                     // periods in this order. Ordinary addition is not used, because the values
                     // carry year and month parts.
