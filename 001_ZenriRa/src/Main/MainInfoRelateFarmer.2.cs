@@ -248,12 +248,11 @@ namespace ZenriRa.Main
                 }
                 clscurrentperson = CCurrentPerson.Instance;
                 vali = new ValidBO();
-                // Only the insurance number (required, at most 20 characters) gates the
-                // calculation. A non-numeric "should pay year" or age still throws in the Parse
-                // calls.
+                // The insurance number (required, at most 20 characters) and a numeric "should
+                // pay year" gate the calculation. A non-numeric age still throws in the Parse call.
                 vali.IsValidField(S_InsuranceNumber.Text.Trim(), 20, 0, "社会保障号", false);
                 //验证各前台参数
-                if (vali.GetValid())
+                if (vali.GetValid() && Double.TryParse(this.S_ShouldPayYear.Text.Trim(), out shouldPayYear))
                 {
                     insuranceNumber = this.S_InsuranceNumber.Text.Trim();
                     shouldPayYear = Double.Parse(this.S_ShouldPayYear.Text.Trim());
