@@ -61,7 +61,7 @@ namespace ZenriRa.Main
             {
                 this.PrintToolStripMenuItem.Visible = false;
                 this.SaveToolStripMenuItem.Text = "保存新增信息";
-                this.type = false;
+                this.type = true;
                 // For a new person, payment starts next month and both the contribution start date
                 // and the add year default to 1992-10-01.
                 this.S_StartPaymentDate.Value = DateTime.Now.AddMonths(1);
@@ -677,7 +677,7 @@ namespace ZenriRa.Main
 
                     // type true means a new person: the base and calculation rows are built from
                     // the form. Otherwise the stored rows are loaded again and the form values are
-                    // laid over them. MainInfo_Load sets type to false on both of its paths.
+                    // laid over them. MainInfo_Load sets type to true for a new person.
                     if (this.type)
                     {
                         personSet = personBaseInfo.GetDs();
@@ -729,9 +729,7 @@ namespace ZenriRa.Main
                         if (personDs != null && personDs.Tables["OldCalculateMeasure"].Rows.Count > 0)
                         {
                             // drPersonDs now points to the calculation row, so the AnnuitiesSum
-                            // write below goes to OldCalculateMeasure, not to the base row. If
-                            // there is no calculation row, that write goes to the base row
-                            // instead.
+                            // write below goes to OldCalculateMeasure, not to the base row.
                             drPersonDs = personDs.Tables["OldCalculateMeasure"].Rows[0];
                             string summonth = this.S_PersonIntermitMonths.Text.Trim();
                             if (summonth == "---")
@@ -747,12 +745,18 @@ namespace ZenriRa.Main
                             {
                             }
                         }
+                        else
+                        {
+                            if (personDs == null)
+                                personDs = personCalculate.GetDs();
+                            drPersonDs = personDs.Tables["OldCalculateMeasure"].NewRow();
+                            drPersonDs["InsuranceNumber"] = personNumber;
+                            personDs.Tables["OldCalculateMeasure"].Rows.Add(drPersonDs);
+                        }
                         drPersonDs["AnnuitiesSum"] = annuitiesSum;
                         commonDs = commonCalculate.QueryByPensonId(this.personNumber);
                     }
-                    // Reached on both paths. In the edit path this needs an existing
-                    // OldCalculateMeasure row; with none, Rows[0] throws and the outer catch shows
-                    // the error.
+                    // Reached on both paths; both leave an OldCalculateMeasure row in personDs.
                     personDs.Tables["OldCalculateMeasure"].Rows[0]["AnnuitiesSum"] = double.Parse(this.S_AnnuitiesSum.Text);
                     if (S_Annuities.Text.Trim() != "")
                         personDs.Tables["OldCalculateMeasure"].Rows[0]["Annuities"] = double.Parse(this.S_Annuities.Text.Trim());
