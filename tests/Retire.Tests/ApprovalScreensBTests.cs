@@ -88,6 +88,16 @@ namespace Retire.Tests
             Assert.Equal(1536.38, CalculateAndSave(new MainInfo31(id), id), 2);
         }
 
+        // 31号文 for a person with no old-method row: the same payment, and the row is written
+        [Fact]
+        public void Screen31CalculatesAndSavesAPersonWithoutAnOldMethodRow()
+        {
+            string id = InsertPerson(7);
+            TestDb.Exec("delete from t_old_calculate_measure where personal_id_card_number = :p0", id);
+            Assert.Equal(1536.38, CalculateAndSave(new MainInfo31(id), id), 2);
+            Assert.Equal(1, Convert.ToInt32(TestDb.Query("select count(*) from t_old_calculate_measure where personal_id_card_number = :p0", id).Rows[0][0]));
+        }
+
         [Fact]
         public void Screen31AllPayCalculatesAndSaves()
         {

@@ -81,6 +81,22 @@ namespace Retire.Tests
             Assert.Equal(1800.00, Convert.ToDouble(person.PersonnelBaseInfo.Rows[0]["PaymentMoney"]), 2);
         }
 
+        // The same retiree already retired (flag 1) with an old amount of 0 is not calculated,
+        // although the 2009 floor (900) raises the old amount shown.
+        [Fact]
+        public void RetireeWithNoOldAmountBefore2011IsNotCalculated()
+        {
+            string id = TestDb.NewId();
+            InsertPerson(id, "7", "1949-03-10", "2009-03-01", "1970-05-01", 30, 20, 10, 1.0, 13900, 4170, 36000, "1");
+            TestDb.Exec("insert into t_old_calculate_measure(old_calculate_id, t_p_personal_baseinfo_id, personal_id_card_number, annuities_sum) "
+                + "values(:p0, 0, :p1, 0)", TestDb.NewNumber(), id);
+
+            PersonnelBaseInfoTable person;
+            NewCalculateMeasureTable newCal;
+            OldCalculateMeasureTable oldCal;
+            Assert.False(Measure(id).GetConclusion(out person, out newCal, out oldCal));
+        }
+
         // One-off payment: 14.06 years (14.5 after GetDecimal) x 3000.00 x 0.8 x 2 = 69600.00, plus the account 5000.
         [Fact]
         public void OneOffPaymentIsTheAccountPlusTwiceTheIndexedWageOfEachYear()

@@ -547,6 +547,37 @@ namespace Retire.Tests
             Assert.Equal("重新审批", TestDb.Query("select reasonname from modifymain where insurancenumber = :p0", id).Rows[0][0]);
         }
 
+        // 中远导入 and 二次调整 of a record whose start payment date (field 50) is not a date: the
+        // record fails, and the person already approved keeps his rows and amounts.
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void FailedImportKeepsTheApprovedPerson(bool adjustment)
+        {
+            string id = TestDb.NewId();
+            long unitId = NewKey();
+            InsertInsured(id, "Z" + unitId, unitId);
+            TestDb.Exec("insert into sy_gr_yljf_qsd(grid, qsrq, jfnx, zhhj) values(:p0, to_date('2025-03-01','yyyy-MM-dd'), 32.5, 50000)", unitId);
+            TestDb.Exec("insert into t_personal_baseinfo(personal_baseinfo_id, personal_id_card_number, personal_name, payment_money, areanamecode, person_account_type, retire_date) "
+                + "values(:p0, :p1, '调整测试', 1200, '1000', '1', to_date('2025-03-01','yyyy-MM-dd'))", unitId, id);
+            TestDb.Exec("insert into t_new_calculate_measure(new_calculate_measure_id, t_p_personal_baseinfo_id, personal_id_card_number, new_annuities, new_annuities_sum) values(:p0, :p0, :p1, 1200, 1200)", unitId, id);
+            TestDb.Exec("insert into t_old_calculate_measure(old_calculate_id, t_p_personal_baseinfo_id, personal_id_card_number, annuities) values(:p0, :p0, :p1, 1100)", unitId, id);
+            string[] f = CoscoRecord(id, "Z" + unitId).Split(',');
+            f[50] = "not-a-date";
+            string file = Path.Combine(Path.GetTempPath(), "failed" + unitId + ".txt");
+            File.WriteAllText(file, string.Join(",", f), Encoding.Default);
+            ImportEnterpriseFile screen = new ImportEnterpriseFile(new Form());
+            screen.Show();
+            TestDb.Field<TextBox>(screen, "mainDataPath").Text = file;
+            TestDb.Field<CheckBox>(screen, "chkAjust").Checked = adjustment;
+            TestDb.Answering(text => DialogResult.OK, delegate { TestDb.Field<Button>(screen, "ImportBtn").PerformClick(); });
+
+            DataTable person = TestDb.Query("select payment_money from t_personal_baseinfo where personal_id_card_number = :p0", id);
+            Assert.Equal(1, person.Rows.Count);
+            Assert.Equal(1200, Convert.ToDouble(person.Rows[0][0]));
+            Assert.Equal(1200, Convert.ToDouble(TestDb.Query("select new_annuities_sum from t_new_calculate_measure where personal_id_card_number = :p0", id).Rows[0][0]));
+        }
+
         /// <summary>A new retiree registered with 四险 (bjsx.gr_txzddj_temp) by the area 1000 on 2024-06-03.</summary>
         private static void InsertRegistered(string id, string unitCode, string hzb)
         {
@@ -660,6 +691,22 @@ namespace Retire.Tests
             Assert.Equal("参保缴费", state);
             Assert.Equal(new[] { "保存成功!" }, shown.ToArray());
             Assert.Equal("公示测试单位", reloaded);
+        }
+
+        // 公示单位 whose code 四险 does not know: answering No to 是否继续 stores nothing.
+        [Fact]
+        public void UnknownPublicizedUnitIsNotSavedOnNo()
+        {
+            string id = TestDb.NewId();
+            MainGsdw screen = new MainGsdw(id);
+            screen.Show();
+            TextBox code = (TextBox)screen.Controls.Find("textBox1", true)[0];
+            code.Text = "G" + NewKey();
+            Call(screen, "textBox1_Leave", code, EventArgs.Empty);
+            List<string> shown = TestDb.Answering(text => text.EndsWith("是否继续？") ? DialogResult.No : DialogResult.OK, delegate { Call(screen, "button1_Click"); });
+
+            Assert.Contains(shown, text => text.EndsWith("是否继续？"));
+            Assert.Equal("0", TestDb.Query("select count(*) from t_tsgz_gsdw where bzhm = :p0", id).Rows[0][0].ToString());
         }
 
         // 250号函: the letter's place and contribution start are saved for the person, replacing
