@@ -140,9 +140,7 @@ namespace ZenriRa.Main
 			{
 				for (int index = 0; index < dr.Table.Columns.Count; index++)
 				{
-					// A fresh DataRow holds DBNull rather than null, so this test decides whether
-					// any default is filled in.
-					if (dr[index] == null)
+					if (dr.IsNull(index))
 					{
 						string dataType = dr.Table.Columns[index].DataType.ToString();
 						if (dataType == "System.Double" || dataType == "System.Int32")

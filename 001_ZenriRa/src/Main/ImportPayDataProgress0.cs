@@ -776,7 +776,7 @@ namespace ZenriRa.Main
             {
                 for (int i = 0; i < dr.Table.Columns.Count; i++)
                 {
-                    if (dr[i] == null)
+                    if (dr.IsNull(i))
                     {
                         string dType = dr.Table.Columns[i].DataType.ToString();
                         if (dType == "System.Double" ||

@@ -861,7 +861,7 @@ namespace ZenriRa.Main
             {
                 for (int i = 0; i < dr.Table.Columns.Count; i++)
                 {
-                    if (dr[i] == null)
+                    if (dr.IsNull(i))
                     {
                         string strColType = dr.Table.Columns[i].DataType.ToString();
                         if (strColType == "System.Double" || strColType == "System.Int32")
