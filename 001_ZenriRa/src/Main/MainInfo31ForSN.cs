@@ -994,12 +994,12 @@ namespace ZenriRa.Main
                         // against 2000 becomes 2000. Any parse error here is swallowed and the
                         // stored sum is left as it was.
                         double zbryl = double.Parse(oldCalculateAfterJudgement.Tables["OldCalculateMeasure"].Rows[0]["Annuities"].ToString());
-                        string sssss = transitionRow["TransitionSum"].ToString();
-                        if ("".Equals(sssss))
+                        string transitionSumText = transitionRow["TransitionSum"].ToString();
+                        if ("".Equals(transitionSumText))
                         {
-                            sssss = "0";
+                            transitionSumText = "0";
                         }
-                        double yfhj = double.Parse(sssss);
+                        double yfhj = double.Parse(transitionSumText);
                         if (yfhj < zbryl)
                         {
                             yfhj = zbryl;

@@ -299,17 +299,17 @@ namespace ZenriRa.Main
                             // earlier record cannot satisfy the type 6 check further down.
                             CCperson.strIndustry = "";
 
-                            DataSet ibados = pesonralBaseInfoBo.QueryById(InsuranceNumber);
+                            DataSet baseInfoDs = pesonralBaseInfoBo.QueryById(InsuranceNumber);
 
                             // Assumes QueryById returns at least one row and that OperationType
                             // holds an int. Anything else throws and is shown by the catch below.
-                            int RetirementType = (int)ibados.Tables[0].Rows[0]["OperationType"];
+                            int RetirementType = (int)baseInfoDs.Tables[0].Rows[0]["OperationType"];
 
                             CCperson.FileFlag = "";
-                            if (System.DBNull.Value != ibados.Tables[0].Rows[0]["FileFlagCode"]
-                                && !"".Equals(ibados.Tables[0].Rows[0]["FileFlagCode"].ToString().Trim()))
+                            if (System.DBNull.Value != baseInfoDs.Tables[0].Rows[0]["FileFlagCode"]
+                                && !"".Equals(baseInfoDs.Tables[0].Rows[0]["FileFlagCode"].ToString().Trim()))
                             {
-                                CCperson.FileFlag = ibados.Tables[0].Rows[0]["FileFlagCode"].ToString().Trim();
+                                CCperson.FileFlag = baseInfoDs.Tables[0].Rows[0]["FileFlagCode"].ToString().Trim();
                             }
 
 

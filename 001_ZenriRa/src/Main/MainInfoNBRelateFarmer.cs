@@ -1557,12 +1557,12 @@ namespace ZenriRa.Main
                             
                             //用户登录后才能修改的  2009年12月1日
                             //加入最后修改人
-                            string lvac = FenneVik.ModifyEntity.COperator.Instance.UserName;
+                            string userName = FenneVik.ModifyEntity.COperator.Instance.UserName;
                             // When no user is logged in, the row's own areaName is recorded as the
                             // last changer.
-                            if (lvac != null && lvac.Trim() != "")
+                            if (userName != null && userName.Trim() != "")
                             {
-                                dr_info["LastChangeOwner"] = lvac;
+                                dr_info["LastChangeOwner"] = userName;
                             }
                             else
                             {

@@ -1365,16 +1365,16 @@ namespace TorneRia.BoCom
             this._NewCalMeasure.NewCalculateMeasure.Rows[0][this._NewCalMeasure.NewCalculateMeasure.NewShipConvertProportionColumn] = conProportion;
             //计算船龄补助金
 
-            double dshiyongjintest = 0;
+            double shipSendMoney = 0;
 
             // For example, transition 300 × 0.18 × 0.40 = 21.60.
-            dshiyongjintest = newTransMoney * modulus * GetSysCodeData.Round(conProportion / 100, 4);
+            shipSendMoney = newTransMoney * modulus * GetSysCodeData.Round(conProportion / 100, 4);
 
-            dshiyongjintest = GetSysCodeData.Round(dshiyongjintest, 2);
+            shipSendMoney = GetSysCodeData.Round(shipSendMoney, 2);
             
-            this._NewCalMeasure.NewCalculateMeasure.Rows[0][this._NewCalMeasure.NewCalculateMeasure.NewShipSendMoneyColumn] = dshiyongjintest;
+            this._NewCalMeasure.NewCalculateMeasure.Rows[0][this._NewCalMeasure.NewCalculateMeasure.NewShipSendMoneyColumn] = shipSendMoney;
             
-            return dshiyongjintest;
+            return shipSendMoney;
         }
         /// <summary>
         /// 老政船龄补助测算
@@ -1467,16 +1467,16 @@ namespace TorneRia.BoCom
             }
             this._OldCalMeasure.OldCalculateMeasure.Rows[0][_OldCalMeasure.OldCalculateMeasure.OldShipConvertProportionColumn] = conProportion;
             //计算船龄补助金
-            double dshiyongjintest = 0;
+            double shipSendMoney = 0;
 
             // This is the same formula as the new rule, applied to the old-rule transition amount.
-            dshiyongjintest = oldTransMoney * modulus * GetSysCodeData.Round(conProportion / 100, 4);
+            shipSendMoney = oldTransMoney * modulus * GetSysCodeData.Round(conProportion / 100, 4);
 
-            dshiyongjintest = GetSysCodeData.Round(dshiyongjintest, 2);
+            shipSendMoney = GetSysCodeData.Round(shipSendMoney, 2);
 
-            this._OldCalMeasure.OldCalculateMeasure.Rows[0][_OldCalMeasure.OldCalculateMeasure.OldShipSendMoneyColumn] = dshiyongjintest;
+            this._OldCalMeasure.OldCalculateMeasure.Rows[0][_OldCalMeasure.OldCalculateMeasure.OldShipSendMoneyColumn] = shipSendMoney;
             
-            return dshiyongjintest;
+            return shipSendMoney;
         }
         #endregion
         #endregion
