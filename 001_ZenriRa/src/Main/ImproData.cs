@@ -212,7 +212,7 @@ namespace ZenriRa.Main
                 // Reads and imports the file named in the text box.
                 try
                 {
-                    mainDataStr = File.ReadAllText(mainDataPath.Text.ToString().Trim(), Encoding.Default);
+                    mainDataStr = File.ReadAllText(mainDataPath.Text.Trim(), Encoding.Default);
                 }
                 catch (Exception readEx)
                 {

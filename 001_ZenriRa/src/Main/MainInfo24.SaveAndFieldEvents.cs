@@ -116,7 +116,7 @@ namespace ZenriRa.Main
 
                     //视同缴费年限不能大于 参加工作日期到缴费止日期的年限
                     bool isFt = baseInfo.GetFt(verifyNumber.Trim());
-                    double db_AlikePayYear = this.S_AlikePayYear.Text.ToString().Trim() == "" ? 0 : double.Parse(this.S_AlikePayYear.Text.ToString().Trim());
+                    double db_AlikePayYear = this.S_AlikePayYear.Text.Trim() == "" ? 0 : double.Parse(this.S_AlikePayYear.Text.Trim());
                     DateTime jf;
                     double db_AlikePayYearDB = 0;
                     if (isFt)
