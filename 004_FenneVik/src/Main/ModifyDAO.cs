@@ -3237,51 +3237,51 @@ namespace FenneVik.Main
                 string tableName3 = "t_oldmodify";
                 string tableName4 = "t_transmodify";
 
-                CModifyDetail detail1 = new CModifyDetail(tableName1, modifyNum, "0008"
-                    , "number(20,4)", cAverageInfo.LastYearAverageNew.ToString(), cAverageInfo.LastYearAverageOld.ToString());
+                CModifyDetail detail1 = new CModifyDetail(tableName1, modifyNum, CAjustAverageInfo.COLUMN_CODE_LAST_YEAR_AVERAGE
+                    , CAjustAverageInfo.COLUMN_TYPE_NORMAL, cAverageInfo.LastYearAverageNew.ToString(), cAverageInfo.LastYearAverageOld.ToString());
                 detailList.Add(detail1);
 
-                CModifyDetail detail2 = new CModifyDetail(tableName1, modifyNum, "0052"
-                    , "number(20,4)", cAverageInfo.ZExponentNewValue.ToString(), cAverageInfo.ZExponentOldValue.ToString());
+                CModifyDetail detail2 = new CModifyDetail(tableName1, modifyNum, CAjustAverageInfo.COLUMN_CODE_ZEXPONENT
+                    , CAjustAverageInfo.COLUMN_TYPE_NORMAL, cAverageInfo.ZExponentNewValue.ToString(), cAverageInfo.ZExponentOldValue.ToString());
                 detailList.Add(detail2);
 
-                CModifyDetail detail3 = new CModifyDetail(tableName1, modifyNum, "0010"
-                    , "number(20,4)", cAverageInfo.PaymentMoneyNewValue.ToString(), cAverageInfo.PaymentMoneyOldValue.ToString());
+                CModifyDetail detail3 = new CModifyDetail(tableName1, modifyNum, CAjustAverageInfo.COLUMN_CODE_PAYMENT_MONEY
+                    , CAjustAverageInfo.COLUMN_TYPE_NORMAL, cAverageInfo.PaymentMoneyNewValue.ToString(), cAverageInfo.PaymentMoneyOldValue.ToString());
                 detailList.Add(detail3);
 
                 //调整信息明细表员工中人发放基数
-                CModifyDetail detail4 = new CModifyDetail(tableName2, modifyNum, "0011"
-                    , "number(20,4)", cAverageInfo.NewBaseSendBaseNewValue.ToString(), cAverageInfo.NewBaseSendBaseOldValue.ToString());
+                CModifyDetail detail4 = new CModifyDetail(tableName2, modifyNum, CAjustAverageInfo.COLUMN_CODE_NEW_BASE_SEND_BASE
+                    , CAjustAverageInfo.COLUMN_TYPE_NORMAL, cAverageInfo.NewBaseSendBaseNewValue.ToString(), cAverageInfo.NewBaseSendBaseOldValue.ToString());
                 detailList.Add(detail4);
 
                 //调整信息明细表员工中人发放金额
-                CModifyDetail detail5 = new CModifyDetail(tableName2, modifyNum, "0012"
-                    , "number(20,4)", cAverageInfo.NewBaseSendMoneyNewValue.ToString(), cAverageInfo.NewBaseSendMoneyOldValue.ToString());
+                CModifyDetail detail5 = new CModifyDetail(tableName2, modifyNum, CAjustAverageInfo.COLUMN_CODE_NEW_BASE_SEND_MONEY
+                    , CAjustAverageInfo.COLUMN_TYPE_NORMAL, cAverageInfo.NewBaseSendMoneyNewValue.ToString(), cAverageInfo.NewBaseSendMoneyOldValue.ToString());
                 detailList.Add(detail5);
 
                 //调整信息明细表老统筹类同结算系数
-                CModifyDetail detail6 = new CModifyDetail(tableName2, modifyNum, "0013"
-                    , "number(20,4)", cAverageInfo.NewGAlikeNewValue.ToString(), cAverageInfo.NewGAlikeOldValue.ToString());
+                CModifyDetail detail6 = new CModifyDetail(tableName2, modifyNum, CAjustAverageInfo.COLUMN_CODE_NEW_GALIKE
+                    , CAjustAverageInfo.COLUMN_TYPE_NORMAL, cAverageInfo.NewGAlikeNewValue.ToString(), cAverageInfo.NewGAlikeOldValue.ToString());
                 detailList.Add(detail6);
 
                 //调整信息明细表老统筹实际结算系数
-                CModifyDetail detail7 = new CModifyDetail(tableName2, modifyNum, "0014"
-                    , "number(20,4)", cAverageInfo.NewGFactNewValue.ToString(), cAverageInfo.NewGFactOldValue.ToString());
+                CModifyDetail detail7 = new CModifyDetail(tableName2, modifyNum, CAjustAverageInfo.COLUMN_CODE_NEW_GFACT
+                    , CAjustAverageInfo.COLUMN_TYPE_NORMAL, cAverageInfo.NewGFactNewValue.ToString(), cAverageInfo.NewGFactOldValue.ToString());
                 detailList.Add(detail7);
 
                 //调整信息明细表老统筹过度性养老金发放金额
-                CModifyDetail detail8 = new CModifyDetail(tableName2, modifyNum, "0015"
-                    , "number(20,4)", cAverageInfo.NewTransitionSendMoneyNewValue.ToString(), cAverageInfo.NewTransitionSendMoneyOldValue.ToString());
+                CModifyDetail detail8 = new CModifyDetail(tableName2, modifyNum, CAjustAverageInfo.COLUMN_CODE_NEW_TRANSITION_SEND_MONEY
+                    , CAjustAverageInfo.COLUMN_TYPE_NORMAL, cAverageInfo.NewTransitionSendMoneyNewValue.ToString(), cAverageInfo.NewTransitionSendMoneyOldValue.ToString());
                 detailList.Add(detail8);
 
                 //调整信息明细表新账户养老金发放总金额
-                CModifyDetail detail9 = new CModifyDetail(tableName2, modifyNum, "0016"
-                    , "number(20,4)", cAverageInfo.NewAnnuitiesSumNewValue.ToString(), cAverageInfo.NewAnnuitiesSumOldValue.ToString());
+                CModifyDetail detail9 = new CModifyDetail(tableName2, modifyNum, CAjustAverageInfo.COLUMN_CODE_NEW_ANNUITIES_SUM
+                    , CAjustAverageInfo.COLUMN_TYPE_NORMAL, cAverageInfo.NewAnnuitiesSumNewValue.ToString(), cAverageInfo.NewAnnuitiesSumOldValue.ToString());
                 detailList.Add(detail9);
 
                 //调整信息明细表新账户养老金发放金额
-                CModifyDetail detail10 = new CModifyDetail(tableName2, modifyNum, "0017"
-                    , "number(20,4)", cAverageInfo.NewAnnuitiesNewValue.ToString(), cAverageInfo.NewAnnuitiesOldValue.ToString());
+                CModifyDetail detail10 = new CModifyDetail(tableName2, modifyNum, CAjustAverageInfo.COLUMN_CODE_NEW_ANNUITIES
+                    , CAjustAverageInfo.COLUMN_TYPE_NORMAL, cAverageInfo.NewAnnuitiesNewValue.ToString(), cAverageInfo.NewAnnuitiesOldValue.ToString());
                 detailList.Add(detail10);
 
                 //调整信息明细表船龄员工中人发放金额
@@ -3289,8 +3289,8 @@ namespace FenneVik.Main
                 {
                     if (cAverageInfo.NewShipSendMoneyNew != 0)
                     {
-                        CModifyDetail detail11 = new CModifyDetail(tableName2, modifyNum, "0162"
-                        , "number(20,4)", cAverageInfo.NewShipSendMoneyNew.ToString(), cAverageInfo.NewShipSendMoneyOld.ToString());
+                        CModifyDetail detail11 = new CModifyDetail(tableName2, modifyNum, CAjustAverageInfo.COLUMN_CODE_NEWSHIPSENDMONEY
+                        , CAjustAverageInfo.COLUMN_TYPE_NORMAL, cAverageInfo.NewShipSendMoneyNew.ToString(), cAverageInfo.NewShipSendMoneyOld.ToString());
                         detailList.Add(detail11);
                     }
 
@@ -3299,7 +3299,7 @@ namespace FenneVik.Main
                     if (cAverageInfo.BaseSendMoneyNewValue != 0)
                     {
                         CModifyDetail detail12 = new CModifyDetail(tableName3, modifyNum, "0105"
-                        , "number(20,4)", cAverageInfo.BaseSendMoneyNewValue.ToString(), cAverageInfo.BaseSendMoneyOldValue.ToString());
+                        , CAjustAverageInfo.COLUMN_TYPE_NORMAL, cAverageInfo.BaseSendMoneyNewValue.ToString(), cAverageInfo.BaseSendMoneyOldValue.ToString());
                         detailList.Add(detail12);
                     }
 
@@ -3307,7 +3307,7 @@ namespace FenneVik.Main
                     if (cAverageInfo.AnnuitiesSumNew != 0)
                     {
                         CModifyDetail detail13 = new CModifyDetail(tableName3, modifyNum, "0113"
-                        , "number(20,4)", cAverageInfo.AnnuitiesSumNew.ToString(), cAverageInfo.AnnuitiesSumOld.ToString());
+                        , CAjustAverageInfo.COLUMN_TYPE_NORMAL, cAverageInfo.AnnuitiesSumNew.ToString(), cAverageInfo.AnnuitiesSumOld.ToString());
                         detailList.Add(detail13);
                     }
 
