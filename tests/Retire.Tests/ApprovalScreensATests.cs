@@ -223,5 +223,26 @@ namespace Retire.Tests
             Assert.Equal("4", person["person_account_type"]);
             AssertChangeBatch(id);
         }
+
+        // 合同制工人: with no system-parameter row for the current year (as at year start) the
+        // screen still opens the person.
+        [Fact]
+        public void ContractWorkerScreenOpensWithoutThisYearsParameters()
+        {
+            string id = TestDb.NewId();
+            TestDb.InsertApprovalPerson(id, "4");
+            TestDb.Exec("update t_old_calculate_measure set annuities_sum = 1000 where personal_id_card_number = :p0", id);
+            Form list = ListLocal(id, 4);
+            foreach (DataRow row in CSystemData.Instance.dsSysBasePara.Tables[0].Select("CYear = '" + DateTime.Now.Year + "'"))
+            {
+                row.Delete();
+            }
+            MainInfohetongL screen = new MainInfohetongL(id);
+            screen.Owner = list;
+            screen.Show();
+            Assert.Equal(1000, double.Parse(TestDb.Field<TextBox>(screen, "S_AnnuitiesSum").Text));
+            screen.Close();
+            list.Dispose();
+        }
     }
 }

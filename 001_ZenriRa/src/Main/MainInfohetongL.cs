@@ -558,9 +558,10 @@ namespace ZenriRa.Main
             CSystemData sData = CSystemData.Instance;
             try
             {
-                // Takes the last row for the current year. With no row for this year drAvg is
-                // empty, the index is -1, and an exception is thrown.
+                // Takes the last row for the current year. With no row for this year (e.g. at
+                // year start) there is nothing to compare, and the value is left as it is.
                 DataRow[] drAvg = sData.dsSysBasePara.Tables[0].Select("CYear = '" + System.DateTime.Now.Year.ToString() + "'");
+                if (drAvg.Length == 0) return;
                 string avgAvrage = drAvg[drAvg.Length - 1]["AverageSalary"].ToString();
                 // If the stored average matches this year's system value, it is shown as 0, so
                 // this term adds nothing to the allowance formula.
