@@ -244,5 +244,45 @@ namespace Retire.Tests
             screen.Close();
             list.Dispose();
         }
+
+        // A new entry whose insurance number is already on file (the filled screen, saved as new) is
+        // refused, and is not then reported as saved with the offer to print.
+        [Theory]
+        [InlineData(typeof(MainInfoOther), 1)]
+        [InlineData(typeof(MainInfoNBRelateFarmer), 13)]
+        public void NewEntryOfAnExistingNumberIsNotReportedSaved(Type screenType, int operationType)
+        {
+            string id = TestDb.NewId();
+            TestDb.InsertApprovalPerson(id, operationType.ToString());
+            Form list = ListLocal(id, operationType);
+            Form screen = (Form)Activator.CreateInstance(screenType, id);
+            OpenAndCalculate(screen, list);
+            screenType.GetField("type", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(screen, true);
+
+            List<string> shown = Save(screen, list, text => DialogResult.No);
+            Assert.Equal(new[] { "数据新增失败,该社会保障号已经存在!" }, shown.ToArray());
+        }
+
+        // Text that is not a number in the other-city months, then leaving the paid-years field: the
+        // total paid years stay as they were, and the screen goes on.
+        [Theory]
+        [InlineData(typeof(MainInfoOther), 1)]
+        [InlineData(typeof(MainInfoNBRelateFarmer), 13)]
+        public void NonNumericOtherCityMonthsLeaveTheTotalPaidYears(Type screenType, int operationType)
+        {
+            string id = TestDb.NewId();
+            TestDb.InsertApprovalPerson(id, operationType.ToString());
+            Form list = ListLocal(id, operationType);
+            Form screen = (Form)Activator.CreateInstance(screenType, id);
+            screen.Owner = list;
+            screen.Show();
+            string total = TestDb.Field<TextBox>(screen, "S_AllPayYear").Text;
+
+            TestDb.Field<TextBox>(screen, "S_OtherCityMonths").Text = "1年";
+            screenType.GetMethod("S_FactPayYear_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, EventArgs.Empty });
+            Assert.Equal(total, TestDb.Field<TextBox>(screen, "S_AllPayYear").Text);
+            screen.Close();
+            list.Dispose();
+        }
     }
 }
