@@ -284,5 +284,17 @@ namespace Retire.Tests
             screen.Close();
             list.Dispose();
         }
+
+        // 居民转基本(涉农人员): the new-measure row the save adds for a person who has none in the
+        // review store gets its defaults in the columns a new row leaves empty (DBNull).
+        [Fact]
+        public void ResidentRuralScreenFillsDefaultsIntoANewMeasureRow()
+        {
+            DataRow row = new NewCalculateMeasureBO().GetDs().Tables["NewCalculateMeasure"].NewRow();
+            row["InsuranceNumber"] = TestDb.NewId();
+            typeof(MainInfoNBRelateFarmer).GetMethod("SetDrValue", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(new MainInfoNBRelateFarmer(""), new object[] { row });
+            Assert.Equal(0, Convert.ToDouble(row["NewAnnuitiesSum"]));
+        }
     }
 }
