@@ -223,5 +223,78 @@ namespace Retire.Tests
             Assert.Equal("4", person["person_account_type"]);
             AssertChangeBatch(id);
         }
+
+        // 合同制工人: with no system-parameter row for the current year (as at year start) the
+        // screen still opens the person.
+        [Fact]
+        public void ContractWorkerScreenOpensWithoutThisYearsParameters()
+        {
+            string id = TestDb.NewId();
+            TestDb.InsertApprovalPerson(id, "4");
+            TestDb.Exec("update t_old_calculate_measure set annuities_sum = 1000 where personal_id_card_number = :p0", id);
+            Form list = ListLocal(id, 4);
+            foreach (DataRow row in CSystemData.Instance.dsSysBasePara.Tables[0].Select("CYear = '" + DateTime.Now.Year + "'"))
+            {
+                row.Delete();
+            }
+            MainInfohetongL screen = new MainInfohetongL(id);
+            screen.Owner = list;
+            screen.Show();
+            Assert.Equal(1000, double.Parse(TestDb.Field<TextBox>(screen, "S_AnnuitiesSum").Text));
+            screen.Close();
+            list.Dispose();
+        }
+
+        // A new entry whose insurance number is already on file (the filled screen, saved as new) is
+        // refused, and is not then reported as saved with the offer to print.
+        [Theory]
+        [InlineData(typeof(MainInfoOther), 1)]
+        [InlineData(typeof(MainInfoNBRelateFarmer), 13)]
+        public void NewEntryOfAnExistingNumberIsNotReportedSaved(Type screenType, int operationType)
+        {
+            string id = TestDb.NewId();
+            TestDb.InsertApprovalPerson(id, operationType.ToString());
+            Form list = ListLocal(id, operationType);
+            Form screen = (Form)Activator.CreateInstance(screenType, id);
+            OpenAndCalculate(screen, list);
+            screenType.GetField("type", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(screen, true);
+
+            List<string> shown = Save(screen, list, text => DialogResult.No);
+            Assert.Equal(new[] { "数据新增失败,该社会保障号已经存在!" }, shown.ToArray());
+        }
+
+        // Text that is not a number in the other-city months, then leaving the paid-years field: the
+        // total paid years stay as they were, and the screen goes on.
+        [Theory]
+        [InlineData(typeof(MainInfoOther), 1)]
+        [InlineData(typeof(MainInfoNBRelateFarmer), 13)]
+        public void NonNumericOtherCityMonthsLeaveTheTotalPaidYears(Type screenType, int operationType)
+        {
+            string id = TestDb.NewId();
+            TestDb.InsertApprovalPerson(id, operationType.ToString());
+            Form list = ListLocal(id, operationType);
+            Form screen = (Form)Activator.CreateInstance(screenType, id);
+            screen.Owner = list;
+            screen.Show();
+            string total = TestDb.Field<TextBox>(screen, "S_AllPayYear").Text;
+
+            TestDb.Field<TextBox>(screen, "S_OtherCityMonths").Text = "1年";
+            screenType.GetMethod("S_FactPayYear_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, EventArgs.Empty });
+            Assert.Equal(total, TestDb.Field<TextBox>(screen, "S_AllPayYear").Text);
+            screen.Close();
+            list.Dispose();
+        }
+
+        // 居民转基本(涉农人员): the new-measure row the save adds for a person who has none in the
+        // review store gets its defaults in the columns a new row leaves empty (DBNull).
+        [Fact]
+        public void ResidentRuralScreenFillsDefaultsIntoANewMeasureRow()
+        {
+            DataRow row = new NewCalculateMeasureBO().GetDs().Tables["NewCalculateMeasure"].NewRow();
+            row["InsuranceNumber"] = TestDb.NewId();
+            typeof(MainInfoNBRelateFarmer).GetMethod("SetDrValue", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(new MainInfoNBRelateFarmer(""), new object[] { row });
+            Assert.Equal(0, Convert.ToDouble(row["NewAnnuitiesSum"]));
+        }
     }
 }
