@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using TorneRia.BoCom;
@@ -125,6 +126,39 @@ namespace Retire.Tests
         {
             string id = InsertPerson(15);
             Assert.Equal(1536.38, CalculateAndSave(new MainInfo31ForZZ(id), id), 2);
+        }
+
+        private static Form NewScreen(string screen, string id)
+        {
+            return (Form)Activator.CreateInstance(typeof(MainInfo31).Assembly.GetType("ZenriRa.Main." + screen), id);
+        }
+
+        /// <summary>Runs a private handler of the screen with no sender and empty arguments.</summary>
+        private static void Call(Form screen, string handler)
+        {
+            screen.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, EventArgs.Empty });
+        }
+
+        // The allowance proportion entered: pension 2000 below the pre-transition total 2000 + 500
+        // gives (2500 - 2000) × 70% = 350, and the total after transition is the pension plus it
+        [Theory]
+        [InlineData("MainInfo31")]
+        [InlineData("MainInfo31AllPay")]
+        [InlineData("MainInfo31ForSN")]
+        [InlineData("MainInfo31ForZY")]
+        [InlineData("MainInfo31ForZZ")]
+        public void AllowanceProportionAddsTheAllowanceToThePension(string name)
+        {
+            using (Form screen = NewScreen(name, TestDb.NewId()))
+            {
+                TestDb.Field<TextBox>(screen, "S_AnnuitiesSum").Text = "2000";
+                TestDb.Field<TextBox>(screen, "S_TransitionBaseSendMoney").Text = "2000";
+                TestDb.Field<TextBox>(screen, "S_EachAllowance").Text = "500";
+                TestDb.Field<TextBox>(screen, "S_AllowanceProportion").Text = "70";
+                Call(screen, "S_AllowanceProportion_TextChanged");
+                Assert.Equal("350", TestDb.Field<TextBox>(screen, "S_TransitionCalMoney").Text);
+                Assert.Equal("2350", TestDb.Field<TextBox>(screen, "S_TransitionSum").Text);
+            }
         }
     }
 }

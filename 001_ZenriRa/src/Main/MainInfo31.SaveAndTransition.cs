@@ -890,13 +890,13 @@ namespace ZenriRa.Main
                         // The subsidy is computed only when S_AnnuitiesSum is below the temporary
                         // total; otherwise both result fields keep their old text. For example,
                         // total 1500, annuities 1200 and proportion 40 give 300 × 40 × 0.01 = 120,
-                        // rounded to whole units, and S_TransitionSum becomes 1620.
+                        // rounded to whole units, and S_TransitionSum becomes 1320.
                         if (_S_EachAllowance < _S_tempTransitionSum)
                         {
                             allowMoney = GetSysCodeData.Round(_S_tempTransitionSum - _S_EachAllowance, 2);
                             _S_AllowanceProportion = double.Parse(S_AllowanceProportion.Text.Trim());
                             S_TransitionCalMoney.Text = GetSysCodeData.Round(allowMoney * _S_AllowanceProportion*0.01,0).ToString();
-                            S_TransitionSum.Text = (double.Parse(S_TempTransitionSum.Text.Trim()) + double.Parse(S_TransitionCalMoney.Text.Trim())).ToString();
+                            S_TransitionSum.Text = (_S_EachAllowance + double.Parse(S_TransitionCalMoney.Text.Trim())).ToString();
                         }
                     }
                 }

@@ -392,7 +392,7 @@ namespace ZenriRa.Main
           {
             // The allowance is computed only when the annuity sum is below the temporary total.
             // Example: total 2000, annuities 1500, proportion 40 gives a difference of 500 and
-            // money 200, rounded to whole units, with transition sum 2200. Otherwise both outputs
+            // money 200, rounded to whole units, with transition sum 1700. Otherwise both outputs
             // keep their previous values.
             accSum = double.Parse(S_AnnuitiesSum.Text.Trim());
             double sum = double.Parse(S_TempTransitionSum.Text.Trim());
@@ -401,7 +401,7 @@ namespace ZenriRa.Main
               deltaSum = TorneRia.BoCom.GetSysCodeData.Round((sum - accSum), 2);
               proportion = double.Parse(S_AllowanceProportion.Text.Trim());
               S_TransitionCalMoney.Text = TorneRia.BoCom.GetSysCodeData.Round((deltaSum * proportion * 0.01), 0).ToString();
-              S_TransitionSum.Text = (double.Parse(S_TempTransitionSum.Text.Trim())
+              S_TransitionSum.Text = (accSum
                 + double.Parse(S_TransitionCalMoney.Text.Trim())).ToString();
             }
           }

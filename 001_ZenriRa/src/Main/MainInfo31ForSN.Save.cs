@@ -1178,9 +1178,9 @@ namespace ZenriRa.Main
                             prop = double.Parse(S_AllowanceProportion.Text.Trim());
                             // The difference is rounded to two places and the top-up to whole
                             // units. Example: subtotal 900, annuities 750 and proportion 60 give a
-                            // difference of 150, a top-up of 90 and a total of 990.
+                            // difference of 150, a top-up of 90 and a total of 840.
                             this.S_TransitionCalMoney.Text = GetSysCodeData.Round(dif * prop * 0.01, 0).ToString();
-                            this.S_TransitionSum.Text = (double.Parse(this.S_TempTransitionSum.Text.Trim()) + double.Parse(this.S_TransitionCalMoney.Text.Trim())).ToString();
+                            this.S_TransitionSum.Text = (annuities + double.Parse(this.S_TransitionCalMoney.Text.Trim())).ToString();
                         }
                     }
                 }

@@ -630,14 +630,14 @@ namespace ZenriRa.Main
                             // Worked number: with annuities of 1000, a temporary sum of 1350 and a
                             // proportion of 30, the interval is 350. The calculated money is 105,
                             // rounded to whole units here rather than to two places, and the total
-                            // is 1350 + 105 = 1455. When the annuities sum is not below the
+                            // is 1000 + 105 = 1105. When the annuities sum is not below the
                             // temporary sum, neither field is updated and the old values remain.
                             // An empty S_AnnuitiesSum makes double.Parse throw into the empty
                             // catch.
                             intervalSum = GetSysCodeData.Round((transSum - firstSum), 2);
                             double proportion = double.Parse(S_AllowanceProportion.Text.Trim());
                             S_TransitionCalMoney.Text = GetSysCodeData.Round((intervalSum * proportion * 0.01), 0).ToString();
-                            S_TransitionSum.Text = (double.Parse(S_TempTransitionSum.Text.Trim()) + double.Parse(S_TransitionCalMoney.Text.Trim())).ToString();
+                            S_TransitionSum.Text = (firstSum + double.Parse(S_TransitionCalMoney.Text.Trim())).ToString();
                         }
                     }
                 }

@@ -893,7 +893,7 @@ namespace ZenriRa.Main
                         transBigMoney = double.Parse(S_TempTransitionSum.Text.Trim());
                         // The allowance is computed only when the pension is below the total.
                         // Example: total 2500, pension 2000, proportion 70 give 350 (rounded to
-                        // whole), and S_TransitionSum becomes 2500 + 350 = 2850.
+                        // whole), and S_TransitionSum becomes 2000 + 350 = 2350.
                         if (tempAnnuitiesSum < transBigMoney)
                         {
                             transJianMoney = transBigMoney - tempAnnuitiesSum;
@@ -904,7 +904,7 @@ namespace ZenriRa.Main
                             S_TransitionCalMoney.Text = TorneRia.BoCom.GetSysCodeData.Round(((transJianMoney) * tempAnnuitiesSum * 0.01), 0).ToString();
                             //转制补贴（E26）＝（转制后待遇补贴总额（E20）
                             //-月养老金（C15））×待遇补贴比例（E19）×0.01，取整。
-                            S_TransitionSum.Text = (double.Parse(S_TempTransitionSum.Text.Trim()) + double.Parse(S_TransitionCalMoney.Text.Trim())).ToString();
+                            S_TransitionSum.Text = (double.Parse(S_AnnuitiesSum.Text.Trim()) + double.Parse(S_TransitionCalMoney.Text.Trim())).ToString();
                         }
                     }
                 }
