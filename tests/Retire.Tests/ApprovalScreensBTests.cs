@@ -160,5 +160,32 @@ namespace Retire.Tests
                 Assert.Equal("2350", TestDb.Field<TextBox>(screen, "S_TransitionSum").Text);
             }
         }
+
+        // The transition calculation run a second time on the same rows (their table has its Flag
+        // column already) fails: it says so and clears the flag that it succeeded, so the save
+        // does not take the failed run as done
+        [Theory]
+        [InlineData("MainInfo31")]
+        [InlineData("MainInfo31AllPay")]
+        [InlineData("MainInfo31ForSN")]
+        [InlineData("MainInfo31ForZY")]
+        [InlineData("MainInfo31ForZZ")]
+        public void FailedTransitionCalculationSaysSoAndClearsItsFlag(string name)
+        {
+            using (Form screen = NewScreen(name, TestDb.NewId()))
+            {
+                FieldInfo done = screen.GetType().GetField("zhuanZhiIsAccount", BindingFlags.Static | BindingFlags.NonPublic);
+                done.SetValue(null, true);
+                MethodInfo calculate = screen.GetType().GetMethod("AccountTransition", BindingFlags.Instance | BindingFlags.NonPublic);
+                DataTable rows = new DataTable();
+                rows.Columns.Add("Flag");
+                List<string> shown = TestDb.Answering(text => DialogResult.OK, delegate
+                {
+                    calculate.Invoke(screen, new object[] { rows.NewRow(), 1000.0 });
+                });
+                Assert.Single(shown);
+                Assert.False((bool)done.GetValue(null));
+            }
+        }
     }
 }

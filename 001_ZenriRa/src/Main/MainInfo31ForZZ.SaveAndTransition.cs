@@ -915,8 +915,8 @@ namespace ZenriRa.Main
 
         /// <summary>
         /// Adds a Flag column to the table of the passed row, so that table must not already hold
-        /// one. Otherwise Add throws, the catch keeps only the message, and the row comes back
-        /// without the form values and with zhuanZhiIsAccount unchanged.
+        /// one. Otherwise Add throws, the catch shows the message and clears zhuanZhiIsAccount,
+        /// and the row comes back without the form values.
         /// </summary>
         private DataRow AccountTransition(DataRow dr, double oldMoney)
         {
@@ -993,7 +993,8 @@ namespace ZenriRa.Main
             catch (Exception ex)
             {
                 ErrStr = ex.Message;
-
+                zhuanZhiIsAccount = false;
+                MessageBox.Show(ErrStr);
             }
             return newDr;
         }
