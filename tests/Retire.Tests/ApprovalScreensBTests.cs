@@ -187,5 +187,27 @@ namespace Retire.Tests
                 Assert.False((bool)done.GetValue(null));
             }
         }
+
+        // The payment-records picture clicked on a new-entry screen before any person is loaded:
+        // the error is shown, not thrown out of the click
+        [Theory]
+        [InlineData("MainInfo31")]
+        [InlineData("MainInfo31AllPay")]
+        [InlineData("MainInfo31ForSN")]
+        [InlineData("MainInfo31ForZY")]
+        [InlineData("MainInfo31ForZZ")]
+        public void PaymentRecordsBeforeAPersonIsLoadedShowTheError(string name)
+        {
+            using (Form screen = NewScreen(name, ""))
+            {
+                TestDb.Field<TextBox>(screen, "S_InsuranceNumber").Text = TestDb.NewId();
+                List<string> shown = TestDb.Answering(text => DialogResult.OK, delegate
+                {
+                    Call(screen, "pictureBox1_Click");
+                });
+                Assert.Single(shown);
+                Assert.StartsWith("计算出错", shown[0]);
+            }
+        }
     }
 }

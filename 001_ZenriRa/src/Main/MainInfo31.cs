@@ -878,7 +878,7 @@ namespace ZenriRa.Main
                 
                 ZenriRa.UICom.ValidBO bo = new ZenriRa.UICom.ValidBO();
                 // Only the insurance number and the should-pay year are checked here. A non-numeric
-                // S_Age throws from int.Parse and is rethrown by the handler below.
+                // S_Age throws from int.Parse and is shown by the handler below.
                 bo.IsValidField(this.S_InsuranceNumber.Text.Trim(), 20, 0, "社会保障号", false);
                 if (!bo.GetValid() || !double.TryParse(S_ShouldPayYear.Text.Trim(), out shoupdYeyar))
                 {
@@ -981,13 +981,13 @@ namespace ZenriRa.Main
             catch (Exception ex)
             {
                 // Messages containing "已存在" are shown as a conflict with existing payment periods;
-                // anything else is rethrown.
+                // anything else is shown as a calculation error.
                 if (ex.Message.IndexOf("已存在") >= 0)
                 {
                     MessageBox.Show("于现有缴费记录时间断冲突!\n" + ex.Message);
                 }
                 else
-                    throw ex;
+                    MessageBox.Show("计算出错,请与系统管理员联系! " + ex.Message);
             }
         }
         /// <summary>

@@ -163,13 +163,13 @@ namespace ZenriRa.Main
             catch (System.Exception ex)
                 {
                 // Only errors whose message contains "已存在" are reported as a clash with existing
-                // payment periods. Everything else propagates to the caller.
+                // payment periods. Everything else is shown as a calculation error.
                 if (ex.Message.IndexOf("已存在") >= 0)
                     {
                     MessageBox.Show("于现有缴费记录时间断冲突!\n" + ex.Message);
                     }
                 else
-                    throw ex;
+                    MessageBox.Show("计算出错,请与系统管理员联系! " + ex.Message);
                 }
 
             }

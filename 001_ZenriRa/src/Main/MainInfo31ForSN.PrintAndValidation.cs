@@ -387,7 +387,7 @@ namespace ZenriRa.Main
             catch (Exception ex)
             {
                 // Only an exception whose message contains 已存在 is shown as a payment-period
-                // conflict; any other exception goes back to the caller.
+                // conflict; any other exception is shown as a calculation error.
                 bool flagValidate = ex.Message.IndexOf("已存在") >= 0 ? true : false;
                 if (flagValidate)
                 {
@@ -395,7 +395,7 @@ namespace ZenriRa.Main
                     return;
                 }
                 else
-                    throw ex;
+                    MessageBox.Show("计算出错,请与系统管理员联系! " + ex.Message);
             }
         }
           /// <summary>

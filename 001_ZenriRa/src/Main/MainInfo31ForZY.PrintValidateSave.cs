@@ -361,13 +361,13 @@ namespace ZenriRa.Main
             catch (Exception ex)
             {
                 // Only messages containing 已存在 are shown as a time-period conflict with existing
-                // payment records; every other error is rethrown.
+                // payment records; every other error is shown as a calculation error.
                 if (ex.Message.IndexOf("已存在") >= 0)
                 {
                     MessageBox.Show("于现有缴费记录时间断冲突!\n" + ex.Message);
                 }
                 else
-                    throw ex;
+                    MessageBox.Show("计算出错,请与系统管理员联系! " + ex.Message);
             }
 
         }

@@ -926,11 +926,11 @@ namespace ZenriRa.Main
             catch (Exception exc)
             {
                 // A message containing 已存在 is shown as a period conflict with existing payment
-                // records. Any other error goes to the caller.
+                // records. Any other error is shown as a calculation error.
                 if (exc.Message.IndexOf("已存在") >= 0)
                     MessageBox.Show("于现有缴费记录时间断冲突!\n" + exc.Message);
                 else
-                    throw exc;
+                    MessageBox.Show("计算出错,请与系统管理员联系! " + exc.Message);
             }
         }
         /// <summary>
