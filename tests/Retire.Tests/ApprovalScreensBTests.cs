@@ -133,10 +133,14 @@ namespace Retire.Tests
             return (Form)Activator.CreateInstance(typeof(MainInfo31).Assembly.GetType("ZenriRa.Main." + screen), id);
         }
 
-        /// <summary>Runs a private handler of the screen with no sender and empty arguments.</summary>
-        private static void Call(Form screen, string handler)
+        /// <summary>Runs a private handler of the screen, by default with no sender and empty arguments.</summary>
+        private static void Call(Form screen, string handler, params object[] args)
         {
-            screen.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, EventArgs.Empty });
+            if (args.Length == 0)
+            {
+                args = new object[] { null, EventArgs.Empty };
+            }
+            screen.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, args);
         }
 
         // The allowance proportion entered: pension 2000 below the pre-transition total 2000 + 500
@@ -208,6 +212,25 @@ namespace Retire.Tests
                 Assert.Single(shown);
                 Assert.StartsWith("计算出错", shown[0]);
             }
+        }
+
+        // 中远 list: the insurance number of a person of category 14 (31号文涉农人员) opens the
+        // 31号文涉农 screen straight away, as the approved list does
+        [Fact]
+        public void ZYListOpensTheRuralScreenForCategory14()
+        {
+            string id = InsertPerson(14);
+            List<string> opened = new List<string>();
+            using (MainInfoListForZY list = new MainInfoListForZY())
+            {
+                list.Show();
+                Call(list, "GetData", "select * from v_zyforupdate where InsuranceNumber = '" + id + "'");
+                TestDb.Answering(text => DialogResult.No, delegate
+                {
+                    Call(list, "AllInfoGrid_CellClick", null, new DataGridViewCellEventArgs(4, 0));
+                }, form => opened.Add(form.GetType().Name));
+            }
+            Assert.Equal(new[] { "MainInfo31ForSN" }, opened.ToArray());
         }
     }
 }

@@ -252,10 +252,11 @@ namespace ZenriRa.Main
                             once.Owner = new MainInfoListlocal();
                             once.ShowDialog();
                         }
-                        else if (((((instance.iRetireType == 3) || (instance.iRetireType == 5)) || (instance.iRetireType == 7)) || (instance.iRetireType == 22)) || (instance.iRetireType == 14))
+                        else if ((((instance.iRetireType == 3) || (instance.iRetireType == 5)) || (instance.iRetireType == 7)) || (instance.iRetireType == 22))
                         {
-                            // Type 5 goes straight to MainInfo31. Types 3, 7, 22 and 14 first show
-                            // the type dialog with only these four controls left enabled.
+                            // Type 5 goes straight to MainInfo31. Types 3, 7 and 22 first show the
+                            // type dialog with only these four controls left enabled; type 14 opens
+                            // its own form below.
                             if (instance.iRetireType != 5)
                             {
                                 frmSwitchRetireType type2 = new frmSwitchRetireType(str);
