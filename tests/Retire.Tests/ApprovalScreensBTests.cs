@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using TorneRia.BoCom;
@@ -125,6 +126,111 @@ namespace Retire.Tests
         {
             string id = InsertPerson(15);
             Assert.Equal(1536.38, CalculateAndSave(new MainInfo31ForZZ(id), id), 2);
+        }
+
+        private static Form NewScreen(string screen, string id)
+        {
+            return (Form)Activator.CreateInstance(typeof(MainInfo31).Assembly.GetType("ZenriRa.Main." + screen), id);
+        }
+
+        /// <summary>Runs a private handler of the screen, by default with no sender and empty arguments.</summary>
+        private static void Call(Form screen, string handler, params object[] args)
+        {
+            if (args.Length == 0)
+            {
+                args = new object[] { null, EventArgs.Empty };
+            }
+            screen.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, args);
+        }
+
+        // The allowance proportion entered: pension 2000 below the pre-transition total 2000 + 500
+        // gives (2500 - 2000) × 70% = 350, and the total after transition is the pension plus it
+        [Theory]
+        [InlineData("MainInfo31")]
+        [InlineData("MainInfo31AllPay")]
+        [InlineData("MainInfo31ForSN")]
+        [InlineData("MainInfo31ForZY")]
+        [InlineData("MainInfo31ForZZ")]
+        public void AllowanceProportionAddsTheAllowanceToThePension(string name)
+        {
+            using (Form screen = NewScreen(name, TestDb.NewId()))
+            {
+                TestDb.Field<TextBox>(screen, "S_AnnuitiesSum").Text = "2000";
+                TestDb.Field<TextBox>(screen, "S_TransitionBaseSendMoney").Text = "2000";
+                TestDb.Field<TextBox>(screen, "S_EachAllowance").Text = "500";
+                TestDb.Field<TextBox>(screen, "S_AllowanceProportion").Text = "70";
+                Call(screen, "S_AllowanceProportion_TextChanged");
+                Assert.Equal("350", TestDb.Field<TextBox>(screen, "S_TransitionCalMoney").Text);
+                Assert.Equal("2350", TestDb.Field<TextBox>(screen, "S_TransitionSum").Text);
+            }
+        }
+
+        // The transition calculation run a second time on the same rows (their table has its Flag
+        // column already) fails: it says so and clears the flag that it succeeded, so the save
+        // does not take the failed run as done
+        [Theory]
+        [InlineData("MainInfo31")]
+        [InlineData("MainInfo31AllPay")]
+        [InlineData("MainInfo31ForSN")]
+        [InlineData("MainInfo31ForZY")]
+        [InlineData("MainInfo31ForZZ")]
+        public void FailedTransitionCalculationSaysSoAndClearsItsFlag(string name)
+        {
+            using (Form screen = NewScreen(name, TestDb.NewId()))
+            {
+                FieldInfo done = screen.GetType().GetField("zhuanZhiIsAccount", BindingFlags.Static | BindingFlags.NonPublic);
+                done.SetValue(null, true);
+                MethodInfo calculate = screen.GetType().GetMethod("AccountTransition", BindingFlags.Instance | BindingFlags.NonPublic);
+                DataTable rows = new DataTable();
+                rows.Columns.Add("Flag");
+                List<string> shown = TestDb.Answering(text => DialogResult.OK, delegate
+                {
+                    calculate.Invoke(screen, new object[] { rows.NewRow(), 1000.0 });
+                });
+                Assert.Single(shown);
+                Assert.False((bool)done.GetValue(null));
+            }
+        }
+
+        // The payment-records picture clicked on a new-entry screen before any person is loaded:
+        // the error is shown, not thrown out of the click
+        [Theory]
+        [InlineData("MainInfo31")]
+        [InlineData("MainInfo31AllPay")]
+        [InlineData("MainInfo31ForSN")]
+        [InlineData("MainInfo31ForZY")]
+        [InlineData("MainInfo31ForZZ")]
+        public void PaymentRecordsBeforeAPersonIsLoadedShowTheError(string name)
+        {
+            using (Form screen = NewScreen(name, ""))
+            {
+                TestDb.Field<TextBox>(screen, "S_InsuranceNumber").Text = TestDb.NewId();
+                List<string> shown = TestDb.Answering(text => DialogResult.OK, delegate
+                {
+                    Call(screen, "pictureBox1_Click");
+                });
+                Assert.Single(shown);
+                Assert.StartsWith("计算出错", shown[0]);
+            }
+        }
+
+        // 中远 list: the insurance number of a person of category 14 (31号文涉农人员) opens the
+        // 31号文涉农 screen straight away, as the approved list does
+        [Fact]
+        public void ZYListOpensTheRuralScreenForCategory14()
+        {
+            string id = InsertPerson(14);
+            List<string> opened = new List<string>();
+            using (MainInfoListForZY list = new MainInfoListForZY())
+            {
+                list.Show();
+                Call(list, "GetData", "select * from v_zyforupdate where InsuranceNumber = '" + id + "'");
+                TestDb.Answering(text => DialogResult.No, delegate
+                {
+                    Call(list, "AllInfoGrid_CellClick", null, new DataGridViewCellEventArgs(4, 0));
+                }, form => opened.Add(form.GetType().Name));
+            }
+            Assert.Equal(new[] { "MainInfo31ForSN" }, opened.ToArray());
         }
     }
 }

@@ -893,7 +893,7 @@ namespace ZenriRa.Main
                         transBigMoney = double.Parse(S_TempTransitionSum.Text.Trim());
                         // The allowance is computed only when the pension is below the total.
                         // Example: total 2500, pension 2000, proportion 70 give 350 (rounded to
-                        // whole), and S_TransitionSum becomes 2500 + 350 = 2850.
+                        // whole), and S_TransitionSum becomes 2000 + 350 = 2350.
                         if (tempAnnuitiesSum < transBigMoney)
                         {
                             transJianMoney = transBigMoney - tempAnnuitiesSum;
@@ -904,7 +904,7 @@ namespace ZenriRa.Main
                             S_TransitionCalMoney.Text = TorneRia.BoCom.GetSysCodeData.Round(((transJianMoney) * tempAnnuitiesSum * 0.01), 0).ToString();
                             //转制补贴（E26）＝（转制后待遇补贴总额（E20）
                             //-月养老金（C15））×待遇补贴比例（E19）×0.01，取整。
-                            S_TransitionSum.Text = (double.Parse(S_TempTransitionSum.Text.Trim()) + double.Parse(S_TransitionCalMoney.Text.Trim())).ToString();
+                            S_TransitionSum.Text = (double.Parse(S_AnnuitiesSum.Text.Trim()) + double.Parse(S_TransitionCalMoney.Text.Trim())).ToString();
                         }
                     }
                 }
@@ -915,8 +915,8 @@ namespace ZenriRa.Main
 
         /// <summary>
         /// Adds a Flag column to the table of the passed row, so that table must not already hold
-        /// one. Otherwise Add throws, the catch keeps only the message, and the row comes back
-        /// without the form values and with zhuanZhiIsAccount unchanged.
+        /// one. Otherwise Add throws, the catch shows the message and clears zhuanZhiIsAccount,
+        /// and the row comes back without the form values.
         /// </summary>
         private DataRow AccountTransition(DataRow dr, double oldMoney)
         {
@@ -993,7 +993,8 @@ namespace ZenriRa.Main
             catch (Exception ex)
             {
                 ErrStr = ex.Message;
-
+                zhuanZhiIsAccount = false;
+                MessageBox.Show(ErrStr);
             }
             return newDr;
         }
