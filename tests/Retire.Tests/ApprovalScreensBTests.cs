@@ -192,7 +192,7 @@ namespace Retire.Tests
             }
         }
 
-        // The payment-records picture clicked on a new-entry screen before any person is loaded:
+        // The payment-records (Z index) picture clicked on a new-entry screen before any person is loaded:
         // the error is shown, not thrown out of the click
         [Theory]
         [InlineData("MainInfo31")]
@@ -200,6 +200,11 @@ namespace Retire.Tests
         [InlineData("MainInfo31ForSN")]
         [InlineData("MainInfo31ForZY")]
         [InlineData("MainInfo31ForZZ")]
+        [InlineData("MainInfoOther")]
+        [InlineData("MainInfoNBRelateFarmer")]
+        [InlineData("MainInfohetongL")]
+        [InlineData("MainInfoRelateFarmer")]
+        [InlineData("MainInfoIndustyForZY")]
         public void PaymentRecordsBeforeAPersonIsLoadedShowTheError(string name)
         {
             using (Form screen = NewScreen(name, ""))

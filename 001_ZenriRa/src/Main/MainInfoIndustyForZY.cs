@@ -1050,7 +1050,7 @@ namespace ZenriRa.Main
                 valid = new ValidBO();
                 valid.IsValidField(S_InsuranceNumber.Text.Trim(), 20, 0, "社会保障号", false);
                 // The insurance number and a numeric ShouldPayYear are checked here. A non-integer
-                // S_Age still throws from its parse call, and that exception is rethrown.
+                // S_Age still throws from its parse call, and that exception is shown.
                 if (valid.GetValid() && double.TryParse(this.S_ShouldPayYear.Text.Trim(), out shouldPayYear))
                 {
                     sinsuaranceNumber = this.S_InsuranceNumber.Text.Trim();
@@ -1142,7 +1142,7 @@ namespace ZenriRa.Main
             }
             catch (System.Exception e1)
             {
-                throw e1;
+                MessageBox.Show("计算出错,请与系统管理员联系! " + e1.Message);
             }
         }
 

@@ -1317,7 +1317,7 @@ namespace ZenriRa.Main
             }
             catch (System.Exception ex)
             {
-                throw ex;
+                MessageBox.Show("计算出错,请与系统管理员联系! " + ex.Message);
             }
         }
 

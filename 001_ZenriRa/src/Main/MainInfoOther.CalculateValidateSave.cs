@@ -218,7 +218,7 @@ namespace ZenriRa.Main
             }
             catch (System.Exception err)
             {
-                throw err;
+                MessageBox.Show("计算出错,请与系统管理员联系! " + err.Message);
             }
             #endregion
         }

@@ -302,7 +302,7 @@ namespace ZenriRa.Main
             }
             catch (Exception exception)
             {
-                throw exception;
+                MessageBox.Show("计算出错,请与系统管理员联系! " + exception.Message);
             }
         }
 
