@@ -318,9 +318,9 @@ namespace TorneRia.BoCom
                     return 327.0;
                 case (1996):
                     if (d.Month <= 3)
-                        return 407.0;
-                    else
                         return 327.0;
+                    else
+                        return 407.0;
                 case (1997):
                     return 407.0;
                 case (1998):
