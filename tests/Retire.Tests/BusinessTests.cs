@@ -269,6 +269,17 @@ namespace Retire.Tests
             Assert.Equal("", bo.LsorYbzh(young, "本市", "1960-03-01"));
         }
 
+        // 1996 bases change after March: up to March the 1995 bounds (327/1635), from April the 1997 ones (407/2036).
+        [Theory]
+        [InlineData(2, 327.0, 1635.0)]
+        [InlineData(5, 407.0, 2036.0)]
+        public void In1996TheBaseBoundsChangeAfterMarch(int month, double min, double max)
+        {
+            DateTime d = new DateTime(1996, month, 1);
+            Assert.Equal(min, CSystemData.Instance.GetMinBaseMoneyByDate0(d));
+            Assert.Equal(max, CSystemData.Instance.GetMaxBaseMoneyByDate0(d));
+        }
+
         // Retirement ages checked before saving: men 60, women cadres 55 and workers 50 (normal retirement).
         [Fact]
         public void RetirementAgeIsCheckedBySexTypeAndDegree()

@@ -390,9 +390,9 @@ namespace TorneRia.BoCom
                     return 1635.0;
                 case (1996):
                     if (d.Month <= 3)
-                        return 2036.0;
-                    else
                         return 1635.0;
+                    else
+                        return 2036.0;
                 case (1997):
                     return 2036.0;
                 case (1998):
