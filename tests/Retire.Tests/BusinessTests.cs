@@ -194,6 +194,48 @@ namespace Retire.Tests
             Assert.Equal(3, cal.getMonthInYearForZAllowanceZbt9806toZzDate(id, new DateTime(1998, 10, 1), "1998-06-01"));
         }
 
+        /// <summary>Rates for the Z allowance: 12000 a year (1000 a month), 1998 at 0.04 to June and 0.05 after, 1999 at 0.05.</summary>
+        private static DataSet Rates1998()
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("CYear", typeof(string));
+            dt.Columns.Add("AverageSalary", typeof(double));
+            dt.Columns.Add("PayProperty", typeof(double));
+            dt.Rows.Add("1998", 12000.0, 0.04);
+            dt.Rows.Add("1998", 12000.0, 0.05);
+            dt.Rows.Add("1999", 12000.0, 0.05);
+            DataSet ds = new DataSet();
+            ds.Tables.Add(dt);
+            return ds;
+        }
+
+        // 1998 months count from the work start to before the account month, split at June: a start in 1998-09
+        // gives 4 x 50 = 200; a start in 1998-03 with April-June paid and the account in 1998-10 gives 1 x 40 +
+        // 3 x 50 = 190; January to an account in 1998-10 gives 6 x 40 + 3 x 50 = 390.
+        [Theory]
+        [InlineData("1998-09-01", "1999-01-01", false, 200.0)]
+        [InlineData("1998-03-01", "1998-10-01", true, 190.0)]
+        [InlineData("1998-01-01", "1998-10-01", false, 390.0)]
+        public void ZAllowanceIn1998CountsTheMonthsFromTheWorkStartToTheAccountMonth(string work, string account, bool paid, double expected)
+        {
+            string id = TestDb.NewId();
+            long grid = InsertInsured(id, "1", "1950-01-01");
+            if (paid)
+            {
+                InsertContribution(grid, "1998-04-01", "1998-06-30", 3, 3000);
+            }
+            DataSet rates = CSystemData.Instance.dsSysBasePara;
+            CSystemData.Instance.dsSysBasePara = Rates1998();
+            try
+            {
+                Assert.Equal(expected, new CCommonDataCal().CalculateCAverageAllowance(id, DateTime.Parse(account), DateTime.Parse(work)), 2);
+            }
+            finally
+            {
+                CSystemData.Instance.dsSysBasePara = rates;
+            }
+        }
+
         // MainGsdw: save two units, change one, clear the other.
         [Fact]
         public void PublicizedUnitsAreInsertedUpdatedAndDeleted()

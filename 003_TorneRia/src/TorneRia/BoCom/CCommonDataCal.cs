@@ -1079,10 +1079,11 @@ namespace TorneRia.BoCom
                 {
                     if (ii == dtAddYear.Year)
                     {
-                        // In the account year, the months already paid before the account month
-                        // are removed. The result is held at 0 or above.
+                        // In the account year, the months from the work start up to the account
+                        // month, less those already paid before the account month. The result is
+                        // held at 0 or above.
                         iTemp = getMonthInYearForZAllowance(strInsuranceNumber, dtAddYear);
-                        iTemp = dtAddYear.Month - iTemp - 1;
+                        iTemp = dtAddYear.Month - localdt1.Month - iTemp;
                         if (iTemp <= 0)
                             iTemp = 0;
                     }
@@ -1112,10 +1113,13 @@ namespace TorneRia.BoCom
                     sy1 = (double)rs[0]["PayProperty"];
                     sy2 = (double)rs[1]["PayProperty"];
 
-                    // In 1998 each half is 6 months minus the months paid in that half.
+                    // In 1998 the months counted above are split at June: those up to June (from
+                    // the work start, less the months paid in that half) take the first rate, the
+                    // rest the second.
                     int[] arrMonth = getMonthInYear98(strInsuranceNumber, ii);
-                    dBjAverage = dWag / 12 * (6 - arrMonth[0]) * (sy1);
-                    dBjAverage += dWag / 12 * (6 - arrMonth[1]) * (sy2);
+                    int iFirst = Math.Max(0, Math.Min(iTemp, 7 - localdt1.Month - arrMonth[0]));
+                    dBjAverage = dWag / 12 * iFirst * (sy1);
+                    dBjAverage += dWag / 12 * (iTemp - iFirst) * (sy2);
                 }
                 dSumBjAverage += GetSysCodeData.Round(dBjAverage, 2);
             }
