@@ -1015,16 +1015,19 @@ namespace TorneRia.BoCom
                     sy2 = (double)rs[1]["PayProperty"];
                     if (dtAddYear.Year != 1998)
                     {
-                        dBjAverage = dWag / 2 * (sy1 + sy2);
+                        // From the work start month: up to June at the first rate, the rest of
+                        // the year at the second.
+                        dBjAverage = dWag / 12 * Math.Max(0, 7 - localdt1.Month) * (sy1) + (dWag / 12) * Math.Min(6, iTemp) * (sy2);
                     }
                     else
                     {
-                        if (iTemp > 6)
+                        if (dtAddYear.Month > 7)
                         {
-                            // Past June, the first half is taken whole at the first rate, and
-                            // (iTemp % 7) + 1 months of the second half use the second rate. For
-                            // example, iTemp 9 gives 3 months.
-                            dBjAverage = dWag / 2 * sy1 + (dWag / 12) * ((iTemp % 7) + 1) * (sy2);
+                            // Past June, the months from the work start to June use the first
+                            // rate, and the months from July (or the later work start) to before
+                            // the account month use the second. For example, a January start and
+                            // an October account give 6 and 3 months.
+                            dBjAverage = dWag / 12 * Math.Max(0, 7 - localdt1.Month) * (sy1) + (dWag / 12) * Math.Min(iTemp, dtAddYear.Month - 7) * (sy2);
                         }
                         else
                         {
