@@ -236,6 +236,27 @@ namespace Retire.Tests
             }
         }
 
+        // The same split without pay records, and under the 2000 policy (January 0.05, February-June 0.01, July on
+        // 0.07): a start in 1998-09 gives 4 x 50 = 200 and 4 x 70 = 280; 1998-03 to 1998-10 gives 4 x 40 + 3 x 50 = 310
+        // and 4 x 10 + 3 x 70 = 250.
+        [Theory]
+        [InlineData("1998-09-01", "1999-01-01", 200.0, 280.0)]
+        [InlineData("1998-03-01", "1998-10-01", 310.0, 250.0)]
+        public void ZAllowanceWithoutPayRecordsIn1998CountsTheMonthsFromTheWorkStart(string work, string account, double expected, double expected2000)
+        {
+            DataSet rates = CSystemData.Instance.dsSysBasePara;
+            CSystemData.Instance.dsSysBasePara = Rates1998();
+            try
+            {
+                Assert.Equal(expected, new CCommonDataCal().CalculateCAverageAllowance(DateTime.Parse(account), DateTime.Parse(work)), 2);
+                Assert.Equal(expected2000, new CCommonDataCal().CalculateCAverageAllowance2("", DateTime.Parse(account), DateTime.Parse(work)), 2);
+            }
+            finally
+            {
+                CSystemData.Instance.dsSysBasePara = rates;
+            }
+        }
+
         // MainGsdw: save two units, change one, clear the other.
         [Fact]
         public void PublicizedUnitsAreInsertedUpdatedAndDeleted()

@@ -1567,28 +1567,29 @@ namespace TorneRia.BoCom
                     sy2 = (double)rs[1]["PayProperty"];
                     if (dtAddYear.Year != 1998)
                     {
-                        // When the account date is after 1998, the whole of 1998 is one month at
-                        // 0.05, five months at 0.01, and the second half at 0.07 on half the
-                        // yearly average.
-                        dBjAverage = dWag / 12 * (0.05) + (dWag / 12) * 5 * (0.01) + (dWag / 2) * (0.07);
+                        // When the account date is after 1998, 1998 from the work start month is
+                        // January at 0.05, February to June at 0.01, and July to December at
+                        // 0.07.
+                        dBjAverage = dWag / 12 * (localdt1.Month == 1 ? 0.05 : 0) + (dWag / 12) * Math.Max(0, 7 - Math.Max(2, localdt1.Month)) * (0.01) + (dWag / 12) * Math.Min(6, iTemp) * (0.07);
                     }
                     else
                     {
-                        if (iTemp > 6)
+                        if (dtAddYear.Month > 7)
                         {
-                            dBjAverage = dWag / 12 * (0.05) + (dWag / 12) * 5 * (0.01) + dWag / 12 * ((iTemp % 7) + 1) * (0.07);
+                            dBjAverage = dWag / 12 * (localdt1.Month == 1 ? 0.05 : 0) + (dWag / 12) * Math.Max(0, 7 - Math.Max(2, localdt1.Month)) * (0.01) + dWag / 12 * Math.Min(iTemp, dtAddYear.Month - 7) * (0.07);
                         }
                         else
                         {
                             // A January 1998 account date gives only the first month at 0.05.
-                            // Later months up to June add (iTemp − 1) months at 0.01.
+                            // Later months up to June add the months from February (or the later
+                            // work start) to before the account month at 0.01.
                             if (dtAddYear.Month == 1)
                             {
                                 dBjAverage = dWag / 12 * (0.05);
                             }
                             else
                             {
-                                dBjAverage = dWag / 12 * (0.05) + dWag / 12 * ((iTemp - 2) + 1) * (0.01);
+                                dBjAverage = dWag / 12 * (localdt1.Month == 1 ? 0.05 : 0) + dWag / 12 * Math.Max(0, dtAddYear.Month - Math.Max(2, localdt1.Month)) * (0.01);
                             }
                         }
                     }
