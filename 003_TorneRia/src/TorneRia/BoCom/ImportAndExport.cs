@@ -338,7 +338,13 @@ namespace TorneRia.BoCom
                     ds.Tables[tableName].Rows[i].AcceptChanges();
                     ds.Tables[tableName].Rows[i].SetAdded();
                 }
-                pb_business.UpdatePersonnelBaseInfo(ds);
+                // The insert takes one new id per call, so each person is written on its own.
+                for (int i = 0; i < ds.Tables[tableName].Rows.Count; i++)
+                {
+                    PersonnelBaseInfoTable oneRow = new PersonnelBaseInfoTable();
+                    oneRow.Tables[tableName].ImportRow(ds.Tables[tableName].Rows[i]);
+                    pb_business.UpdatePersonnelBaseInfo(oneRow);
+                }
                 success = true;
             }
             catch (Exception ex)
