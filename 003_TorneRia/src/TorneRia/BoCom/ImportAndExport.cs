@@ -471,6 +471,15 @@ namespace TorneRia.BoCom
                         ds.Tables[tableName].Rows[i].SetAdded();
                     }
                 }
+                // Each row is written on its own (the insert takes one new id per call), under the
+                // person imported with the same InsuranceNumber.
+                PersonnelBaseInfoBO pb_business = new PersonnelBaseInfoBO();
+                for (int i = 0; i < ds.Tables[tableName].Rows.Count; i++)
+                {
+                    NewCalculateMeasureTable oneRow = new NewCalculateMeasureTable();
+                    oneRow.Tables[tableName].ImportRow(ds.Tables[tableName].Rows[i]);
+                    nc_business.UpdateNewCalculateMeasure(oneRow, pb_business.QueryPersonIDByIdCard(ds.Tables[tableName].Rows[i]["InsuranceNumber"].ToString().Trim()));
+                }
                 
                 success = true;
             }
