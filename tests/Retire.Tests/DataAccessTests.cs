@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data;
 using FenneVik.Main;
 using Xunit;
@@ -56,6 +57,29 @@ namespace Retire.Tests
             Assert.Equal(4711m, back["OraclePersonnelId"]);
             Assert.Equal("20%", back["NewBaseSendProportion"]);
             Assert.Equal(876.54, back["NewAnnuities"]);
+        }
+
+        // The upload of the local data: every person of the base-info set is inserted with its own key.
+        [Fact]
+        public void CommitAllDataInsertsEveryPerson()
+        {
+            string first = NewIdCard();
+            string second = NewIdCard();
+            DataSet persons = new PersonnelBaseInfoDAO().GetAccessDs();
+            foreach (string idCard in new string[] { first, second })
+            {
+                DataRow row = persons.Tables["PersonnelBaseInfo"].NewRow();
+                row["InsuranceNumber"] = idCard;
+                row["Name"] = "张三";
+                persons.Tables["PersonnelBaseInfo"].Rows.Add(row);
+            }
+            Hashtable all = new Hashtable();
+            all.Add("baseInfo", persons);
+
+            Assert.True(new DataUpDAO().CommitAllData(all));
+
+            Assert.Equal("张三", new PersonnelBaseInfoDAO().QueryById(first).Tables["PersonnelBaseInfo"].Rows[0]["Name"]);
+            Assert.Equal("张三", new PersonnelBaseInfoDAO().QueryById(second).Tables["PersonnelBaseInfo"].Rows[0]["Name"]);
         }
 
         [Fact]

@@ -62,8 +62,8 @@ namespace FenneVik.Main
 			return flag;
 		}
 		/// <summary>
-		/// Returns true only when the single INSERT executes and commits; false on rollback, on
-		/// empty input, or on a handled exception that is not rethrown.
+		/// Returns true only when the INSERT of every base-info row executes and commits; false on
+		/// rollback, on empty input, or on a handled exception that is not rethrown.
 		/// </summary>
 		private bool InsertAllData(Hashtable oralceHs)
 		{
@@ -77,10 +77,13 @@ namespace FenneVik.Main
 					// 数据库操作类
 					DataSet ds = (DataSet)oralceHs["baseInfo"];
 					Database dbs = Microsoft.Practices.EnterpriseLibrary.Data.DatabaseFactory.CreateDatabase();
-					// The key is drawn once from the sequence S_T_PERSONAL_BASEINFO and placed
-					// into the SQL text, not bound as a parameter, so every execution of this
-					// command uses that same PERSONAL_BASEINFO_ID.
-					baseinfoKey = TransformDataset.GetSequenceNextVal("S_T_PERSONAL_BASEINFO");
+					// Each row gets its own key from the sequence S_T_PERSONAL_BASEINFO, bound
+					// as :P0.
+					foreach (DataRow row in ds.Tables["T_PERSONAL_BASEINFO"].Rows)
+					{
+						baseinfoKey = TransformDataset.GetSequenceNextVal("S_T_PERSONAL_BASEINFO");
+						row["PERSONAL_BASEINFO_ID"] = baseinfoKey;
+					}
 					// 插入语句
 					string sql = "INSERT INTO T_PERSONAL_BASEINFO(PERSONAL_BASEINFO_ID,"
 						+ "PERSONAL_ID_CARD_NUMBER,BILL_NUMBER,PERSONAL_NAME,PERSONAL_SEX,"
@@ -97,8 +100,7 @@ namespace FenneVik.Main
 						+ "PAYMENT_MONEY,START_PAYMENT_DATE,IS_NUMERATION,ENTERPRISE_ID,ENTERPRISE_CODE,"
 						+ "ENTERPRISE_NAME,CANCLE_FLAG,RETIRE_FLAG_CODE,RETIRE_FLAG,PERSON_ACCOUNT_TYPE,"
 						+ "REMARK,Z_AVERAGE,T_FACTOR,G_AAVERAGE,APPROVE_DATE,S_EXPONENT_PAY,OUT_BASE_INFO_ID,"
-						+ "IS_APPROVE,OUTDB_INSURANCE_NUMBER,SMALL_NVALUE,APPROVE_DEGREE)  VALUES ("
-						+ baseinfoKey + ",";
+						+ "IS_APPROVE,OUTDB_INSURANCE_NUMBER,SMALL_NVALUE,APPROVE_DEGREE)  VALUES (:P0,";
 					// Emits placeholders :P1 to :P68, one per column after PERSONAL_BASEINFO_ID,
 					// so the count must match the column list and the AddInParameter calls below;
 					// adding a column means raising 68 here and binding a new :Pn.
@@ -113,9 +115,9 @@ namespace FenneVik.Main
 
 					DbCommand dbCommand = dbs.GetSqlStringCommand(sql);
 					// Each parameter is bound by source column name with DataRowVersion.Current,
-					// so its value is read from a DataRow's current version only when a row source
-					// is used; the ordinal in ":Pn" must follow the column order of the INSERT
-					// list.
+					// so its value is read from the current version of each row inserted; the
+					// ordinal in ":Pn" must follow the column order of the INSERT list.
+					dbs.AddInParameter(dbCommand, ":P0", DbType.Int32, "PERSONAL_BASEINFO_ID", DataRowVersion.Current);
 					dbs.AddInParameter(dbCommand, ":P1", DbType.String, "PERSONAL_ID_CARD_NUMBER", DataRowVersion.Current);
 					dbs.AddInParameter(dbCommand, ":P2", DbType.String, "BILL_NUMBER", DataRowVersion.Current);
 					dbs.AddInParameter(dbCommand, ":P3", DbType.String, "PERSONAL_NAME", DataRowVersion.Current);
@@ -195,10 +197,9 @@ namespace FenneVik.Main
 						DbTransaction dbTransAccess = dbConnection.BeginTransaction();
 						try
 						{
-							// The command runs with no DataRow attached, so the source-column
-							// bindings above supply no row values here, and the base-info DataSet
-							// read into ds is not passed to the command.
-							dbs.ExecuteDataSet(dbCommand, dbTransAccess);
+							// The command runs once for each added row of the base-info DataSet,
+							// all inside this transaction.
+							dbs.UpdateDataSet(ds, "T_PERSONAL_BASEINFO", dbCommand, null, null, dbTransAccess);
 							dbTransAccess.Commit();
 							flag = true;
 						}
