@@ -59,9 +59,10 @@ namespace Retire.Tests
             Assert.Equal(876.54, back["NewAnnuities"]);
         }
 
-        // The upload of the local data: every person of the base-info set is inserted with its own key.
+        // The upload of the local data: every person of the base-info set is inserted with its own key,
+        // and a new-method row under its person.
         [Fact]
-        public void CommitAllDataInsertsEveryPerson()
+        public void CommitAllDataInsertsEveryPersonAndTheirMeasureRows()
         {
             string first = NewIdCard();
             string second = NewIdCard();
@@ -73,13 +74,23 @@ namespace Retire.Tests
                 row["Name"] = "张三";
                 persons.Tables["PersonnelBaseInfo"].Rows.Add(row);
             }
+            DataSet measure = new NewCalculateMeasureDAO().GetAccessDs();
+            DataRow measureRow = measure.Tables[0].NewRow();
+            measureRow["InsuranceNumber"] = second;
+            measureRow["NewAnnuities"] = 876.54;
+            measure.Tables[0].Rows.Add(measureRow);
             Hashtable all = new Hashtable();
             all.Add("baseInfo", persons);
+            all.Add("newCal", measure);
 
             Assert.True(new DataUpDAO().CommitAllData(all));
 
             Assert.Equal("张三", new PersonnelBaseInfoDAO().QueryById(first).Tables["PersonnelBaseInfo"].Rows[0]["Name"]);
-            Assert.Equal("张三", new PersonnelBaseInfoDAO().QueryById(second).Tables["PersonnelBaseInfo"].Rows[0]["Name"]);
+            DataRow person = new PersonnelBaseInfoDAO().QueryById(second).Tables["PersonnelBaseInfo"].Rows[0];
+            Assert.Equal("张三", person["Name"]);
+            DataRow back = new NewCalculateMeasureDAO().QueryByPensonId(second).Tables[0].Rows[0];
+            Assert.Equal(876.54, back["NewAnnuities"]);
+            Assert.Equal(Convert.ToDecimal(person["OraclePersonnelId"]), back["OraclePersonnelId"]);
         }
 
         [Fact]

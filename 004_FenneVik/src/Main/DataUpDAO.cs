@@ -20,7 +20,7 @@ namespace FenneVik.Main
 		/// <summary>
 		/// Expects accessHs to hold DataSets under "baseInfo", "newCal", "oldCal" and
 		/// "transitionCal"; a missing key yields null, which is passed on to the matching
-		/// TransformDataset method. Returns the result of InsertAllData.
+		/// TransformDataset method and writes no rows. Returns the result of InsertAllData.
 		/// </summary>
 		public bool CommitAllData(Hashtable accessHs)
 		{
@@ -52,6 +52,30 @@ namespace FenneVik.Main
 
 				//向oracle插入数据
 				flag = InsertAllData(oralceHs);
+				// The measure rows follow their people, each row on its own call (each insert takes
+				// one new id), under the person with the same InsuranceNumber.
+				PersonnelBaseInfoDAO personDao = new PersonnelBaseInfoDAO();
+				for (int i = 0; flag && datasetAccessNewCal != null && i < datasetAccessNewCal.Tables["NewCalculateMeasure"].Rows.Count; i++)
+				{
+					NewCalculateMeasureDAO newCalDao = new NewCalculateMeasureDAO();
+					DataSet oneRow = newCalDao.GetAccessDs();
+					oneRow.Tables["NewCalculateMeasure"].ImportRow(datasetAccessNewCal.Tables["NewCalculateMeasure"].Rows[i]);
+					newCalDao.UpdateNewCalculateMeasure(oneRow, personDao.QueryPersonIDByIdCard(datasetAccessNewCal.Tables["NewCalculateMeasure"].Rows[i]["InsuranceNumber"].ToString()));
+				}
+				for (int i = 0; flag && datasetAccessOldCal != null && i < datasetAccessOldCal.Tables["OldCalculateMeasure"].Rows.Count; i++)
+				{
+					OldCalculateMeasureDAO oldCalDao = new OldCalculateMeasureDAO();
+					DataSet oneRow = oldCalDao.GetAccessDs();
+					oneRow.Tables["OldCalculateMeasure"].ImportRow(datasetAccessOldCal.Tables["OldCalculateMeasure"].Rows[i]);
+					oldCalDao.UpdateOldCalculateMeasure(oneRow, personDao.QueryPersonIDByIdCard(datasetAccessOldCal.Tables["OldCalculateMeasure"].Rows[i]["InsuranceNumber"].ToString()));
+				}
+				for (int i = 0; flag && datasetAccessTransitionCal != null && i < datasetAccessTransitionCal.Tables["TransitionCalculateMeasure"].Rows.Count; i++)
+				{
+					TransitionCalculateMeasureDAO transitionCalDao = new TransitionCalculateMeasureDAO();
+					DataSet oneRow = transitionCalDao.GetAccessDs();
+					oneRow.Tables["TransitionCalculateMeasure"].ImportRow(datasetAccessTransitionCal.Tables["TransitionCalculateMeasure"].Rows[i]);
+					transitionCalDao.UpdateTransitionCalculateMeasure(oneRow, personDao.QueryPersonIDByIdCard(datasetAccessTransitionCal.Tables["TransitionCalculateMeasure"].Rows[i]["InsuranceNumber"].ToString()));
+				}
 
 			}
 			catch(Exception ex)
