@@ -90,10 +90,9 @@ namespace TorneRia.Main
             }
             catch (Exception)
             {
+                // A failed read or commit reaches the caller as the exception itself.
+                throw;
             }
-            // Reached only after an exception, which the empty catch discards, so callers get
-            // false.
-            return false;
         }
 
         /// <summary>
