@@ -194,6 +194,69 @@ namespace Retire.Tests
             Assert.Equal(3, cal.getMonthInYearForZAllowanceZbt9806toZzDate(id, new DateTime(1998, 10, 1), "1998-06-01"));
         }
 
+        /// <summary>Rates for the Z allowance: 12000 a year (1000 a month), 1998 at 0.04 to June and 0.05 after, 1999 at 0.05.</summary>
+        private static DataSet Rates1998()
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("CYear", typeof(string));
+            dt.Columns.Add("AverageSalary", typeof(double));
+            dt.Columns.Add("PayProperty", typeof(double));
+            dt.Rows.Add("1998", 12000.0, 0.04);
+            dt.Rows.Add("1998", 12000.0, 0.05);
+            dt.Rows.Add("1999", 12000.0, 0.05);
+            DataSet ds = new DataSet();
+            ds.Tables.Add(dt);
+            return ds;
+        }
+
+        // 1998 months count from the work start to before the account month, split at June: a start in 1998-09
+        // gives 4 x 50 = 200; a start in 1998-03 with April-June paid and the account in 1998-10 gives 1 x 40 +
+        // 3 x 50 = 190; January to an account in 1998-10 gives 6 x 40 + 3 x 50 = 390.
+        [Theory]
+        [InlineData("1998-09-01", "1999-01-01", false, 200.0)]
+        [InlineData("1998-03-01", "1998-10-01", true, 190.0)]
+        [InlineData("1998-01-01", "1998-10-01", false, 390.0)]
+        public void ZAllowanceIn1998CountsTheMonthsFromTheWorkStartToTheAccountMonth(string work, string account, bool paid, double expected)
+        {
+            string id = TestDb.NewId();
+            long grid = InsertInsured(id, "1", "1950-01-01");
+            if (paid)
+            {
+                InsertContribution(grid, "1998-04-01", "1998-06-30", 3, 3000);
+            }
+            DataSet rates = CSystemData.Instance.dsSysBasePara;
+            CSystemData.Instance.dsSysBasePara = Rates1998();
+            try
+            {
+                Assert.Equal(expected, new CCommonDataCal().CalculateCAverageAllowance(id, DateTime.Parse(account), DateTime.Parse(work)), 2);
+            }
+            finally
+            {
+                CSystemData.Instance.dsSysBasePara = rates;
+            }
+        }
+
+        // The same split without pay records, and under the 2000 policy (January 0.05, February-June 0.01, July on
+        // 0.07): a start in 1998-09 gives 4 x 50 = 200 and 4 x 70 = 280; 1998-03 to 1998-10 gives 4 x 40 + 3 x 50 = 310
+        // and 4 x 10 + 3 x 70 = 250.
+        [Theory]
+        [InlineData("1998-09-01", "1999-01-01", 200.0, 280.0)]
+        [InlineData("1998-03-01", "1998-10-01", 310.0, 250.0)]
+        public void ZAllowanceWithoutPayRecordsIn1998CountsTheMonthsFromTheWorkStart(string work, string account, double expected, double expected2000)
+        {
+            DataSet rates = CSystemData.Instance.dsSysBasePara;
+            CSystemData.Instance.dsSysBasePara = Rates1998();
+            try
+            {
+                Assert.Equal(expected, new CCommonDataCal().CalculateCAverageAllowance(DateTime.Parse(account), DateTime.Parse(work)), 2);
+                Assert.Equal(expected2000, new CCommonDataCal().CalculateCAverageAllowance2("", DateTime.Parse(account), DateTime.Parse(work)), 2);
+            }
+            finally
+            {
+                CSystemData.Instance.dsSysBasePara = rates;
+            }
+        }
+
         // MainGsdw: save two units, change one, clear the other.
         [Fact]
         public void PublicizedUnitsAreInsertedUpdatedAndDeleted()
@@ -267,6 +330,17 @@ namespace Retire.Tests
             Assert.Equal(9.10, new FenneVik.Main.PersonnelBaseInfoDAO().GetJfnx(youngGrid.ToString()), 2);
             Assert.Equal("该职工在本市的缴费是9.10年，不够10年，不能办理退休！", bo.LsorYbzh(young, "外埠", "1960-03-01"));
             Assert.Equal("", bo.LsorYbzh(young, "本市", "1960-03-01"));
+        }
+
+        // 1996 bases change after March: up to March the 1995 bounds (327/1635), from April the 1997 ones (407/2036).
+        [Theory]
+        [InlineData(2, 327.0, 1635.0)]
+        [InlineData(5, 407.0, 2036.0)]
+        public void In1996TheBaseBoundsChangeAfterMarch(int month, double min, double max)
+        {
+            DateTime d = new DateTime(1996, month, 1);
+            Assert.Equal(min, CSystemData.Instance.GetMinBaseMoneyByDate0(d));
+            Assert.Equal(max, CSystemData.Instance.GetMaxBaseMoneyByDate0(d));
         }
 
         // Retirement ages checked before saving: men 60, women cadres 55 and workers 50 (normal retirement).

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data;
 using FenneVik.Main;
 using Xunit;
@@ -56,6 +57,40 @@ namespace Retire.Tests
             Assert.Equal(4711m, back["OraclePersonnelId"]);
             Assert.Equal("20%", back["NewBaseSendProportion"]);
             Assert.Equal(876.54, back["NewAnnuities"]);
+        }
+
+        // The upload of the local data: every person of the base-info set is inserted with its own key,
+        // and a new-method row under its person.
+        [Fact]
+        public void CommitAllDataInsertsEveryPersonAndTheirMeasureRows()
+        {
+            string first = NewIdCard();
+            string second = NewIdCard();
+            DataSet persons = new PersonnelBaseInfoDAO().GetAccessDs();
+            foreach (string idCard in new string[] { first, second })
+            {
+                DataRow row = persons.Tables["PersonnelBaseInfo"].NewRow();
+                row["InsuranceNumber"] = idCard;
+                row["Name"] = "张三";
+                persons.Tables["PersonnelBaseInfo"].Rows.Add(row);
+            }
+            DataSet measure = new NewCalculateMeasureDAO().GetAccessDs();
+            DataRow measureRow = measure.Tables[0].NewRow();
+            measureRow["InsuranceNumber"] = second;
+            measureRow["NewAnnuities"] = 876.54;
+            measure.Tables[0].Rows.Add(measureRow);
+            Hashtable all = new Hashtable();
+            all.Add("baseInfo", persons);
+            all.Add("newCal", measure);
+
+            Assert.True(new DataUpDAO().CommitAllData(all));
+
+            Assert.Equal("张三", new PersonnelBaseInfoDAO().QueryById(first).Tables["PersonnelBaseInfo"].Rows[0]["Name"]);
+            DataRow person = new PersonnelBaseInfoDAO().QueryById(second).Tables["PersonnelBaseInfo"].Rows[0];
+            Assert.Equal("张三", person["Name"]);
+            DataRow back = new NewCalculateMeasureDAO().QueryByPensonId(second).Tables[0].Rows[0];
+            Assert.Equal(876.54, back["NewAnnuities"]);
+            Assert.Equal(Convert.ToDecimal(person["OraclePersonnelId"]), back["OraclePersonnelId"]);
         }
 
         [Fact]

@@ -1015,16 +1015,19 @@ namespace TorneRia.BoCom
                     sy2 = (double)rs[1]["PayProperty"];
                     if (dtAddYear.Year != 1998)
                     {
-                        dBjAverage = dWag / 2 * (sy1 + sy2);
+                        // From the work start month: up to June at the first rate, the rest of
+                        // the year at the second.
+                        dBjAverage = dWag / 12 * Math.Max(0, 7 - localdt1.Month) * (sy1) + (dWag / 12) * Math.Min(6, iTemp) * (sy2);
                     }
                     else
                     {
-                        if (iTemp > 6)
+                        if (dtAddYear.Month > 7)
                         {
-                            // Past June, the first half is taken whole at the first rate, and
-                            // (iTemp % 7) + 1 months of the second half use the second rate. For
-                            // example, iTemp 9 gives 3 months.
-                            dBjAverage = dWag / 2 * sy1 + (dWag / 12) * ((iTemp % 7) + 1) * (sy2);
+                            // Past June, the months from the work start to June use the first
+                            // rate, and the months from July (or the later work start) to before
+                            // the account month use the second. For example, a January start and
+                            // an October account give 6 and 3 months.
+                            dBjAverage = dWag / 12 * Math.Max(0, 7 - localdt1.Month) * (sy1) + (dWag / 12) * Math.Min(iTemp, dtAddYear.Month - 7) * (sy2);
                         }
                         else
                         {
@@ -1079,10 +1082,11 @@ namespace TorneRia.BoCom
                 {
                     if (ii == dtAddYear.Year)
                     {
-                        // In the account year, the months already paid before the account month
-                        // are removed. The result is held at 0 or above.
+                        // In the account year, the months from the work start up to the account
+                        // month, less those already paid before the account month. The result is
+                        // held at 0 or above.
                         iTemp = getMonthInYearForZAllowance(strInsuranceNumber, dtAddYear);
-                        iTemp = dtAddYear.Month - iTemp - 1;
+                        iTemp = dtAddYear.Month - localdt1.Month - iTemp;
                         if (iTemp <= 0)
                             iTemp = 0;
                     }
@@ -1112,10 +1116,13 @@ namespace TorneRia.BoCom
                     sy1 = (double)rs[0]["PayProperty"];
                     sy2 = (double)rs[1]["PayProperty"];
 
-                    // In 1998 each half is 6 months minus the months paid in that half.
+                    // In 1998 the months counted above are split at June: those up to June (from
+                    // the work start, less the months paid in that half) take the first rate, the
+                    // rest the second.
                     int[] arrMonth = getMonthInYear98(strInsuranceNumber, ii);
-                    dBjAverage = dWag / 12 * (6 - arrMonth[0]) * (sy1);
-                    dBjAverage += dWag / 12 * (6 - arrMonth[1]) * (sy2);
+                    int iFirst = Math.Max(0, Math.Min(iTemp, 7 - localdt1.Month - arrMonth[0]));
+                    dBjAverage = dWag / 12 * iFirst * (sy1);
+                    dBjAverage += dWag / 12 * (iTemp - iFirst) * (sy2);
                 }
                 dSumBjAverage += GetSysCodeData.Round(dBjAverage, 2);
             }
@@ -1560,28 +1567,29 @@ namespace TorneRia.BoCom
                     sy2 = (double)rs[1]["PayProperty"];
                     if (dtAddYear.Year != 1998)
                     {
-                        // When the account date is after 1998, the whole of 1998 is one month at
-                        // 0.05, five months at 0.01, and the second half at 0.07 on half the
-                        // yearly average.
-                        dBjAverage = dWag / 12 * (0.05) + (dWag / 12) * 5 * (0.01) + (dWag / 2) * (0.07);
+                        // When the account date is after 1998, 1998 from the work start month is
+                        // January at 0.05, February to June at 0.01, and July to December at
+                        // 0.07.
+                        dBjAverage = dWag / 12 * (localdt1.Month == 1 ? 0.05 : 0) + (dWag / 12) * Math.Max(0, 7 - Math.Max(2, localdt1.Month)) * (0.01) + (dWag / 12) * Math.Min(6, iTemp) * (0.07);
                     }
                     else
                     {
-                        if (iTemp > 6)
+                        if (dtAddYear.Month > 7)
                         {
-                            dBjAverage = dWag / 12 * (0.05) + (dWag / 12) * 5 * (0.01) + dWag / 12 * ((iTemp % 7) + 1) * (0.07);
+                            dBjAverage = dWag / 12 * (localdt1.Month == 1 ? 0.05 : 0) + (dWag / 12) * Math.Max(0, 7 - Math.Max(2, localdt1.Month)) * (0.01) + dWag / 12 * Math.Min(iTemp, dtAddYear.Month - 7) * (0.07);
                         }
                         else
                         {
                             // A January 1998 account date gives only the first month at 0.05.
-                            // Later months up to June add (iTemp − 1) months at 0.01.
+                            // Later months up to June add the months from February (or the later
+                            // work start) to before the account month at 0.01.
                             if (dtAddYear.Month == 1)
                             {
                                 dBjAverage = dWag / 12 * (0.05);
                             }
                             else
                             {
-                                dBjAverage = dWag / 12 * (0.05) + dWag / 12 * ((iTemp - 2) + 1) * (0.01);
+                                dBjAverage = dWag / 12 * (localdt1.Month == 1 ? 0.05 : 0) + dWag / 12 * Math.Max(0, dtAddYear.Month - Math.Max(2, localdt1.Month)) * (0.01);
                             }
                         }
                     }

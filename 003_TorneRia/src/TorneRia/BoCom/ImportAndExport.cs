@@ -338,7 +338,13 @@ namespace TorneRia.BoCom
                     ds.Tables[tableName].Rows[i].AcceptChanges();
                     ds.Tables[tableName].Rows[i].SetAdded();
                 }
-                pb_business.UpdatePersonnelBaseInfo(ds);
+                // The insert takes one new id per call, so each person is written on its own.
+                for (int i = 0; i < ds.Tables[tableName].Rows.Count; i++)
+                {
+                    PersonnelBaseInfoTable oneRow = new PersonnelBaseInfoTable();
+                    oneRow.Tables[tableName].ImportRow(ds.Tables[tableName].Rows[i]);
+                    pb_business.UpdatePersonnelBaseInfo(oneRow);
+                }
                 success = true;
             }
             catch (Exception ex)
@@ -396,6 +402,15 @@ namespace TorneRia.BoCom
                     {
                         ds.Tables[tableName].Rows[i].SetAdded();
                     }
+                }
+                // Each row is written on its own (the insert takes one new id per call), under the
+                // person imported with the same InsuranceNumber.
+                PersonnelBaseInfoBO pb_business = new PersonnelBaseInfoBO();
+                for (int i = 0; i < ds.Tables[tableName].Rows.Count; i++)
+                {
+                    OldCalculateMeasureTable oneRow = new OldCalculateMeasureTable();
+                    oneRow.Tables[tableName].ImportRow(ds.Tables[tableName].Rows[i]);
+                    oc_business.UpdateOldCalculateMeasure(oneRow, pb_business.QueryPersonIDByIdCard(ds.Tables[tableName].Rows[i]["InsuranceNumber"].ToString().Trim()));
                 }
 
                 success = true;
@@ -455,6 +470,15 @@ namespace TorneRia.BoCom
                     {
                         ds.Tables[tableName].Rows[i].SetAdded();
                     }
+                }
+                // Each row is written on its own (the insert takes one new id per call), under the
+                // person imported with the same InsuranceNumber.
+                PersonnelBaseInfoBO pb_business = new PersonnelBaseInfoBO();
+                for (int i = 0; i < ds.Tables[tableName].Rows.Count; i++)
+                {
+                    NewCalculateMeasureTable oneRow = new NewCalculateMeasureTable();
+                    oneRow.Tables[tableName].ImportRow(ds.Tables[tableName].Rows[i]);
+                    nc_business.UpdateNewCalculateMeasure(oneRow, pb_business.QueryPersonIDByIdCard(ds.Tables[tableName].Rows[i]["InsuranceNumber"].ToString().Trim()));
                 }
                 
                 success = true;
