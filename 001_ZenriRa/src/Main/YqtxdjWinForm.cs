@@ -628,7 +628,7 @@ namespace ZenriRa.Main
                         orstr = orTimenew.ToString("yyyy-MM");
                     }
 
-                    if (olstr.Equals(orstr))
+                    if (!IscheckYq.Checked && olstr.Equals(orstr))
                     {
                         return true;
                     }
