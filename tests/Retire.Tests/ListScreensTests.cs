@@ -378,6 +378,42 @@ namespace Retire.Tests
             Assert.Single(shown);
         }
 
+        // 延期退休登记, a dated record double-clicked and saved again: ticking 无延期时间 while the
+        // person has a record without date is a duplicate; an out-of-town (外埠) person with 20
+        // years here is checked against his own personal id and saved.
+        [Theory]
+        [InlineData("本市", true, "该延期退休人员数据已经存在，不能重复保存！")]
+        [InlineData("外埠", false, "修改成功！")]
+        public void DeferredRetirementEditIsCheckedForItsPerson(string hksd, bool noDate, string expected)
+        {
+            string id = TestDb.NewId();
+            long unitId = NewKey();
+            InsertInsured(id, "Y" + unitId, unitId);
+            TestDb.Exec("insert into sy_lnjfjl(grid, nian, qrq, zrq, ys) values(:p0, 1990, to_date('1990-01-01','yyyy-MM-dd'), to_date('2009-12-31','yyyy-MM-dd'), 240)", unitId);
+            foreach (string yqtxsj in new[] { "2027-03-01", null })
+            {
+                TestDb.Exec("insert into t_yqtxdj(bzhm, dwdm, dwmc, xm, hksd, ytxsj, yqtxsj, yqtxyy, czrxm, shqxcode) values(:p0, :p1, '列表测试单位', '列表测试', :p2, "
+                    + "to_date('2025-03-01','yyyy-MM-dd'), to_date(:p3,'yyyy-MM-dd'), '本人申请', '测试员', '1000')", id, "Y" + unitId, hksd, yqtxsj);
+            }
+            YqtxdjWinForm screen = new YqtxdjWinForm();
+            screen.Show();
+            TestDb.Field<TextBox>(screen, "bzhmcx").Text = id;
+            TestDb.Field<Button>(screen, "cxbt").PerformClick();
+            DataTable found = (DataTable)TestDb.Field<DataGridView>(screen, "dataGridView1").DataSource;
+            int dated = found.Rows[0]["yqtxsj"] == DBNull.Value ? 1 : 0;
+            Call(screen, "dataGridView1_CellDoubleClick", null, new DataGridViewCellEventArgs(1, dated));
+            TestDb.Field<CheckBox>(screen, "IscheckYq").Checked = noDate;
+            if (!noDate)
+            {
+                TestDb.Field<DateTimePicker>(screen, "dateTimePicker2").Value = new DateTime(2028, 6, 1);
+            }
+            List<string> shown = TestDb.Answering(text => DialogResult.OK, delegate { TestDb.Field<Button>(screen, "Qrbt").PerformClick(); });
+            screen.Close();
+
+            Assert.Equal(expected, shown[0]);
+            Assert.Equal(1, Convert.ToInt32(TestDb.Query("select count(*) from t_yqtxdj where bzhm = :p0 and yqtxsj is null", id).Rows[0][0]));
+        }
+
         /// <summary>An approved person of the configured area (1000) in the given unit.</summary>
         private static void InsertApproved(string id, string unitCode, double payment, string retireDate)
         {

@@ -896,6 +896,11 @@ namespace ZenriRa.Main
             this.jljf15ylr.Text = jl15y_n;
             this.dateTimePicker1.Value = DateTime.Parse(ytxsj_n);
             this.jfqxlr.Text = jfqx_n;
+            // The record keeps no personal id or birth date, so both are looked up again for the
+            // out-of-town checks in Check. A person no longer in the unit leaves them empty.
+            DataTable grdt = mb.getYqtxdjGrxx(zzhm_n, dwdm_n);
+            this.gridlr.Text = grdt.Rows.Count > 0 ? grdt.Rows[0]["grid"].ToString() : "";
+            this.csrqlr.Text = grdt.Rows.Count > 0 ? grdt.Rows[0]["csrq"].ToString() : "";
             // An empty deferred date means the record has none. The box is ticked and updateYqtsrq
             // is set to "", which the update and Check both read as "match null".
             if (yqtxsj_n != null && !yqtxsj_n.Equals(""))

@@ -3756,6 +3756,17 @@ namespace FenneVik.Main
         }
 
         /// <summary>
+        /// 查询单位下职工的个人编号（grid）和出生日期（csrq），用于修改延期退休登记时的校验
+        /// </summary>
+        /// <param name="bzhm">公民身份号码</param>
+        /// <param name="dwdm">单位代码</param>
+        public DataTable getYqtxdjGrxx(string bzhm, string dwdm)
+        {
+            return FillTable(" select a.grid, a.csrq from sy_gr_xx a where a.bzhm = :bzhm and a.dwid = (select dwid from sy_dw_xx where dwdm = :dwdm) ",
+                "grxx", "bzhm", bzhm, "dwdm", dwdm);
+        }
+
+        /// <summary>
         /// 核准后写退休自动登记表（调整时写变更登记表），并给出核准表PDF的存放目录和文件名
         /// </summary>
         /// <param name="row">人员基本信息</param>

@@ -2936,6 +2936,24 @@ namespace TorneRia.Main
             }
         }
 
+        /// <summary>
+        /// 查询单位下职工的个人编号和出生日期（修改延期退休登记时校验用）
+        /// </summary>
+        /// <param name="bzhm">公民身份号码</param>
+        /// <param name="dwdm">单位代码</param>
+        /// <returns>grid、csrq，无此人时为空表</returns>
+        public DataTable getYqtxdjGrxx(string bzhm, string dwdm)
+        {
+            try
+            {
+                return modifyDAO.getYqtxdjGrxx(bzhm, dwdm);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
         #region 退休自动登记
 
         /// <summary>
