@@ -197,11 +197,10 @@ namespace ZenriRa.Main
 				string str = System.Configuration.ConfigurationManager.AppSettings["areaName"].ToString();
 				string str2 = System.Configuration.ConfigurationManager.AppSettings["areaCode"].ToString();
 				// Deleting first means the insert below replaces, rather than adds to, the earlier
-				// rows for this bzhm.
+				// rows for this bzhm. Both run in one transaction, so a failed insert keeps them.
 				string str3 = "delete t_infofile250 where bzhm='" + SqlText(this.bzhm) + "'";
-				modifyBO.updateExecuteSql(str3);
 				string strsql = "insert into t_infofile250(bzhm,xm,province,city,county,jfqssj,lrqx,lrrq,qxid) values('" + SqlText(this.bzhm) + "','" + SqlText(this.xm) + "','" + SqlText(text) + "','" + SqlText(text2) + "','" + SqlText(text3) + "',to_date('" + text4 + "','yyyy-mm') ,'" + SqlText(str) + "',sysdate,'" + SqlText(str2) + "')";
-				modifyBO.insert(strsql);
+				modifyBO.updateExecuteSql(new string[] { str3, strsql });
 				MessageBox.Show("保存成功！");
 				base.Close();
 			}

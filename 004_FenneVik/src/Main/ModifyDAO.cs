@@ -3597,6 +3597,35 @@ namespace FenneVik.Main
         }
 
         /// <summary>
+        /// 在一个事务中依次执行多条更新、插入或删除语句，任一条失败时全部不生效
+        /// </summary>
+        /// <param name="sqls">更新语句</param>
+        public void updateExecuteSql(string[] sqls)
+        {
+            System.Data.Common.DbConnection conn = null;
+            try
+            {
+                Database db = DatabaseFactory.CreateDatabase();
+                conn = db.CreateConnection();
+                conn.Open();
+                System.Data.Common.DbTransaction tran = conn.BeginTransaction();
+                foreach (string sql in sqls)
+                {
+                    db.ExecuteNonQuery(db.GetSqlStringCommand(sql), tran);
+                }
+                tran.Commit();
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+            finally
+            {
+                if (conn != null) conn.Close();
+            }
+        }
+
+        /// <summary>
         /// 按单位代码和（或）单位名称查询社保单位信息
         /// </summary>
         /// <param name="dwdm">单位代码，空时不作条件</param>

@@ -2781,6 +2781,22 @@ namespace TorneRia.Main
         }
 
         /// <summary>
+        /// 在一个事务中依次执行多条更新语句（如先删后插），任一条失败时全部不生效
+        /// </summary>
+        /// <param name="sqls"></param>
+        public void updateExecuteSql(string[] sqls)
+        {
+            try
+            {
+                modifyDAO.updateExecuteSql(sqls);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
         /// 执行插入语句
         /// </summary>
         /// <param name="sql"></param>
