@@ -489,7 +489,8 @@ namespace ZenriRa.Main
                                 }
                                 // A replacement is a delete followed by an insert, so the record
                                 // takes exactly the imported values, including the new status row.
-                                modifybo.deleteZyys(bzhm); //删除已经存在的数据
+                                // InsertZyysxx runs both in one transaction (删除已经存在的数据), so a
+                                // failed insert keeps the existing record.
                                 modifybo.InsertZyysxx(dt2.Rows[i], dt3.Rows[i]);//导入数据
                             }
                             else//新数据

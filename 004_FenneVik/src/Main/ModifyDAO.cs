@@ -4120,19 +4120,35 @@ namespace FenneVik.Main
         }
 
         /// <summary>
-        /// 导入一人的预审信息（ZYYSXX）和预审状态（T_ZYYSXXZT，以预审信息的BZHM关联）
+        /// 导入一人的预审信息（ZYYSXX）和预审状态（T_ZYYSXXZT，以预审信息的BZHM关联），
+        /// 先删除该人已有的这两项，删除和插入在一个事务中，插入失败时原有数据不变
         /// </summary>
         public void InsertZyysxx(DataRow xxRow, DataRow ztRow)
         {
+            System.Data.Common.DbConnection conn = null;
             try
             {
                 Database db = DatabaseFactory.CreateDatabase();
-                db.ExecuteNonQuery(InsertCommand(db, "zyysxx", xxRow, null));
-                db.ExecuteNonQuery(InsertCommand(db, "t_zyysxxzt", ztRow, xxRow["BZHM"]));
+                conn = db.CreateConnection();
+                conn.Open();
+                System.Data.Common.DbTransaction tran = conn.BeginTransaction();
+                foreach (string sql in new string[] { " delete from zyysxx where bzhm = :bzhm ", " delete from t_zyysxxzt where bzhm = :bzhm " })
+                {
+                    System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(sql);
+                    AddParameter(db, cmd, "bzhm", xxRow["BZHM"]);
+                    db.ExecuteNonQuery(cmd, tran);
+                }
+                db.ExecuteNonQuery(InsertCommand(db, "zyysxx", xxRow, null), tran);
+                db.ExecuteNonQuery(InsertCommand(db, "t_zyysxxzt", ztRow, xxRow["BZHM"]), tran);
+                tran.Commit();
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                if (conn != null) conn.Close();
             }
         }
 
