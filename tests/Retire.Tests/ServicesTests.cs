@@ -32,9 +32,12 @@ namespace Retire.Tests
             {
                 TestDb.WaitForPort(8089);
                 Dictionary<string, string> result = new TxhzService().SubmitRetirementRegistration(bzhm);
+                // the service answers code 2 to the same number again: not registered a second time
+                Dictionary<string, string> again = new TxhzService().SubmitRetirementRegistration(bzhm);
 
                 Assert.Contains(bzhm + "\t1", File.ReadAllText(record));
-                Assert.Equal("四险退休自动登记异常：" + bzhm + " 退休登记成功", result["msg"]);
+                Assert.Equal(new[] { "true", bzhm + " 退休登记成功" }, new[] { result["success"], result["msg"] });
+                Assert.Equal(new[] { "false", "四险退休自动登记异常：" + bzhm + " 已登记，未重复登记" }, new[] { again["success"], again["msg"] });
             }
             finally
             {

@@ -11,7 +11,8 @@ namespace ZenriRa.Main.service
     public class TxhzService
     {
         /// <summary>
-        /// Every path sets "success" to "true", so the outcome is reported only through "msg".
+        /// "success" is "true" when nothing needs registering or the service answers code 1
+        /// (registered); any other code or a failed call gives "false" and the reason in "msg".
         /// </summary>
         public Dictionary<string, string> SubmitRetirementRegistration(string bzhm)
         {
@@ -44,12 +45,12 @@ namespace ZenriRa.Main.service
                 // second; a missing node throws into the catch below.
                 string return_code = xndatas.ChildNodes.Item(0).InnerText.ToString().Trim();
                 String return_msg = xndatas.ChildNodes.Item(1).InnerText.ToString().Trim();
-                ht.Add("success", "true");
-                ht.Add("msg", "四险退休自动登记异常：" + return_msg);
+                ht.Add("success", "1".Equals(return_code) ? "true" : "false");
+                ht.Add("msg", "1".Equals(return_code) ? return_msg : "四险退休自动登记异常：" + return_msg);
             }
             catch (Exception)
             {
-                ht.Add("success", "true");
+                ht.Add("success", "false");
                 ht.Add("msg", "四险退休自动登记异常：调用四险接口出错！");
             }
             return ht;
