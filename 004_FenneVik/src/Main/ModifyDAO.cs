@@ -3597,6 +3597,35 @@ namespace FenneVik.Main
         }
 
         /// <summary>
+        /// 在一个事务中依次执行多条更新、插入或删除语句，任一条失败时全部不生效
+        /// </summary>
+        /// <param name="sqls">更新语句</param>
+        public void updateExecuteSql(string[] sqls)
+        {
+            System.Data.Common.DbConnection conn = null;
+            try
+            {
+                Database db = DatabaseFactory.CreateDatabase();
+                conn = db.CreateConnection();
+                conn.Open();
+                System.Data.Common.DbTransaction tran = conn.BeginTransaction();
+                foreach (string sql in sqls)
+                {
+                    db.ExecuteNonQuery(db.GetSqlStringCommand(sql), tran);
+                }
+                tran.Commit();
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+            finally
+            {
+                if (conn != null) conn.Close();
+            }
+        }
+
+        /// <summary>
         /// 按单位代码和（或）单位名称查询社保单位信息
         /// </summary>
         /// <param name="dwdm">单位代码，空时不作条件</param>
@@ -3753,6 +3782,17 @@ namespace FenneVik.Main
             {
                 throw ex;
             }
+        }
+
+        /// <summary>
+        /// 查询单位下职工的个人编号（grid）和出生日期（csrq），用于修改延期退休登记时的校验
+        /// </summary>
+        /// <param name="bzhm">公民身份号码</param>
+        /// <param name="dwdm">单位代码</param>
+        public DataTable getYqtxdjGrxx(string bzhm, string dwdm)
+        {
+            return FillTable(" select a.grid, a.csrq from sy_gr_xx a where a.bzhm = :bzhm and a.dwid = (select dwid from sy_dw_xx where dwdm = :dwdm) ",
+                "grxx", "bzhm", bzhm, "dwdm", dwdm);
         }
 
         /// <summary>
@@ -4080,19 +4120,35 @@ namespace FenneVik.Main
         }
 
         /// <summary>
-        /// 导入一人的预审信息（ZYYSXX）和预审状态（T_ZYYSXXZT，以预审信息的BZHM关联）
+        /// 导入一人的预审信息（ZYYSXX）和预审状态（T_ZYYSXXZT，以预审信息的BZHM关联），
+        /// 先删除该人已有的这两项，删除和插入在一个事务中，插入失败时原有数据不变
         /// </summary>
         public void InsertZyysxx(DataRow xxRow, DataRow ztRow)
         {
+            System.Data.Common.DbConnection conn = null;
             try
             {
                 Database db = DatabaseFactory.CreateDatabase();
-                db.ExecuteNonQuery(InsertCommand(db, "zyysxx", xxRow, null));
-                db.ExecuteNonQuery(InsertCommand(db, "t_zyysxxzt", ztRow, xxRow["BZHM"]));
+                conn = db.CreateConnection();
+                conn.Open();
+                System.Data.Common.DbTransaction tran = conn.BeginTransaction();
+                foreach (string sql in new string[] { " delete from zyysxx where bzhm = :bzhm ", " delete from t_zyysxxzt where bzhm = :bzhm " })
+                {
+                    System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(sql);
+                    AddParameter(db, cmd, "bzhm", xxRow["BZHM"]);
+                    db.ExecuteNonQuery(cmd, tran);
+                }
+                db.ExecuteNonQuery(InsertCommand(db, "zyysxx", xxRow, null), tran);
+                db.ExecuteNonQuery(InsertCommand(db, "t_zyysxxzt", ztRow, xxRow["BZHM"]), tran);
+                tran.Commit();
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                if (conn != null) conn.Close();
             }
         }
 

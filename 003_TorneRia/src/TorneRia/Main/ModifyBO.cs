@@ -2781,6 +2781,22 @@ namespace TorneRia.Main
         }
 
         /// <summary>
+        /// 在一个事务中依次执行多条更新语句（如先删后插），任一条失败时全部不生效
+        /// </summary>
+        /// <param name="sqls"></param>
+        public void updateExecuteSql(string[] sqls)
+        {
+            try
+            {
+                modifyDAO.updateExecuteSql(sqls);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
         /// 执行插入语句
         /// </summary>
         /// <param name="sql"></param>
@@ -2929,6 +2945,24 @@ namespace TorneRia.Main
             try
             {
                 modifyDAO.insertYqtxdj(dt, isYqtxsjNull);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        /// <summary>
+        /// 查询单位下职工的个人编号和出生日期（修改延期退休登记时校验用）
+        /// </summary>
+        /// <param name="bzhm">公民身份号码</param>
+        /// <param name="dwdm">单位代码</param>
+        /// <returns>grid、csrq，无此人时为空表</returns>
+        public DataTable getYqtxdjGrxx(string bzhm, string dwdm)
+        {
+            try
+            {
+                return modifyDAO.getYqtxdjGrxx(bzhm, dwdm);
             }
             catch (Exception err)
             {
